@@ -6,7 +6,7 @@ namespace JALNENIA
     /// 用户模型基对象,同时可以用于记录创建人信息
     /// </summary>
     [Serializable]
-    public class DMNUserBase : DMNBase, IDMNUserBase
+    public class DMNUserBase : DMNBase
     {
         #region IDMNUserBase 成员
 

@@ -20,8 +20,6 @@ namespace JALNENIA.SRV
     [GeneratedCode("wsdl", "2.0.50727.42")]
     public delegate void GetTbbm_ListCompletedEventHandler(object sender, GetTbbm_ListCompletedEventArgs e);
 
-    [GeneratedCode("wsdl", "2.0.50727.42")]
-    public delegate void ISshangchuanEndCompletedEventHandler(object sender, ISshangchuanEndCompletedEventArgs e);
 
     [GeneratedCode("wsdl", "2.0.50727.42")]
     public delegate void LoadEntityBywsCompletedEventHandler(object sender, LoadEntityBywsCompletedEventArgs e);
@@ -50,8 +48,6 @@ namespace JALNENIA.SRV
     [GeneratedCode("wsdl", "2.0.50727.42")]
     public delegate void UpdateCompletedEventHandler(object sender, UpdateCompletedEventArgs e);
 
-    [GeneratedCode("wsdl", "2.0.50727.42")]
-    public delegate void ZhongBiaoFHCompletedEventHandler(object sender, ZhongBiaoFHCompletedEventArgs e);
 
     [GeneratedCode("wsdl", "2.0.50727.42")]
     public delegate void getAllFileCompletedEventHandler(object sender, getAllFileCompletedEventArgs e);

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using NHHelper;
 
 using log4net;

@@ -1,5 +1,5 @@
 using NHibernate;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using JALNENIA.Common;
 using JALNENIA.DAL;
 using System.Data.SqlClient;

@@ -150,9 +150,9 @@ namespace NORTAVEL.DMN
         /// <returns></returns>
         public static Boolean SaveZBGG(DMNZBGG zbgg, IList<DMNZBGG_BD> listBD)
         {
-            // On MSSQL the save goes through the web service, which takes an array, so the lots
+            // With the web-service provider the save goes through the web service, which takes an array, so the lots
             // are copied out of the list first; other providers save locally through NHibernate.
-            if (CommonSrv.config.Provider == LZTools.Dal.DataProviderType.MSSQL)
+            if (CommonSrv.config.Provider == LZTools.Dal.DataProviderType.WebService)
             {
                 try
                 {
@@ -209,7 +209,7 @@ namespace NORTAVEL.DMN
         /// <returns></returns>
         public static Boolean UpdaateZBGG(DMNZBGG zbgg, IList<DMNZBGG_BD> listBD) 
         {
-            if (CommonSrv.config.Provider == LZTools.Dal.DataProviderType.MSSQL)
+            if (CommonSrv.config.Provider == LZTools.Dal.DataProviderType.WebService)
             {
                 try
                 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NHibernate;
-using NHibernate.Expression ;
+using NHibernate.Criterion;
 using log4net;
 using JALNENIA.DMN;
 using JALNENIA.DTO;

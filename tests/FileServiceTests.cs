@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using NORTAVEL.DMN;
+using Xunit;
+
+// The tests share one database, the windows and the configuration: they run one after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NORTAVEL.Tests
+{
+    /// <summary>
+    /// 附件上传：BaseBLL.UploadFile 经 WSUpFile 存到文件服务器（stubs/FileServer，地址见 App.config）
+    /// </summary>
+    public class FileServiceTests
+    {
+        [Fact]
+        public void AnUploadedFileIsStoredWithTheSameBytes()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
+            // Under the test host, Mono's web-service client swaps in System.Web's configuration on first use, which
+            // hides this test's appSettings; the first client is made here and the configuration put back.
+            FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            object appConfiguration = configSystem.GetValue(null);
+            new ZTBLib.WSUpFile.WSUpFile().Dispose();
+            configSystem.SetValue(null, appConfiguration);
+            HttpListener server = FileServer.Program.Start(8090, root);
+            try
+            {
+                string local = Path.Combine(Path.GetTempPath(), "ztb-upload.pdf");
+                byte[] bytes = new byte[70000];
+                new Random(7).NextBytes(bytes);
+                File.WriteAllBytes(local, bytes);
+
+                // the program takes a full Windows path (MONO_IOMAP=all maps it here)
+                string result = BaseBLL.UploadFile(local.Replace('/', '\\'), "");
+                Assert.StartsWith("|", result);
+                Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(root, "ZbbYSWJ", result.Substring(1))));
+                Assert.Equal("文件未找到", BaseBLL.UploadFile(@"\no\such\file.pdf", ""));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
