@@ -16,8 +16,8 @@ namespace CrystalDecisions.CrystalReports.Engine
         private readonly ExportOptions exportOptions = new ExportOptions();
         private readonly ReportDefinition reportDefinition = new ReportDefinition();
 
-        /// <summary>The .rpt file named by <see cref="Load"/>; its layout is not read.</summary>
-        public string FileName { get; private set; }
+        // The .rpt file named by Load; its layout is not read.
+        private string fileName;
 
         internal DataSet DataSource { get; private set; }
 
@@ -33,7 +33,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void Load(string filename)
         {
-            FileName = filename;
+            fileName = filename;
         }
 
         public void SetDataSource(DataSet dataSet)
@@ -50,7 +50,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void Export()
         {
-            throw new NotSupportedException("Crystal Reports 运行库不可用，无法导出报表：" + FileName);
+            throw new NotSupportedException("Crystal Reports 运行库不可用，无法导出报表：" + fileName);
         }
     }
 

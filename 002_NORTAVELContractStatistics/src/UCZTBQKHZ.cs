@@ -16,7 +16,6 @@ using Base.Forms;
 
 using ICSharpCode.Core;
 
-using Excel = Microsoft.Office.Interop.Excel;
 using System.IO;
 using NORTAVEL.Forms;
 

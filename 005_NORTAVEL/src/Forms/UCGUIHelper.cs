@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Threading;
 using NORTAVEL.SRV;
 using LZTools.Forms;

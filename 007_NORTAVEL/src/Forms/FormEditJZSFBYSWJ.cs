@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Base;
 using NORTAVEL.Forms.ListDoc;
 using NORTAVEL.Forms.Progress;
-using NORTAVEL.Forms.ZBTB;
 using Base.Forms;
 
 namespace NORTAVEL.Forms

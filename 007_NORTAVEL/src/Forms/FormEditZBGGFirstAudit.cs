@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Base;
 using System.Data;
 using NORTAVEL.Forms;
-using NORTAVEL.Forms.ZBTB;
 using WeifenLuo.WinFormsUI.Docking;
 using LZ.AppFrame.Workflow.Utility;
 using NORTAVEL.DMN;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Base;
 using NORTAVEL.Forms;
-using NORTAVEL.Forms.ZBTB;
 using WeifenLuo.WinFormsUI.Docking;
 using LZ.AppFrame.Workflow.Utility;
 using NORTAVEL.DMN;

@@ -46,7 +46,7 @@ namespace NORTAVEL.Forms
                 calendar1.FirstDisplayedScrollingRowIndex =16;
                 calendar1.DateMode = CalendarLibrary.DateMode.month;
             }
-            catch { CommFun.ShowOkBox("控件初始化失败！"); }
+            catch { NORTAVEL.SRV.CommFun.ShowOkBox("控件初始化失败！"); }
         }
         private void BindCalendar() 
         {
@@ -89,7 +89,7 @@ namespace NORTAVEL.Forms
             catch (Exception)
             {
                 // Items added before the failing row stay on the calendar.
-                CommFun.ShowOkBox("日历控件绑定错误！");
+                NORTAVEL.SRV.CommFun.ShowOkBox("日历控件绑定错误！");
             }
         }
 

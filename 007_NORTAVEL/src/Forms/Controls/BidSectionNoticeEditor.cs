@@ -928,7 +928,7 @@ namespace NORTAVEL.Forms.Controls
             }
         }
 
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             if (dmn is DMNZBGG_BD)
             {
@@ -1446,7 +1446,7 @@ namespace NORTAVEL.Forms.Controls
             return show;
         }
 
-        public void BindYSWJ(DMNBase dmn)
+        public void BindYSWJ(JALNENIA.DMNBase dmn)
         {
             if (dmn is DMNYSWJ)
             {

@@ -60,7 +60,7 @@ namespace NORTAVEL.Forms.Controls
         /// <summary>
         /// 绑定界面数据
         /// </summary>
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             JALNENIA.DMN.DMNZBGG zbgg = dmn as JALNENIA.DMN.DMNZBGG;
             this.ucGgId.Text = PK;

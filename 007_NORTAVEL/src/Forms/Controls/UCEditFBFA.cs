@@ -80,7 +80,7 @@ namespace NORTAVEL.Forms.Controls
         /// 绑定数据
         /// </summary>
         /// <param name="dmn">绑定数据对象</param>
-        public void BindData(DMNBase dmn)
+        public void BindData(NORTAVEL.DMN.DMNBase dmn)
         {
             DMNFBFA ukrmap = dmn as DMNFBFA;
             if (ukrmap != null)

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using ICSharpCode.Core;
 using JALNENIA;
+using Base;
 using Base.Forms;
 using NORTAVEL.DMN;
 using NORTAVEL.SRV;
@@ -1149,7 +1150,7 @@ namespace NORTAVEL.Forms.Controls
             }
             BindData(dmn);
         }
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             DMNFBFA_List obj = dmn as DMNFBFA_List;
             if (obj != null)

@@ -65,7 +65,7 @@ namespace NORTAVEL.Forms.Controls
             }
         }
 
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {}
 
         /// <summary>

@@ -540,7 +540,7 @@ namespace NORTAVEL.Forms.Controls
         /// 绑定数据
         /// </summary>
         /// <param name="dmn"></param>
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             DMNJZXFBMMGL data = dmn as DMNJZXFBMMGL;
             boundData = data;

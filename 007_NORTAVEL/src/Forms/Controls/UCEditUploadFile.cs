@@ -129,7 +129,7 @@ namespace NORTAVEL.Forms.Controls
             this.BindData(file);
         }
 
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             DMNUploadFile file = dmn as DMNUploadFile;
             if (file != null)

@@ -1542,7 +1542,7 @@ namespace NORTAVEL.Forms.Controls
             BindData(dmn);
         }
 
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             DMNZBGG zbgg = dmn as DMNZBGG;
             ucGgId.Text = PK;

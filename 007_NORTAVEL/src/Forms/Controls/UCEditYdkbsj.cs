@@ -1118,7 +1118,7 @@ namespace NORTAVEL.Forms.Controls
         /// 绑定数据
         /// </summary>
         /// <param name="dmn"></param>
-        public void BindData(DMNBase dmn) {
+        public void BindData(NORTAVEL.DMN.DMNBase dmn) {
             DMNZBWJ dmnzb = dmn as DMNZBWJ;
             if (dmnzb != null)
             {

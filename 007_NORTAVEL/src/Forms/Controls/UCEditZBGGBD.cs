@@ -941,7 +941,7 @@ namespace NORTAVEL.Forms.Controls
         /// 绑定数据
         /// </summary>
         /// <param name="data"></param>
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             DMNZBGG_BD data = dmn as DMNZBGG_BD;
             if (data != null)
@@ -1331,7 +1331,7 @@ namespace NORTAVEL.Forms.Controls
         /// 预审文件绑定
         /// </summary>
         /// <param name="data"></param>
-        public void BindYSWJ(DMNBase dmn)
+        public void BindYSWJ(JALNENIA.DMNBase dmn)
         {
             DMNYSWJ ysData = dmn as DMNYSWJ;
             if (ysData != null)

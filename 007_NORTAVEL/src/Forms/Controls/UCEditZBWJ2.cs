@@ -127,7 +127,7 @@ namespace NORTAVEL.Forms.Controls
         /// <remarks>
         ///      该方法不是从数据库加载数据项实体，而是从自己new的情况。然后把其中的属性进行绑定
         /// </remarks>
-        public void BindData(DMNBase dmn)
+        public void BindData(NORTAVEL.DMN.DMNBase dmn)
         {
 
             DMNZBWJ zbwj = dmn as DMNZBWJ;

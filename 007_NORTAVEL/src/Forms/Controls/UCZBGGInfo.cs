@@ -439,7 +439,7 @@ namespace NORTAVEL.Forms.Controls
         /// <summary>
         /// 用DMN绑定
         /// </summary>
-        public void BindData(DMNBase dmn)
+        public void BindData(NORTAVEL.DMN.DMNBase dmn)
         {
             //填充
             Clear();

@@ -95,7 +95,7 @@ namespace BL_ZBTB_BJ.Forms.Controls
         /// <summary>
         /// 绑定报建数据方法
         /// </summary>
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
             DMNBJ dmnBJ = dmn as DMNBJ;
             if (dmnBJ != null)

@@ -18,7 +18,7 @@ namespace Base.Forms.Controls
         public UCTransferZJFBCause()
         {
             InitializeComponent();
-            CommFun.SetAlianX(gbClient);
+            NORTAVEL.SRV.CommFun.SetAlianX(gbClient);
         }
 
         public override void AddInit()
@@ -48,7 +48,7 @@ namespace Base.Forms.Controls
             BindData(entity);
         }
 
-        public void BindData(DMNBase dmn)
+        public void BindData(JALNENIA.DMNBase dmn)
         {
         }
 

@@ -1,0 +1,83 @@
+using ICSharpCode.Core;
+using NORTAVEL.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace Base.Forms
+{
+    /// <summary>
+    /// 打开一个停靠窗体的命令
+    /// </summary>
+    public abstract class BaseFormDisplayCommand : AbstractCommand
+    {
+        protected abstract DockContent Instance { get; }
+
+        public override void Run()
+        {
+            Instance.Show(Workbench.Instance.DockPanel);
+        }
+    }
+
+    /// <summary>
+    /// 检查权限后打开窗体的命令：默认用于列表窗体（初始化即查询，然后显示）
+    /// </summary>
+    public abstract class BaseFormRightDisplayCommand : BaseFormDisplayCommand
+    {
+        protected abstract RightInfo RightInfo { get; }
+
+        public override void Run()
+        {
+            FormDoc form = Instance as FormDoc;
+            if (form == null)
+                return;
+            string info = form.RightInfo.HasRight(RightInfo.ModuleCode, RightInfo.ModuleName);
+            if (info != "")
+            {
+                UCGUIHelper.MessageToUserError(info);
+                return;
+            }
+            form.CurrentModule = RightInfo;
+            form.InitData();
+            form.ShowDoc();
+            form.UpdateData();
+        }
+    }
+
+    /// <summary>
+    /// 删除列表（Owner）当前行的命令：检查权限，确认后删除并刷新列表
+    /// </summary>
+    public abstract class BaseFormRightListDelCommand : AbstractCommand
+    {
+        protected abstract RightInfo RightInfo { get; }
+
+        protected abstract bool DoDelete(string id);
+
+        public override void Run()
+        {
+            IListBase list = Owner as IListBase;
+            if (list == null)
+                return;
+            string info = RightInfo.HasRight(RightInfo.ModuleCode, RightInfo.ModuleName);
+            if (info != "")
+            {
+                UCGUIHelper.MessageToUserError(info);
+                return;
+            }
+            string id = list.SelectedPK;
+            if (string.IsNullOrEmpty(id))
+            {
+                UCGUIHelper.MessageToUserWarning("请先选择要删除的记录！");
+                return;
+            }
+            if (UCGUIHelper.MessageDelete("删除以后无法恢复，您确定要删除吗？") != System.Windows.Forms.DialogResult.OK)
+                return;
+            if (DoDelete(id))
+            {
+                FormDoc form = Owner as FormDoc;
+                if (form != null)
+                    form.InitData();
+            }
+            else
+                UCGUIHelper.MessageToUserError("删除失败！");
+        }
+    }
+}

@@ -1,0 +1,445 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using JALNENIA;
+using LZTools.Dal;
+using NORTAVEL.DMN;
+using NORTAVEL.Forms;
+using NORTAVEL.SRV;
+
+namespace Base.Forms
+{
+    /// <summary>
+    /// 编辑窗体：EditList 中的编辑面板加上底部工具栏。
+    /// 第一个编辑面板（FirstEdit）的数据由默认的 DoSave/DoDelete/DoAudit 通过 BaseBLL 保存、删除、审核。
+    /// </summary>
+    public class FormEditExBase : FormDoc, IFormEdit
+    {
+        protected Panel pnlBottom;
+        protected Button btnNew, btnEdit, btnSave, btnDel, btnAudit, btnReAdd, btnRollback, btnTempSave, btnCommit, btnGetBack, btnHistory, btnPrint, btnCancel;
+        protected WorkFlowData _wfData;
+        private readonly List<UCEditBase> editList = new List<UCEditBase>();
+
+        public FormEditExBase()
+        {
+            pnlBottom = new Panel();
+            pnlBottom.Name = "pnlBottom";
+            pnlBottom.Dock = DockStyle.Bottom;
+            pnlBottom.Size = new Size(800, 44);
+            btnNew = AddButton("btnNew", "新增", delegate { DoNewClick(); });
+            btnEdit = AddButton("btnEdit", "编辑", delegate { DoEditClick(); });
+            btnSave = AddButton("btnSave", "保存", delegate { DoSaveClick(); });
+            btnDel = AddButton("btnDel", "删除", delegate { DoDelClick(); });
+            btnAudit = AddButton("btnAudit", "审核", delegate { DoAuditClick(); });
+            btnReAdd = AddButton("btnReAdd", "继续添加", delegate { DoNewClick(); });
+            btnRollback = AddButton("btnRollback", "退回", delegate { RunCommand(BackHistory); });
+            btnTempSave = AddButton("btnTempSave", "暂存", delegate { TemporarilySaveCommand(); });
+            btnCommit = AddButton("btnCommit", "提交", delegate { DoSaveCommand(); });
+            btnGetBack = AddButton("btnGetBack", "撤回", delegate { DoRetakeCommand(); });
+            btnHistory = AddButton("btnHistory", "历史", delegate { });
+            btnPrint = AddButton("btnPrint", "打印", delegate { DoPrintClick(); });
+            btnCancel = AddButton("btnCancel", "关闭", delegate { Close(); });
+            foreach (Button b in new Button[] { btnReAdd, btnRollback, btnTempSave, btnCommit, btnGetBack, btnHistory })
+                b.Visible = false;
+            Controls.Add(pnlBottom);
+            AutoShowMessage = true;
+            Message = "";
+        }
+
+        private Button AddButton(string name, string text, EventHandler click)
+        {
+            Button b = new Button();
+            b.Name = name;
+            b.Text = text;
+            b.Size = new Size(75, 28);
+            b.Location = new Point(8 + pnlBottom.Controls.Count * 80, 8);
+            b.Click += click;
+            pnlBottom.Controls.Add(b);
+            return b;
+        }
+
+        #region 属性
+
+        public AppWorkMode WorkMode { get; set; }
+
+        public bool WorkModeIsWorkFlow
+        {
+            get { return WorkMode == AppWorkMode.WorkFlow || WorkMode == AppWorkMode.WorkFlowView; }
+        }
+
+        /// <summary>打开时没有主键则直接进入添加状态</summary>
+        public bool AutoAddMode { get; set; }
+
+        /// <summary>Do*Command 执行后是否显示 Message</summary>
+        public bool AutoShowMessage { get; set; }
+
+        /// <summary>最近一次保存、删除、审核的结果说明</summary>
+        public string Message { get; set; }
+
+        public string State
+        {
+            get { return editList.Count > 0 ? editList[0].State : "0"; }
+        }
+
+        public List<UCEditBase> EditList
+        {
+            get { return editList; }
+        }
+
+        public IUCEditBase FirstEdit
+        {
+            get { return editList.Count > 0 ? editList[0] : null; }
+        }
+
+        protected bool IsShowBatn
+        {
+            get { return pnlBottom.Visible; }
+        }
+
+        #endregion
+
+        #region 加载
+
+        public void LoadDataPK(string id)
+        {
+            LoadDataPK(id, WorkMode == AppWorkMode.Add || WorkMode == AppWorkMode.New ? OperateTypeDefiniens.Add : OperateTypeDefiniens.View);
+        }
+
+        /// <summary>按主键加载；mode 为 add/view（不分大小写）</summary>
+        public void LoadDataPK(string id, string mode)
+        {
+            LoadData(id, mode, true);
+        }
+
+        /// <summary>
+        /// 加载所有编辑面板：添加时设主键（或外键）并初始化，否则按 id 绑定数据；工作流模式下先取流程数据
+        /// </summary>
+        protected virtual void LoadData(string id, string saction, bool pkBindMode)
+        {
+            if (pkBindMode)
+                PK = id;
+            else
+                FK = id;
+            if (WorkModeIsWorkFlow)
+                InitLogicData(GetWorkflowMsgId(id, pkBindMode));
+            bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
+                || (AutoAddMode && string.IsNullOrEmpty(id));
+            foreach (UCEditBase edit in editList)
+            {
+                if (edit == FirstEdit)
+                    edit.PKBindMode = pkBindMode;
+                if (add)
+                {
+                    if (edit.PKBindMode)
+                        edit.PK = id;
+                    else
+                        edit.FK = id;
+                    edit.HasData = false;
+                    edit.AddInit();
+                    edit.Action = LZDataAction.Add;
+                }
+                else
+                {
+                    Invoke(edit, "BindData", id);
+                    edit.Action = LZDataAction.View;
+                }
+            }
+            ChangeToolbarStates(FirstEdit == null ? LZDataAction.None : FirstEdit.Action);
+        }
+
+        /// <summary>流程消息的编号：默认即业务记录的主键</summary>
+        protected virtual string GetWorkflowMsgId(string id, bool pkBindMode)
+        {
+            return id;
+        }
+
+        /// <summary>取流程数据：消息编号和当前节点</summary>
+        protected virtual void InitLogicData(string messageId)
+        {
+            _wfData = new WorkFlowData();
+            _wfData.MessageId = messageId;
+            System.Data.DataTable node = CommonSrv.ExecuteQuery("select code from Nodes where messageid = @messageid and status = 2",
+                new Pair[] { new Pair("@messageid", messageId) });
+            _wfData.NodeCode = node.Rows.Count > 0 ? node.Rows[0][0].ToString() : null;
+        }
+
+        private static void Invoke(object target, string method, string arg)
+        {
+            MethodInfo m = target.GetType().GetMethod(method, new Type[] { typeof(string) });
+            if (m != null)
+                m.Invoke(target, new object[] { arg });
+        }
+
+        #endregion
+
+        #region 工具栏
+
+        protected void FirstEdit_ActionChanged(object sender, LZDataAction action)
+        {
+            ChangeToolbarStates(action);
+        }
+
+        /// <summary>按编辑动作设置按钮：编辑中只能保存，浏览时可编辑、删除、审核（未审核时）</summary>
+        protected virtual void ChangeToolbarStates(LZDataAction action)
+        {
+            bool editing = action == LZDataAction.Add || action == LZDataAction.Edit || action == LZDataAction.New;
+            bool hasData = FirstEdit != null && FirstEdit.HasData;
+            btnNew.Enabled = !editing;
+            btnSave.Enabled = editing;
+            btnEdit.Enabled = !editing && hasData;
+            btnDel.Enabled = !editing && hasData;
+            btnAudit.Enabled = !editing && hasData && State != "1";
+            btnPrint.Enabled = hasData;
+        }
+
+        protected void DisableAllToolButton()
+        {
+            foreach (Control c in pnlBottom.Controls)
+                if (c is Button && c != btnCancel)
+                    c.Enabled = false;
+        }
+
+        protected virtual void DoNewClick()
+        {
+            LoadDataPK(CommonSrv.GetID(), OperateTypeDefiniens.Add);
+        }
+
+        protected virtual void DoEditClick()
+        {
+            if (editList.Count > 0)
+                editList[0].Action = LZDataAction.Edit;
+        }
+
+        protected virtual void DoSaveClick()
+        {
+            DoSaveCommand();
+        }
+
+        protected virtual void DoDelClick()
+        {
+            if (UCGUIHelper.MessageDelete("删除以后无法恢复，您确定要删除吗？") == DialogResult.OK && DoDeleteCommand())
+                Close();
+        }
+
+        protected virtual void DoAuditClick()
+        {
+            DoAuditCommand();
+        }
+
+        protected virtual void DoPrintClick()
+        {
+        }
+
+        #endregion
+
+        #region 保存、删除、审核
+
+        /// <summary>校验所有编辑面板，不通过时把提示放入 Message</summary>
+        protected bool DoValidate()
+        {
+            StringBuilder msg = new StringBuilder();
+            foreach (UCEditBase edit in editList)
+            {
+                edit.ValidateMsg.Length = 0;
+                if (!edit.Validate())
+                    msg.Append(edit.ValidateMsg);
+            }
+            Message = msg.ToString();
+            return msg.Length == 0;
+        }
+
+        /// <summary>保存第一个编辑面板的数据：没有数据时插入，否则更新</summary>
+        protected virtual bool DoSave()
+        {
+            if (!DoValidate())
+                return false;
+            IIdentifiedBase dmn = FirstEdit.GetData();
+            bool insert = !FirstEdit.HasData;
+            if (!(insert ? BaseBLL.Save(dmn) : BaseBLL.Update(dmn)))
+            {
+                Message = "保存失败！";
+                return false;
+            }
+            UCEditBase edit = editList[0];
+            edit.PK = dmn.Id;
+            edit.HasData = true;
+            PK = dmn.Id;
+            edit.Action = LZDataAction.View;
+            ChangeToolbarStates(edit.Action);
+            Message = "保存成功！";
+            return true;
+        }
+
+        protected virtual bool DoDelete()
+        {
+            return IsDataAndDeleteDate();
+        }
+
+        protected virtual bool DoAudit()
+        {
+            if (!DoValidate())
+                return false;
+            return DoAudit(FirstEdit.GetData());
+        }
+
+        /// <summary>审核：状态置为"1"后更新</summary>
+        protected virtual bool DoAudit(IIdentifiedBase dmn)
+        {
+            if (dmn is IDMNBase)
+                ((IDMNBase)dmn).State = "1";
+            else if (dmn is IDMNAudit)
+                ((IDMNAudit)dmn).State = "1";
+            if (!BaseBLL.Update(dmn))
+            {
+                Message = "审核失败！";
+                return false;
+            }
+            if (editList.Count > 0)
+            {
+                editList[0].State = "1";
+                ChangeToolbarStates(editList[0].Action);
+            }
+            Message = "审核成功！";
+            return true;
+        }
+
+        /// <summary>有数据时删除第一个编辑面板的记录</summary>
+        protected bool IsDataAndDeleteDate()
+        {
+            if (FirstEdit == null || !FirstEdit.HasData)
+            {
+                Message = "没有可删除的数据！";
+                return false;
+            }
+            if (!BaseBLL.Delete(FirstEdit.GetData()))
+            {
+                Message = "删除失败！";
+                return false;
+            }
+            editList[0].HasData = false;
+            Message = "删除成功！";
+            return true;
+        }
+
+        /// <summary>已审核的数据不能删除，否则删除</summary>
+        protected bool IsAduitAndDeleteData()
+        {
+            if (State == "1")
+            {
+                Message = "已审核的数据不能删除！";
+                return false;
+            }
+            return IsDataAndDeleteDate();
+        }
+
+        protected void DoAuditStateChanged(object sender, AuditEventArgs e)
+        {
+            if (editList.Count > 0)
+                editList[0].State = e.State;
+            ChangeToolbarStates(FirstEdit == null ? LZDataAction.None : FirstEdit.Action);
+        }
+
+        /// <summary>执行操作；异常记入 Message，AutoShowMessage 时显示 Message</summary>
+        private bool RunCommand(Func<bool> action)
+        {
+            bool ok;
+            Message = "";
+            try
+            {
+                ok = action();
+            }
+            catch (Exception ex)
+            {
+                Message = ex.Message;
+                ok = false;
+            }
+            if (AutoShowMessage && !string.IsNullOrEmpty(Message))
+            {
+                if (ok)
+                    UCGUIHelper.MessageToUser(Message);
+                else
+                    UCGUIHelper.MessageToUserError(Message);
+            }
+            return ok;
+        }
+
+        public bool DoSaveCommand()
+        {
+            return RunCommand(DoSave);
+        }
+
+        /// <summary>暂存：与保存相同，窗体用自己的标志区分</summary>
+        public bool TemporarilySaveCommand()
+        {
+            return RunCommand(DoSave);
+        }
+
+        public bool DoDeleteCommand()
+        {
+            return RunCommand(DoDelete);
+        }
+
+        public bool DoAuditCommand()
+        {
+            return RunCommand(DoAudit);
+        }
+
+        public virtual bool DoRetakeCommand()
+        {
+            return RunCommand(DoRetake);
+        }
+
+        public virtual bool DoRetake()
+        {
+            return RetaKe();
+        }
+
+        /// <summary>撤回：本人办理的上一步重新成为当前步骤</summary>
+        public bool RetaKe()
+        {
+            return StepBack("撤回", true);
+        }
+
+        /// <summary>退回：流程回到上一步骤</summary>
+        protected bool BackHistory()
+        {
+            return StepBack("退回", false);
+        }
+
+        /// <summary>把流程的当前节点置为等待，上一个已办节点置为当前，并记入流程历史</summary>
+        private bool StepBack(string action, bool ownStepOnly)
+        {
+            if (_wfData == null || string.IsNullOrEmpty(_wfData.MessageId))
+            {
+                Message = "当前数据不在流程中，不能" + action + "！";
+                return false;
+            }
+            Pair[] msg = new Pair[] { new Pair("@messageid", _wfData.MessageId) };
+            System.Data.DataTable prev = CommonSrv.ExecuteQuery("select id, code, name, handledby from Nodes where messageid = @messageid and status = 1 "
+                + "and sort < (select min(sort) from Nodes where messageid = @messageid and status = 2) order by sort desc", msg);
+            if (prev.Rows.Count == 0 || (ownStepOnly && !string.Equals(Convert.ToString(prev.Rows[0]["handledby"]), RightInfo.UserId, StringComparison.OrdinalIgnoreCase)))
+            {
+                Message = "没有可" + action + "的步骤！";
+                return false;
+            }
+            CommonSrv.ExecuteNonQuery("update Nodes set status = 0 where messageid = @messageid and status = 2", msg);
+            CommonSrv.ExecuteNonQuery("update Nodes set status = 2 where id = @id", new Pair[] { new Pair("@id", prev.Rows[0]["id"].ToString()) });
+            CommonSrv.ExecuteNonQuery("insert into WorkflowHistory (id, messageid, nodecode, nodename, handledby, action) values (@id, @messageid, @nodecode, @nodename, @handledby, @action)",
+                new Pair[] { new Pair("@id", CommonSrv.GetID()), new Pair("@messageid", _wfData.MessageId), new Pair("@nodecode", prev.Rows[0]["code"].ToString()),
+                    new Pair("@nodename", prev.Rows[0]["name"].ToString()), new Pair("@handledby", RightInfo.UserId), new Pair("@action", action) });
+            _wfData.NodeCode = prev.Rows[0]["code"].ToString();
+            Message = action + "成功！";
+            return true;
+        }
+
+        public virtual JALNENIA.DMN.DMNLog GetLog(string opera)
+        {
+            return null;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using JALNENIA;
+using LZTools.Forms;
+
+namespace Base.Forms
+{
+    /// <summary>
+    /// 编辑面板：PK/FK、编辑动作 Action（改变时切换只读并发出 ActionChanged）、按 UCData* 控件的设置校验
+    /// </summary>
+    public class UCEditBase : UserControl, IUCEditBase
+    {
+        private LZDataAction action = LZDataAction.None;
+        protected StringBuilder validateMsg = new StringBuilder();
+        protected List<Control> EnableCombox = new List<Control>();
+
+        public event DataActionChangedHandler ActionChanged;
+
+        public UCEditBase()
+        {
+            PK = "";
+            FK = "";
+            State = "0";
+        }
+
+        public string PK { get; set; }
+
+        public string FK { get; set; }
+
+        public bool HasData { get; set; }
+
+        public string State { get; set; }
+
+        /// <summary>BindData(id) 的 id 是主键（true）还是外键（false）</summary>
+        public bool PKBindMode { get; set; }
+
+        public string SAction { get; set; }
+
+        /// <summary>编辑动作；改变时按是否可编辑调用 ChangedAction 并发出 ActionChanged</summary>
+        public LZDataAction Action
+        {
+            get { return action; }
+            set
+            {
+                if (action == value)
+                    return;
+                action = value;
+                ChangedAction(!IsEditing);
+                ComboxIsEnable();
+                if (ActionChanged != null)
+                    ActionChanged(this, value);
+            }
+        }
+
+        /// <summary>校验的提示</summary>
+        internal StringBuilder ValidateMsg
+        {
+            get { return validateMsg; }
+        }
+
+        private bool IsEditing
+        {
+            get { return action == LZDataAction.Add || action == LZDataAction.Edit || action == LZDataAction.New; }
+        }
+
+        /// <summary>添加前的初始化</summary>
+        public virtual void AddInit()
+        {
+        }
+
+        protected virtual void ChangedAction(bool readOnly)
+        {
+        }
+
+        /// <summary>登记的下拉框只在添加、编辑时可用</summary>
+        protected void ComboxIsEnable()
+        {
+            foreach (Control c in EnableCombox)
+                c.Enabled = IsEditing;
+        }
+
+        /// <summary>
+        /// 校验所有可用可写的 UCData* 控件：必填（Need）不能为空，非空时须符合 RegexText；提示记入 validateMsg
+        /// </summary>
+        public new virtual bool Validate()
+        {
+            bool ok = true;
+            foreach (UCDataBase item in DataItems(this))
+            {
+                string text = (item.Text ?? "").Trim();
+                if (!item.Enabled || item.ReadOnly)
+                    continue;
+                if (item.Need && text.Length == 0)
+                    validateMsg.AppendLine(item.LabelText + "不能为空！");
+                else if (text.Length > 0 && !string.IsNullOrEmpty(item.RegexText) && !Regex.IsMatch(text, item.RegexText))
+                    validateMsg.AppendLine(string.IsNullOrEmpty(item.RegexMessage) ? item.LabelText + "格式不正确！" : item.RegexMessage);
+                else
+                    continue;
+                ok = false;
+            }
+            return ok;
+        }
+
+        private static IEnumerable<UCDataBase> DataItems(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is UCDataBase)
+                    yield return (UCDataBase)c;
+                else
+                    foreach (UCDataBase item in DataItems(c))
+                        yield return item;
+            }
+        }
+
+        void IUCEditBase.BindData(IIdentifiedBase dmn)
+        {
+            foreach (MethodInfo m in GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
+            {
+                ParameterInfo[] ps = m.GetParameters();
+                if (m.Name == "BindData" && ps.Length == 1 && ps[0].ParameterType != typeof(string)
+                    && (dmn == null || ps[0].ParameterType.IsInstanceOfType(dmn)))
+                {
+                    m.Invoke(this, new object[] { dmn });
+                    return;
+                }
+            }
+        }
+
+        IIdentifiedBase IUCEditBase.GetData()
+        {
+            MethodInfo m = GetType().GetMethod("GetData", BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
+            return m == null ? null : m.Invoke(this, null) as IIdentifiedBase;
+        }
+    }
+}
