@@ -152,7 +152,8 @@ create table lz_users (
 create table mggz (
   id varchar(100) primary key, ggbh citext, bdbh citext, qybh citext, qymc citext, xmmc citext,
   xmjlbh citext, xmjlxm citext, zbj numeric, jnje numeric, mggzbzj numeric, lybzj numeric, shr citext,
-  shdate timestamp, shstatus citext, status citext, createuser citext, createdate timestamp
+  shdate timestamp, shstatus integer default 0, status integer default 0, state citext, createuser citext,
+  createdate timestamp
 );
 create table mggz_list (
   id varchar(100) primary key, ggbh citext, bdbh citext, qybh citext, qymc citext, xmmc citext,

@@ -271,3 +271,8 @@ select m.id as messageid, m.title, m.templateid, n.code as nodecode, n.name as n
 from messages m join nodes n on n.messageid = m.id and n.status = 2
 join lz_user_role ur on ur.role_id = split_part(n.handleraddress, ':', 2)
 where m.istemplate is null;
+-- a lot with its announcement as one record (entity DMNZBGGAddBDInfo, loaded by the lot's id in UCZBGGInfo)
+create view v_zbggaddbdinfo as
+select d.id, d.ggbh, g.ggbh as ggbm, d.bdbh, d.bdbm, d.bjbh, g.xmmc, d.zbje::text as zbje, d.fbnr, d.jzmj::text as jzmj,
+       g.pzwh, g.zbrmc
+from zbgg_bd d join zbgg g on g.id = d.ggbh;

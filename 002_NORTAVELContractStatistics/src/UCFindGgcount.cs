@@ -25,8 +25,8 @@ namespace NORTAVEL.ContractStatistics
         {
             this.FindName = "V_Kbsj_TjAll";
             InitializeComponent();
-            ucEndTime.Text = DateTime.Now.ToString();
-            ucBeginTime.Text = DateTime.Now.ToString();
+            ucEndTime.Value = DateTime.Now;
+            ucBeginTime.Value = DateTime.Now;
 
             //发包方式
             ucFbfs.Items.Add("");

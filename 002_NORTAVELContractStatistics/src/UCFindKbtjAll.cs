@@ -27,8 +27,8 @@ namespace NORTAVEL.ContractStatistics
             // in the designer cannot replace it.
             this.FindName = "V_Kbsj_TjAll";  
             InitializeComponent();
-            this.ucEndTime.Text = System.DateTime.Now.ToString();
-            this.ucBeginTime.Text = System.DateTime.Now.ToString();
+            this.ucEndTime.Value = System.DateTime.Now;
+            this.ucBeginTime.Value = System.DateTime.Now;
             UCGUIHelper.BindComboBox("工程类别",this.ucGclb);
             this.ucFbfs.Items.Add("");
             this.ucFbfs.Items.Add("公开招标");

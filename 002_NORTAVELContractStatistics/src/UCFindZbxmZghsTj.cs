@@ -18,8 +18,8 @@ namespace NORTAVEL.ContractStatistics
             InitializeComponent();
             // Both pickers start at today, so an untouched filter counts only the current day's
             // openings.
-            ucEndTime.Text = DateTime.Now.ToString();
-            ucBeginTime.Text = DateTime.Now.ToString();//将时间初始化为当前
+            ucEndTime.Value = DateTime.Now;
+            ucBeginTime.Value = DateTime.Now;//将时间初始化为当前
         }
 
         protected override List<JALNENIA.FindEntity> GetData()

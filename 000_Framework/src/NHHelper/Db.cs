@@ -63,7 +63,7 @@ namespace NHHelper
         /// </summary>
         private static readonly Dictionary<string, string> Tables = new Dictionary<string, string>
         {
-            { "MGGZList", "mggz_list" }, { "MGGZListInfo", "v_mggz_list" }
+            { "MGGZList", "mggz_list" }, { "MGGZListInfo", "v_mggz_list" }, { "DMNZBGGAddBDInfo", "v_zbggaddbdinfo" }
         };
 
         /// <summary>

@@ -21,6 +21,7 @@ namespace Base
         public Workbench()
         {
             Text = System.Configuration.ConfigurationManager.AppSettings["AppTitle"];
+            Size = new Size(1200, 850);
             WindowState = FormWindowState.Maximized;
             dockPanel = new DockPanel();
             dockPanel.Dock = DockStyle.Fill;

@@ -36,13 +36,13 @@ namespace NORTAVEL.Forms.Controls
         /// <param name="Id"></param>
         public void BindData(string Id)
         {
-            BidOpeningRecord zjfb = null;
+            DMNZBWJ zjfb = null;
             if (PKBindMode)
             {
                 PK = Id;
-                zjfb = new BidOpeningRecord();
+                zjfb = new DMNZBWJ();
                 zjfb.Id = PK;
-                zjfb = CommonSrv.LoadEntity(zjfb) as BidOpeningRecord;
+                zjfb = CommonSrv.LoadEntity(zjfb) as DMNZBWJ;
             }
             else
             {
@@ -55,7 +55,7 @@ namespace NORTAVEL.Forms.Controls
 
         public void BindData(NORTAVEL.DMN.DMNBase dmn)
         {
-            TenderAuditData pAdmin = dmn as TenderAuditData;
+            DMNZBWJ pAdmin = dmn as DMNZBWJ;
             if (pAdmin != null)
             {
                 HasData = true;
@@ -73,7 +73,7 @@ namespace NORTAVEL.Forms.Controls
 
         public JALNENIA.IIdentifiedBase GetData()
         {
-            TenderAuditData admin = new TenderAuditData();
+            DMNZBWJ admin = new DMNZBWJ();
 
             admin.Kbs = ucKbs.Text;
             admin.Kbsj = ucKbsj.Text;

@@ -44,16 +44,16 @@ namespace NORTAVEL.Forms.Controls
         public void BindData(string Id)
         {
 
-            TenderAuditData dmn = null;
+            DMNZBWJ dmn = null;
             // In PK bind mode the Id names the entity to load. Otherwise it is a foreign key and
             // the panel opens with no entity.
             if (this.PKBindMode)
             {
                 this.PK = Id;
-                dmn = new TenderAuditData();
+                dmn = new DMNZBWJ();
                 dmn.Id = this.PK;
 
-                dmn = NORTAVEL.SRV.CommonSrv.LoadEntity(dmn) as TenderAuditData;
+                dmn = NORTAVEL.SRV.CommonSrv.LoadEntity(dmn) as DMNZBWJ;
             }
             else
             {
@@ -67,9 +67,9 @@ namespace NORTAVEL.Forms.Controls
         /// <summary>
         /// 绑定TenderAuditData对象
         /// </summary>
-        public void BindData(DMNBase dmn)
+        public void BindData(NORTAVEL.DMN.DMNBase dmn)
         {
-            TenderAuditData dmnZBWJ = dmn as TenderAuditData;
+            DMNZBWJ dmnZBWJ = dmn as DMNZBWJ;
             if (dmnZBWJ != null)
             {
                 this.HasData = true;
@@ -143,7 +143,7 @@ namespace NORTAVEL.Forms.Controls
         /// </summary>
         public IIdentifiedBase GetData()
         {
-            TenderAuditData dmn = new TenderAuditData();
+            DMNZBWJ dmn = new DMNZBWJ();
             // A new Id is created only when PK is empty. It is written back to PK so that later
             // calls to GetData reuse it rather than minting another.
             dmn.Id = string.IsNullOrEmpty(this.PK) ? CommonSrv.GetID() : this.PK;
@@ -356,7 +356,7 @@ namespace NORTAVEL.Forms.Controls
         }
         public void GetUserInfo(object dmnbase)
         {
-            TenderAuditData dmnZBWJ = dmnbase as TenderAuditData;
+            DMNZBWJ dmnZBWJ = dmnbase as DMNZBWJ;
             NORTAVEL.DMN.IDMNUserBase u = GetUserlog.GetUserInfo();
             dmnZBWJ.LoginId = u.Loginid;
             dmnZBWJ.Loginname = u.Loginname;

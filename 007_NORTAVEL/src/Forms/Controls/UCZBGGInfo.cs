@@ -418,15 +418,15 @@ namespace NORTAVEL.Forms.Controls
         public void BindData(string Id)
         {
             // Stays null in foreign-key mode, so the call below then only clears the fields.
-            BidOpeningRecord dmn = null ;
+            DMNZBGGAddBDInfo dmn = null ;
             if (base.PKBindMode)
             {//主键绑定
                 this.PK = Id;
-                dmn = new BidOpeningRecord();
+                dmn = new DMNZBGGAddBDInfo();
                 dmn.Id = this.PK;
                 // The loaded record reaches the fields only if it is a DMNZBGGAddBDInfo; otherwise
                 // the next call leaves them cleared.
-                dmn = CommonSrv.LoadEntity(dmn) as BidOpeningRecord;
+                dmn = CommonSrv.LoadEntity(dmn) as DMNZBGGAddBDInfo;
             }
             else
             {//外键绑定

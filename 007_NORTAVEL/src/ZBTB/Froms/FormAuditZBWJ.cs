@@ -10,7 +10,7 @@ namespace NORTAVEL.ZBTB.Froms
 {
     public class FormAuditZBWJ : FormEditExBase
     {
-        public TenderAuditData zbwj;
+        public DMNZBWJ zbwj;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCance;
         private NORTAVEL.Forms.Controls.UCEditAuditZBWJ ucEditAuditZBWJ1;
@@ -34,7 +34,7 @@ namespace NORTAVEL.ZBTB.Froms
             EditList.Add(ucEditAuditZBWJ1);
             // Load binds whatever zbwj holds at show time, so a caller can replace it after
             // construction to pre-fill the dialog.
-            zbwj = new TenderAuditData();
+            zbwj = new DMNZBWJ();
             ucEditAuditZBWJ1.InitData();
             
         }
@@ -50,7 +50,7 @@ namespace NORTAVEL.ZBTB.Froms
             {
                 // zbwj is replaced only after validation passes; the as-cast gives null if GetData
                 // returns another type.
-                zbwj = ucEditAuditZBWJ1.GetData() as TenderAuditData;
+                zbwj = ucEditAuditZBWJ1.GetData() as DMNZBWJ;
                 DialogResult = DialogResult.OK;
             }
             else
