@@ -11,12 +11,12 @@ using Xunit;
 namespace NORTAVEL.Tests
 {
     /// <summary>
-    /// 附件上传：BaseBLL.UploadFile 经 WSUpFile 存到文件服务器（stubs/FileServer，地址见 App.config）
+    /// 附件上传和下载：BaseBLL.UploadFile 经 WSUpFile 存到文件服务器（stubs/FileServer，地址见 App.config），DownloadClass 取回
     /// </summary>
     public class FileServiceTests
     {
         [Fact]
-        public void AnUploadedFileIsStoredWithTheSameBytes()
+        public void AnUploadedFileIsStoredAndDownloadedWithTheSameBytes()
         {
             string root = Path.Combine(Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
             // Under the test host, Mono's web-service client swaps in System.Web's configuration on first use, which
@@ -37,6 +37,18 @@ namespace NORTAVEL.Tests
                 string result = BaseBLL.UploadFile(local.Replace('/', '\\'), "");
                 Assert.StartsWith("|", result);
                 Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(root, "ZbbYSWJ", result.Substring(1))));
+
+                // the download address is the DownFile setting, the folder and the file name
+                NORTAVEL.ZBTB.Froms.Commands.DownloadClass download = new NORTAVEL.ZBTB.Froms.Commands.DownloadClass();
+                download.StrUrl = YSWJBLL.GetYSWJURL("DownFile") + "ZbbYSWJ/" + result.Substring(1);
+                download.StrFileName = Path.Combine(root, "downloaded.pdf");
+                download.listResult = new System.Windows.Forms.ListBox();
+                download.DownloadFile();
+                Assert.Equal(bytes, File.ReadAllBytes(download.StrFileName));
+                download.StrUrl = YSWJBLL.GetYSWJURL("DownFile") + "ZbbYSWJ/none.pdf";
+                download.DownloadFile();
+                Assert.StartsWith("下载失败", download.strError);
+                Assert.False(File.Exists(download.StrFileName));
                 Assert.Equal("文件未找到", BaseBLL.UploadFile(@"\no\such\file.pdf", ""));
             }
             finally
