@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Reflection;
 using System.Text;
@@ -397,42 +398,62 @@ namespace Base.Forms
             return RetaKe();
         }
 
-        /// <summary>撤回：本人办理的上一步重新成为当前步骤</summary>
+        /// <summary>撤回：本人办理的上一步骤重新成为当前步骤（下一步骤尚未办理时）</summary>
         public bool RetaKe()
         {
-            return StepBack("撤回", true);
+            return FlowStep("撤回", "select wf_retake(@messageid, @userid)");
         }
 
-        /// <summary>退回：流程回到上一步骤</summary>
+        /// <summary>退回：流程回到上一步骤，记入退回历史</summary>
         protected bool BackHistory()
         {
-            return StepBack("退回", false);
+            return FlowStep("退回", "select wf_back(@messageid, @nodecode, @userid, '')");
         }
 
-        /// <summary>把流程的当前节点置为等待，上一个已办节点置为当前，并记入流程历史</summary>
-        private bool StepBack(string action, bool ownStepOnly)
+        /// <summary>提交：当前步骤办结，下一步骤成为当前步骤（最后一步办结后流程结束），记入流程历史</summary>
+        public bool CommitFlowStep()
+        {
+            return FlowStep("提交", "select wf_commit(@messageid, @nodecode, @userid, '')");
+        }
+
+        private bool FlowStep(string action, string sql)
         {
             if (_wfData == null || string.IsNullOrEmpty(_wfData.MessageId))
             {
                 Message = "当前数据不在流程中，不能" + action + "！";
                 return false;
             }
-            Pair[] msg = new Pair[] { new Pair("@messageid", _wfData.MessageId) };
-            System.Data.DataTable prev = CommonSrv.ExecuteQuery("select id, code, name, handledby from Nodes where messageid = @messageid and status = 1 "
-                + "and sort < (select min(sort) from Nodes where messageid = @messageid and status = 2) order by sort desc", msg);
-            if (prev.Rows.Count == 0 || (ownStepOnly && !string.Equals(Convert.ToString(prev.Rows[0]["handledby"]), RightInfo.UserId, StringComparison.OrdinalIgnoreCase)))
+            bool done = Convert.ToInt32(CommonSrv.ExecuteQuery(sql, new Pair[] { new Pair("@messageid", _wfData.MessageId),
+                new Pair("@nodecode", _wfData.NodeCode ?? ""), new Pair("@userid", RightInfo.UserId) }).Rows[0][0]) > 0;
+            Message = done ? action + "成功！" : "没有可" + action + "的步骤！";
+            if (done)
+                InitLogicData(_wfData.MessageId);
+            return done;
+        }
+
+        /// <summary>以流程方式打开消息 messageId 的当前步骤，记录为 dataId</summary>
+        public void LoadFlowStep(string dataId, string messageId)
+        {
+            WorkMode = AppWorkMode.WorkFlow;
+            LoadDataPK(dataId, OperateTypeDefiniens.View);
+            InitLogicData(messageId);
+            foreach (Control c in pnlBottom.Controls)
+                c.Visible = c == btnCancel;
+        }
+
+        /// <summary>流程工具栏的命令：以本窗体为 Data 执行；pass 的命令成功后流程进入下一步骤</summary>
+        public void AddFlowAction(string caption, LZCommand command, bool pass)
+        {
+            Button b = AddButton("btnFlow" + pnlBottom.Controls.Count, caption, delegate
             {
-                Message = "没有可" + action + "的步骤！";
-                return false;
-            }
-            CommonSrv.ExecuteNonQuery("update Nodes set status = 0 where messageid = @messageid and status = 2", msg);
-            CommonSrv.ExecuteNonQuery("update Nodes set status = 2 where id = @id", new Pair[] { new Pair("@id", prev.Rows[0]["id"].ToString()) });
-            CommonSrv.ExecuteNonQuery("insert into WorkflowHistory (id, messageid, nodecode, nodename, handledby, action) values (@id, @messageid, @nodecode, @nodename, @handledby, @action)",
-                new Pair[] { new Pair("@id", CommonSrv.GetID()), new Pair("@messageid", _wfData.MessageId), new Pair("@nodecode", prev.Rows[0]["code"].ToString()),
-                    new Pair("@nodename", prev.Rows[0]["name"].ToString()), new Pair("@handledby", RightInfo.UserId), new Pair("@action", action) });
-            _wfData.NodeCode = prev.Rows[0]["code"].ToString();
-            Message = action + "成功！";
-            return true;
+                command.Data = this;
+                command.Run();
+                if (pass && true.Equals(command.Data) && CommitFlowStep() && AutoShowMessage)
+                    UCGUIHelper.MessageToUser(Message);
+            });
+            int visible = pnlBottom.Controls.Cast<Control>().Count(c => c.Visible && c != b && c != btnCancel);
+            b.Location = new Point(8 + visible * 80, 8);
+            btnCancel.Location = new Point(8 + (visible + 1) * 80, 8);
         }
 
         public virtual JALNENIA.DMN.DMNLog GetLog(string opera)
