@@ -89,6 +89,9 @@ namespace JALNENIA
     {
         public string MessageId { get; set; }
         public string NodeCode { get; set; }
+        /// <summary>发起流程时：模板的编号和发起人</summary>
+        public string TemplateId { get; set; }
+        public string UserId { get; set; }
     }
 
     /// <summary>

@@ -44,7 +44,7 @@ namespace NORTAVEL.Forms
                 m_instance.Childfbfs = "特殊工程招标";
                 m_instance.WorkFlowTemplate = "15";
                 // The list is scoped to the company of the logged-in user.
-                m_instance.CompanyCode = RightManager.RightInfo.Data.CompanyCode;
+                m_instance.CompanyCode = Base.RightManager.RightInfo.Data.CompanyCode;
                 m_instance.GridMenuPath = "/Workbench/MainPopMenu/AddZBGG";
                 // The full type name of the command that was run is recorded. Subclasses therefore
                 // register under their own names, not the base name.

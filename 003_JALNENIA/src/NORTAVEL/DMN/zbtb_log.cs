@@ -21,10 +21,11 @@ namespace NORTAVEL.DMN
         public static void recordLog(string logError, string method, string operate, string loginName)
         {
             string currentpath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
-            string filePath = "zbtblog." + System.DateTime.Now.ToShortDateString();
+            string filePath = "zbtblog." + System.DateTime.Now.ToString("yyyy-MM-dd");
             StringBuilder newFilePath = new StringBuilder();
             newFilePath.Append(currentpath);
             newFilePath.Append("Logs\\");
+            System.IO.Directory.CreateDirectory(newFilePath.ToString());
             newFilePath.Append(filePath);
             bool isExists = System.IO.File.Exists(newFilePath.ToString());
             FileStream fileStream = null;

@@ -182,7 +182,9 @@ namespace NORTAVEL.SRV
                 object obj = Activator.CreateInstance(type);
                 foreach (DataColumn col in dt.Columns)
                 {
-                    PropertyInfo p = type.GetProperty(col.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    // 列名不分大小写；同名只差大小写的属性（如 id 与 Id）取大小写相同的那个
+                    PropertyInfo[] ps = Array.FindAll(type.GetProperties(BindingFlags.Public | BindingFlags.Instance), x => string.Equals(x.Name, col.ColumnName, StringComparison.OrdinalIgnoreCase));
+                    PropertyInfo p = Array.Find(ps, x => x.Name == col.ColumnName) ?? (ps.Length > 0 ? ps[0] : null);
                     if (p != null && p.CanWrite && row[col] != DBNull.Value)
                     {
                         Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;

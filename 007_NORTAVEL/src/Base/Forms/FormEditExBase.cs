@@ -435,6 +435,39 @@ namespace Base.Forms
             return true;
         }
 
+        #region 流程
+
+        /// <summary>流程中的删除是删除记录（true）还是退回上一步（false）</summary>
+        public bool isDelete = false;
+
+        /// <summary>要发起的流程：TemplateId 模板、MessageId 新流程的编号、UserId 发起人</summary>
+        public WorkFlowData WFData
+        {
+            set { _wfData = value; }
+        }
+
+        /// <summary>按 WFData 由模板发起流程，第一个节点为当前节点；返回发起的流程数（0 为失败）</summary>
+        protected int CreateWorkflow()
+        {
+            return CommonSrv.ExecuteNonQuery("exec dbo.dt_workflow_new @messageid, @templateid, @userid",
+                new Pair[] { new Pair("@messageid", _wfData.MessageId), new Pair("@templateid", _wfData.TemplateId), new Pair("@userid", _wfData.UserId) });
+        }
+
+        /// <summary>第一个编辑面板的数据</summary>
+        protected IIdentifiedBase GetData()
+        {
+            return FirstEdit.GetData();
+        }
+
+        /// <summary>解除本公告锁定的项目负责人</summary>
+        protected void DeleteLockXmfzr()
+        {
+            CommonSrv.ExecuteNonQuery("update lock_xmjl set state = '0', operater = @operater where ggbh = @ggbh and state = '1'",
+                new Pair[] { new Pair("@operater", RightInfo.UserName), new Pair("@ggbh", PK) });
+        }
+
+        #endregion
+
         public virtual JALNENIA.DMN.DMNLog GetLog(string opera)
         {
             return null;

@@ -31,7 +31,7 @@ namespace NORTAVEL.Forms.Controls {
             // the fields above are set.
             this.BindLvbdAddList(FBBLL.GetAddZBGG_BD(this.BDtableName, this.ucBjbh.Text, Company));
             this.ucFbfs.Text = Type;
-            this.ucChildfbfs.Text = this.childfbfs;
+            this.ucChildfbfs.Text = this._childfbfs;
         }
 
         public void BindData(string Id) {
@@ -51,7 +51,7 @@ namespace NORTAVEL.Forms.Controls {
             this.BindData(zbgg);
         }
 
-        public void BindData(NORTAVEL.DMN.DMNBase dmn) {
+        public void BindData(JALNENIA.DMNBase dmn) {
             DMNZBGG zbgg = dmn as DMNZBGG;
             // This shows the key held before binding; base.PK is only replaced with the loaded id
             // further down.
@@ -154,7 +154,7 @@ namespace NORTAVEL.Forms.Controls {
                 this.ucZz3dj.Text = zbgg.Zzdj3;
                 this.ucggbh.Text = zbgg.Ggbh;
                 this.ucChildfbfs.Text = zbgg.Childfbfs;
-                this.childfbfs = zbgg.Childfbfs;
+                this._childfbfs = zbgg.Childfbfs;
                 this.ucWd.Text = zbgg.Dtwd;
                 this.ucJd.Text = zbgg.Dtjd;
                 // Only the exact string "1" ticks the box; any other value, including null, leaves
@@ -194,7 +194,7 @@ namespace NORTAVEL.Forms.Controls {
             this.BindDLJG_kbrAndDLJG_jbr();
             // The box is only ever made visible here, never hidden again, so it stays shown once a
             // special open tender has been bound.
-            if (this.childfbfs == "公开招标(特殊)") this.ckFbgg.Visible = true;
+            if (this._childfbfs == "公开招标(特殊)") this.ckFbgg.Visible = true;
             this.Focus();
         }
 
