@@ -263,11 +263,13 @@ from backhistory h left join messages m on m.id = h.messageid left join lz_users
 create view lz_v_user_roles as
 select u.code as id, u.name, r.id as roleid, r.name as rolename
 from lz_users u join lz_user_role ur on ur.user_id = u.code join lz_roles r on r.id = ur.role_id;
--- to-do list: current nodes of running messages with the window and role that handle them
+-- to-do list: current nodes of running messages with the window and role that handle them, and the record
+-- the window opens (the announcement whose messageid it is, otherwise the record keyed by the message id)
 create view v_wf_todo as
 select m.id as messageid, m.title, m.templateid, n.code as nodecode, n.name as nodename,
        split_part(n.handleraddress, ':', 1)::citext as formname, split_part(n.handleraddress, ':', 2)::citext as roleid,
-       ur.user_id as userid, m.createdate
+       ur.user_id as userid, m.createdate,
+       coalesce((select z.id from zbgg z where z.messageid = m.id limit 1), m.id) as dataid
 from messages m join nodes n on n.messageid = m.id and n.status = 2
 join lz_user_role ur on ur.role_id = split_part(n.handleraddress, ':', 2)
 where m.istemplate is null;

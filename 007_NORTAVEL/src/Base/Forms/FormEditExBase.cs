@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using JALNENIA;
 using LZTools.Dal;
 using NORTAVEL.DMN;
@@ -125,7 +126,10 @@ namespace Base.Forms
             else
                 FK = id;
             if (WorkModeIsWorkFlow)
+            {
                 InitLogicData(GetWorkflowMsgId(id, pkBindMode));
+                AddFlowActions();
+            }
             bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
                 || (AutoAddMode && string.IsNullOrEmpty(id));
             foreach (UCEditBase edit in editList)
@@ -437,23 +441,32 @@ namespace Base.Forms
             WorkMode = AppWorkMode.WorkFlow;
             LoadDataPK(dataId, OperateTypeDefiniens.View);
             InitLogicData(messageId);
-            foreach (Control c in pnlBottom.Controls)
-                c.Visible = c == btnCancel;
         }
 
-        /// <summary>流程工具栏的命令：以本窗体为 Data 执行；pass 的命令成功后流程进入下一步骤</summary>
-        public void AddFlowAction(string caption, LZCommand command, bool pass)
+        /// <summary>
+        /// 流程工具栏：Workbench.menu.xml 中本窗体类的 toolbar 命令，以本窗体为 Data 执行；pass 的命令成功后流程进入下一步骤
+        /// </summary>
+        private void AddFlowActions()
         {
-            Button b = AddButton("btnFlow" + pnlBottom.Controls.Count, caption, delegate
+            if (pnlBottom.Controls.ContainsKey("btnFlow0"))
+                return;
+            foreach (XElement action in Workbench.MenuFile.Elements("toolbar").Where(t => (string)t.Attribute("window") == GetType().Name).Elements("action"))
             {
-                command.Data = this;
-                command.Run();
-                if (pass && true.Equals(command.Data) && CommitFlowStep() && AutoShowMessage)
-                    UCGUIHelper.MessageToUser(Message);
-            });
-            int visible = pnlBottom.Controls.Cast<Control>().Count(c => c.Visible && c != b && c != btnCancel);
-            b.Location = new Point(8 + visible * 80, 8);
-            btnCancel.Location = new Point(8 + (visible + 1) * 80, 8);
+                LZCommand command = (LZCommand)Activator.CreateInstance(GetType().Assembly.GetType((string)action.Attribute("class"), true));
+                bool pass = (bool?)action.Attribute("pass") ?? false;
+                foreach (Control c in pnlBottom.Controls)
+                    c.Visible = c.Name.StartsWith("btnFlow") || c == btnCancel;
+                Button b = AddButton("btnFlow" + pnlBottom.Controls.Cast<Control>().Count(c => c.Name.StartsWith("btnFlow")), (string)action.Attribute("caption"), delegate
+                {
+                    command.Data = this;
+                    command.Run();
+                    if (pass && true.Equals(command.Data) && CommitFlowStep() && AutoShowMessage)
+                        UCGUIHelper.MessageToUser(Message);
+                });
+                int visible = pnlBottom.Controls.Cast<Control>().Count(c => c.Name.StartsWith("btnFlow"));
+                b.Location = new Point(8 + (visible - 1) * 80, 8);
+                btnCancel.Location = new Point(8 + visible * 80, 8);
+            }
         }
 
         #region 流程

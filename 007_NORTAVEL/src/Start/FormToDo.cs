@@ -1,0 +1,70 @@
+using System;
+using System.Data;
+using System.Linq;
+using Base.Forms;
+using ICSharpCode.Core;
+using JALNENIA;
+using LZTools.Dal;
+using NORTAVEL.SRV;
+
+namespace NORTAVEL
+{
+    /// <summary>
+    /// 打开待办事项
+    /// </summary>
+    public class ToDoCommand : AbstractCommand
+    {
+        public override void Run()
+        {
+            FormToDo form = new FormToDo();
+            form.InitData();
+            form.ShowDoc();
+        }
+    }
+
+    /// <summary>
+    /// 待办事项：当前用户的角色办理的流程当前步骤；双击打开该步骤的窗体
+    /// </summary>
+    public class FormToDo : FormFindBase
+    {
+        public FormToDo()
+        {
+            Title = TabText = Text = "待办事项";
+            FindVisible = false;
+            ViewCommand = new OpenStepCommand();
+        }
+
+        public override void InitData()
+        {
+            DoOnFoundChanged(this, new FoundEventArgs(ToDo(RightInfo.UserId)));
+        }
+
+        /// <summary>用户的待办：当前步骤由其角色办理的流程</summary>
+        public static DataTable ToDo(string userId)
+        {
+            return CommonSrv.ExecuteQuery("select title, nodename, createdate, formname, dataid, messageid, nodecode from v_wf_todo where userid = @userid order by createdate",
+                new Pair[] { new Pair("@userid", userId) });
+        }
+
+        /// <summary>以流程方式打开步骤窗体 formName（节点的 handlerAddress 中的类名），记录为 dataId</summary>
+        public static FormEditExBase OpenStep(string formName, string dataId, string messageId)
+        {
+            Type type = typeof(FormToDo).Assembly.GetTypes().First(t => t.Name == formName && typeof(FormEditExBase).IsAssignableFrom(t));
+            FormEditExBase form = (FormEditExBase)Activator.CreateInstance(type);
+            form.InitData();
+            form.LoadFlowStep(dataId, messageId);
+            form.ShowDoc();
+            return form;
+        }
+
+        private class OpenStepCommand : AbstractCommand
+        {
+            public override void Run()
+            {
+                FormToDo list = (FormToDo)Owner;
+                DataRowView row = (DataRowView)list.dgResult.CurrentRow.DataBoundItem;
+                OpenStep(row["formname"].ToString(), row["dataid"].ToString(), row["messageid"].ToString());
+            }
+        }
+    }
+}

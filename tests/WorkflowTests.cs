@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.Linq;
+using Base;
+using LZTools.Dal;
+using NORTAVEL.DMN;
+using NORTAVEL.SRV;
+using Xunit;
+
+namespace NORTAVEL.Tests
+{
+    /// <summary>
+    /// 流程：由模板发起、待办、提交、退回、撤回（需要 db/create.sh 建好的数据库，在 Xvfb 下运行）
+    /// </summary>
+    [Collection("ui")]
+    public class WorkflowTests : IDisposable
+    {
+        private readonly string message = CommonSrv.GetID();
+        private readonly string reviewer = "t" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        /// <summary>一个流程步骤窗体（流程查看窗体），退回对外可用</summary>
+        private class StepForm : NORTAVEL.Forms.FormEditFlow
+        {
+            public bool Back()
+            {
+                return BackHistory();
+            }
+        }
+
+        public WorkflowTests()
+        {
+            // 分中心审核（R03）的用户
+            CommonSrv.ExecuteNonQuery("insert into LZ_User_Role (user_id, role_id) values (@user, 'R03')", new Pair[] { new Pair("@user", reviewer) });
+            FBBLL.CreateFlow(message, FBBLL.GetWorkFlowTemplateId("2"), "agent");
+        }
+
+        public void Dispose()
+        {
+            CommonSrv.ExecuteNonQuery("delete from LZ_User_Role where user_id = @user", new Pair[] { new Pair("@user", reviewer) });
+            ZBGGBLL.DeleteMessage(message);
+        }
+
+        private string CurrentNode()
+        {
+            return CommonSrv.ExecuteQuery("select code from Nodes where messageid = @m and status = 2", new Pair[] { new Pair("@m", message) }).Rows[0][0].ToString();
+        }
+
+        private bool InToDo(string user)
+        {
+            return FormToDo.ToDo(user).Rows.Cast<DataRow>().Any(r => r["messageid"].ToString() == message);
+        }
+
+        private StepForm Open(string user)
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = user, UserName = user };
+            StepForm form = new StepForm();
+            form.LoadFlowStep(message, message);
+            return form;
+        }
+
+        [Fact]
+        public void AStepIsPassedReturnedAndTakenBackOnlyWhileTheNextHasNotActed()
+        {
+            Assert.Equal("1", CurrentNode());
+            Assert.True(InToDo("agent"));
+            Assert.False(InToDo(reviewer));
+
+            StepForm agent = Open("agent");
+            Assert.True(agent.CommitFlowStep());
+            Assert.Equal("2", CurrentNode());
+            Assert.False(InToDo("agent"));
+            Assert.True(InToDo(reviewer));
+            Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from WorkflowHistory where messageid = '" + message + "' and nodecode = '1' and handledby = 'agent' and action = '提交'"));
+
+            Assert.True(agent.RetaKe());
+            Assert.Equal("1", CurrentNode());
+            Assert.True(agent.CommitFlowStep());
+
+            StepForm review = Open(reviewer);
+            Assert.True(review.Back());
+            Assert.Equal("1", CurrentNode());
+            Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from BackHistory where messageid = '" + message + "'"));
+
+            agent = Open("agent");
+            Assert.True(agent.CommitFlowStep());
+            review = Open(reviewer);
+            Assert.True(review.CommitFlowStep());
+            Assert.Equal("3", CurrentNode());
+            agent = Open("agent");
+            Assert.False(agent.RetaKe());
+            Assert.Equal("3", CurrentNode());
+        }
+    }
+}
