@@ -189,6 +189,9 @@ where t.state_zbjg = '1';
 -- deposits held, not yet refunded (UCFindMGGZ "未退")
 create view v_mggz_backinfo as
 select m.* from mggz_list m where not exists (select 1 from mggz_listback b where b.id = m.id);
+-- performance bonds held, not yet refunded (UCFindMGGZ2 "未退")
+create view v_mggz_backinfoly as
+select m.* from mggz_list m where not exists (select 1 from mggz_listbackly b where b.id = m.id);
 
 -- statistics (002) ----------------------------------------------------------------------------------
 -- winning bidders with lot, registration and plan data
@@ -243,6 +246,10 @@ select w.id, g.ggbh as 公告编号, g.xmmc, w.bdbh, w.kbrq, w.kbsj, g.fbfs, g.c
 from zbwj w join zbgg g on g.id = w.ggbh
 left join zbgg_bd d on d.ggbh = w.ggbh and d.bdbh = w.bdbh
 left join fbfa_list f on f.bjbh = d.bjbh and f.bdbh = d.bdbh;
+-- lots of issued announcements with their registration start (UCAgendaFindBase: bmksrq range; the form heads bdbm and bmksrq)
+create view v_ztb_bjqk as
+select d.id, d.bdbm, g.xmmc, d.bdbh, g.sqlxdw, g.zbdljg as dljgmc, g.childfbfs, d.jzmj as 建筑面积, d.zbje as 招标金额, g.bmksrq
+from zbgg_bd d join zbgg g on g.id = d.ggbh where g.state = '1';
 -- direct contracting results (select * ... shrq; the code removes zbrq and moves shrq to position 7)
 create view v_zjfb_jg as
 select id, bjbh, xmmc, bdbh, fbrmc as 建设单位, cbrmc as 承包单位, xmjlxm, gcdd, coalesce(zbj, 0) as zbj, zbrq, shrq,

@@ -285,8 +285,8 @@ namespace NORTAVEL.Forms
             DateTime dtStart = new DateTime(dtSystem.Year, dtSystem.Month, 1);//本月起始时间
             DateTime dtEnd = dtStart.AddMonths(1).AddDays(-1);//本月结束时间
             UCGUIHelper.BindComboBox("问题等级", this.ucWtdj);//绑定问题等级下拉框的数据
-            ucBeginTime.Text = dtStart.ToShortDateString() + " 00:00:01";
-            ucEndTime.Text = dtEnd.ToShortDateString() + " 23:59:59";
+            ucBeginTime.Value = dtStart;
+            ucEndTime.Value = dtEnd;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace NORTAVEL.ContractStatistics
     /// <summary>
     /// 招投标中标项目台账查询
     /// </summary>
-    public partial class BiddingProjectStatisticsPanel : Base.Forms.UCFindBase
+    public partial class BidWonProjectLedgerControl : Base.Forms.UCFindBase
     {
         private DataTable dt = new DataTable();
 
@@ -30,7 +30,7 @@ namespace NORTAVEL.ContractStatistics
         /// <summary>
         /// 构造函数
         /// </summary>
-        public BiddingProjectStatisticsPanel()
+        public BidWonProjectLedgerControl()
         {
             InitializeComponent();
             // The item order is relied on: DoSearch and DoExportExcel branch on SelectedIndex 0–4,
@@ -187,7 +187,7 @@ namespace NORTAVEL.ContractStatistics
                     try
                     {
                         #region 从Resource里导出Excel模板到目标文件
-                        Assembly assem = typeof(DirectAwardStatisticsPanel).Assembly;
+                        Assembly assem = typeof(DirectAwardStatisticsControl).Assembly;
                         // The template is an embedded resource whose name is the default namespace
                         // plus folder path and file name. Moving or renaming the file changes that
                         // name.
@@ -306,7 +306,7 @@ namespace NORTAVEL.ContractStatistics
                     try
                     {
                         #region 从Resource里导出Excel模板到目标文件
-                        Assembly assem = typeof(BiddingProjectStatisticsPanel).Assembly;
+                        Assembly assem = typeof(BidWonProjectLedgerControl).Assembly;
                         Stream stream = assem.GetManifestResourceStream("BL.ContractStatistics.XLS.ZTBZBXMTZ_GK.xls");
                         // Open tendering is the default, and the switch picks the template for the
                         // current combo item.

@@ -15,7 +15,7 @@ namespace NORTAVEL.ContractStatistics
     /// <summary>
     /// 直接发包统计查询
     /// </summary>
-    public partial class DirectAwardStatisticsPanel : Base.Forms.UCFindBase
+    public partial class DirectAwardStatisticsControl : Base.Forms.UCFindBase
     {
         /// <summary>
         /// 查询结果
@@ -25,7 +25,7 @@ namespace NORTAVEL.ContractStatistics
         /// <summary>
         /// 构造函数
         /// </summary>
-        public DirectAwardStatisticsPanel()
+        public DirectAwardStatisticsControl()
         {
             InitializeComponent();
            
@@ -85,7 +85,7 @@ namespace NORTAVEL.ContractStatistics
                 try
                 {
                     #region 从Resource里导出Excel模板到目标文件
-                    Assembly assem = typeof(DirectAwardStatisticsPanel).Assembly;
+                    Assembly assem = typeof(DirectAwardStatisticsControl).Assembly;
                     Stream stream = assem.GetManifestResourceStream("BL.ContractStatistics.XLS.ZJFBTJ.xls");
                     byte[] buffer = new byte[stream.Length];
                     stream.Position = 0;

@@ -1,6 +1,6 @@
 namespace NORTAVEL.ContractStatistics
 {
-    partial class DirectAwardStatisticsPanel
+    partial class BidWonProjectLedgerControl
     {
         /// <summary> 
         /// 必需的设计器变量。
@@ -32,75 +32,98 @@ namespace NORTAVEL.ContractStatistics
             this.startLabel = new System.Windows.Forms.Label();
             this.endLabel = new System.Windows.Forms.Label();
             this.endDateTimePicker = new System.Windows.Forms.DateTimePicker();
-            this.label1 = new System.Windows.Forms.Label();
+            this.tipLabel = new System.Windows.Forms.Label();
+            this.tipLabel2 = new System.Windows.Forms.Label();
+            this.typeComboBox = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
             // 
             // btnExcel
             // 
-            this.btnExcel.Location = new System.Drawing.Point(624, 20);
+            this.btnExcel.Location = new System.Drawing.Point(690, 19);
             // 
             // btnFind
             // 
-            this.btnFind.Location = new System.Drawing.Point(543, 20);
+            this.btnFind.Location = new System.Drawing.Point(609, 19);
             // 
             // startDateTimePicker
             // 
-            this.startDateTimePicker.Location = new System.Drawing.Point(181, 16);
+            this.startDateTimePicker.Location = new System.Drawing.Point(169, 11);
             this.startDateTimePicker.Name = "startDateTimePicker";
             this.startDateTimePicker.Size = new System.Drawing.Size(112, 21);
-            this.startDateTimePicker.TabIndex = 347;
+            this.startDateTimePicker.TabIndex = 335;
             // 
             // startLabel
             // 
             this.startLabel.AutoSize = true;
-            this.startLabel.Location = new System.Drawing.Point(122, 20);
+            this.startLabel.Location = new System.Drawing.Point(110, 15);
             this.startLabel.Name = "startLabel";
             this.startLabel.Size = new System.Drawing.Size(53, 12);
-            this.startLabel.TabIndex = 349;
-            this.startLabel.Text = "开始时间";
+            this.startLabel.TabIndex = 337;
+            this.startLabel.Text = "起始日期";
             // 
             // endLabel
             // 
             this.endLabel.AutoSize = true;
-            this.endLabel.Location = new System.Drawing.Point(310, 20);
+            this.endLabel.Location = new System.Drawing.Point(298, 15);
             this.endLabel.Name = "endLabel";
             this.endLabel.Size = new System.Drawing.Size(53, 12);
-            this.endLabel.TabIndex = 350;
-            this.endLabel.Text = "结束时间";
+            this.endLabel.TabIndex = 338;
+            this.endLabel.Text = "结束日期";
             // 
             // endDateTimePicker
             // 
-            this.endDateTimePicker.Location = new System.Drawing.Point(369, 16);
+            this.endDateTimePicker.Location = new System.Drawing.Point(357, 11);
             this.endDateTimePicker.Name = "endDateTimePicker";
             this.endDateTimePicker.Size = new System.Drawing.Size(110, 21);
-            this.endDateTimePicker.TabIndex = 348;
+            this.endDateTimePicker.TabIndex = 336;
             // 
-            // label1
+            // tipLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(14, 20);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(101, 12);
-            this.label1.TabIndex = 351;
-            this.label1.Text = "选择查询时间段：";
+            this.tipLabel.AutoSize = true;
+            this.tipLabel.Location = new System.Drawing.Point(15, 15);
+            this.tipLabel.Name = "tipLabel";
+            this.tipLabel.Size = new System.Drawing.Size(89, 12);
+            this.tipLabel.TabIndex = 339;
+            this.tipLabel.Text = "选择查询区间：";
             // 
-            // DirectAwardStatisticsPanel
+            // tipLabel2
+            // 
+            this.tipLabel2.AutoSize = true;
+            this.tipLabel2.Location = new System.Drawing.Point(15, 47);
+            this.tipLabel2.Name = "tipLabel2";
+            this.tipLabel2.Size = new System.Drawing.Size(89, 12);
+            this.tipLabel2.TabIndex = 339;
+            this.tipLabel2.Text = "选择统计方式：";
+            // 
+            // typeComboBox
+            // 
+            this.typeComboBox.FormattingEnabled = true;
+            this.typeComboBox.Location = new System.Drawing.Point(112, 44);
+            this.typeComboBox.Name = "typeComboBox";
+            this.typeComboBox.Size = new System.Drawing.Size(169, 20);
+            this.typeComboBox.TabIndex = 340;
+            // 
+            // BiddingProjectStatisticsPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.typeComboBox);
+            this.Controls.Add(this.tipLabel2);
+            this.Controls.Add(this.tipLabel);
+            this.Controls.Add(this.startDateTimePicker);
             this.Controls.Add(this.startLabel);
             this.Controls.Add(this.endLabel);
             this.Controls.Add(this.endDateTimePicker);
-            this.Controls.Add(this.startDateTimePicker);
-            this.Name = "DirectAwardStatisticsPanel";
-            this.Controls.SetChildIndex(this.startDateTimePicker, 0);
-            this.Controls.SetChildIndex(this.endDateTimePicker, 0);
+            this.Name = "BiddingProjectStatisticsPanel";
             this.Controls.SetChildIndex(this.btnFind, 0);
             this.Controls.SetChildIndex(this.btnExcel, 0);
+            this.Controls.SetChildIndex(this.endDateTimePicker, 0);
             this.Controls.SetChildIndex(this.endLabel, 0);
             this.Controls.SetChildIndex(this.startLabel, 0);
-            this.Controls.SetChildIndex(this.label1, 0);
+            this.Controls.SetChildIndex(this.startDateTimePicker, 0);
+            this.Controls.SetChildIndex(this.tipLabel, 0);
+            this.Controls.SetChildIndex(this.tipLabel2, 0);
+            this.Controls.SetChildIndex(this.typeComboBox, 0);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -112,7 +135,10 @@ namespace NORTAVEL.ContractStatistics
         private System.Windows.Forms.Label startLabel;
         private System.Windows.Forms.Label endLabel;
         private System.Windows.Forms.DateTimePicker endDateTimePicker;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label tipLabel;
+        private System.Windows.Forms.Label tipLabel2;
+        private System.Windows.Forms.ComboBox typeComboBox;
+
 
     }
 }
