@@ -97,5 +97,208 @@ namespace NORTAVEL.Tests
             Assert.Equal("1", form.Editor.State);
             form.Close();
         }
+
+        private class WszbList : ZBGGWszbAllCommand
+        {
+            public FormFindZBGG Form
+            {
+                get { return (FormFindZBGG)Instance; }
+            }
+        }
+
+        private class WszbView : ZBGGWszbViewCommand
+        {
+            public static FormEditZBGGWszb Form
+            {
+                get { return m_instance; }
+            }
+        }
+
+        private static void Select(Control list, string column, string value)
+        {
+            DataGridView grid = (DataGridView)list.Controls.Find("dgResult", true)[0];
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == value);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        [Fact]
+        public void PostQualificationListOpensAFreeLotAndSavesItAsAPostQualificationAnnouncement()
+        {
+            string bjbh = "W-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Pair[] p = { new Pair("@bjbh", bjbh) };
+            CommonSrv.ExecuteNonQuery("insert into bj (id, bjbh, xmmc, sqlxdw, gcdd, pzwh, spbm) values (@bjbh::text, @bjbh::text, '后审工程', '测试建设单位', '测试地点', '测批2号', '测试审批部门')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa (id, bjbh, state) values (@bjbh::text, @bjbh::text, '1')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, bdbh, fbnr, gcgm, jzmj, htgsj, sjfbfs, iswszb, dljgbh, dljgmc, bdlb, rwlb) "
+                + "values (@bjbh::text, @bjbh::text, '01', '土建', '1000平方米', 1000, 200, '公开招标', '1', 'DL001', '华信招标代理有限公司', '房屋建筑', '施工')", p);
+            string messageId = null, id = null;
+            try
+            {
+                // 资格后审列表（未发公告）中找到这个报建，双击打开资格后审公告窗体
+                Workbench.Instance.Show();
+                WszbList list = new WszbList();
+                list.Run();
+                FormFindZBGG form = list.Form;
+                form.Controls.Find("ucBjbh", true)[0].Text = bjbh;
+                form.UCFind.DoSearch();
+                Assert.Equal("v_zbgg_no2_Wszb", form.FindName);
+                Select(form, "bjbh", bjbh);
+                form.ViewCommand.Owner = form;
+                form.ViewCommand.Run();
+                messageId = form.FK;
+
+                FormEditZBGGWszb edit = WszbView.Form;
+                edit.AutoShowMessage = false;
+                BiddingNoticeEditor editor = (BiddingNoticeEditor)edit.Controls.Find("ucEditZBGG1", true)[0];
+                Assert.Equal(LZDataAction.Add, editor.Action);
+                Assert.Equal("后审工程", Item<Control>(editor, "ucXmmc").Text);
+                Assert.Single(editor.BDlist);
+                Item<Control>(editor, "ucZdbds").Text = "1";
+                editor.ucKbs.Text = "第一开标室";        // 资格后审公告须定开标室
+                editor.isUploadYswj[0] = true;
+                Assert.True(edit.DoSaveCommand(), edit.Message);
+
+                id = edit.PK;
+                Assert.Equal("1|" + messageId, CommonSrv.ExecuteScalarStr("select iswszb || '|' || messageid from zbgg where id = '" + id + "'"));
+                Assert.Equal("WFT12", CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + messageId + "'"));
+                edit.Close();
+                form.Close();
+            }
+            finally
+            {
+                CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id, @messageid", new Pair[] { new Pair("@id", id ?? ""), new Pair("@messageid", messageId ?? "") });
+                CommonSrv.ExecuteNonQuery("delete from fbfa_list where bjbh = @bjbh", p);
+                CommonSrv.ExecuteNonQuery("delete from fbfa where bjbh = @bjbh", p);
+                CommonSrv.ExecuteNonQuery("delete from bj where bjbh = @bjbh", p);
+            }
+        }
+
+        private class AuditList : ZBGGAuditWshCommand
+        {
+            public FormFindZBGGAdult Form
+            {
+                get { return (FormFindZBGGAdult)Instance; }
+            }
+        }
+
+        private class AuditView : ZBGGAuditViewCommand
+        {
+            public static FormEditZBGGAudit Form
+            {
+                get { return m_instance; }
+            }
+        }
+
+        [Fact]
+        public void AuditOfAnUnauditedAnnouncementNumbersItAndStartsItsLotWorkflow()
+        {
+            // 一条未审的公开招标公告（复制样例 GG-GK-2，选定编标人和项目负责人投标要求）和它的一个标段
+            string id = "A-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Pair[] p = { new Pair("@id", id) };
+            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0'))).* from zbgg z where id = 'GG-GK-2'", p);
+            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-GK-2'", p);
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin", Company = "建设工程招标投标管理办公室" };
+            try
+            {
+                // 审核列表（未审）列出它，双击在复审窗体中浏览
+                Workbench.Instance.Show();
+                AuditList list = new AuditList();
+                list.Run();
+                FormFindZBGGAdult form = list.Form;
+                DataGridView grid = (DataGridView)form.Controls.Find("dgResult", true)[0];
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("0", Convert.ToString(r.Cells["state"].Value)));
+                Select(form, "ggbh", id);
+                form.ViewCommand.Owner = form;
+                form.ViewCommand.Run();
+                FormEditZBGGAudit edit = AuditView.Form;
+                edit.AutoShowMessage = false;
+                UCEditZBGG editor = (UCEditZBGG)edit.Controls.Find("ucEditZBGG1", true)[0];
+                Assert.True(editor.HasData);
+                Assert.Equal(LZDataAction.View, editor.Action);
+                Assert.Equal(CommonSrv.ExecuteScalarStr("select xmmc from zbgg where id = 'GG-GK-2'"), Item<Control>(editor, "ucXmmc").Text);
+
+                // 审核：保存（给公告编号）后发布，标段按招标文件模板发起流程并生成报名登记表
+                ZBGGAuditDoAuditCommand audit = new ZBGGAuditDoAuditCommand();
+                audit.Data = edit;
+                audit.Run();
+                Assert.True(true.Equals(audit.Data), edit.Message);
+                string ggbh = CommonSrv.ExecuteScalarStr("select ggbh from zbgg where id = '" + id + "' and state = '1'");
+                Assert.StartsWith("GK", ggbh);
+                Assert.Equal(ggbh, CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
+                Assert.Equal("WFT04", CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + id + "-1'"));
+                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where id = '" + id + "02'"));
+                edit.Close();
+                form.Close();
+            }
+            finally
+            {
+                CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id", p);
+            }
+        }
+
+        private class InvitedList : YQZBAllCommand
+        {
+            public FormFindZBGG Form
+            {
+                get { return (FormFindZBGG)Instance; }
+            }
+        }
+
+        private class InvitedView : YQZBViewCommand
+        {
+            public static FormEditYQZB Form
+            {
+                get { return m_instance; }
+            }
+        }
+
+        [Fact]
+        public void InvitedTenderIsSavedOnlyWithItsInvitedCompanies()
+        {
+            string bjbh = "Y-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Pair[] p = { new Pair("@bjbh", bjbh) };
+            CommonSrv.ExecuteNonQuery("insert into bj (id, bjbh, xmmc, sqlxdw, gcdd, pzwh, spbm) values (@bjbh::text, @bjbh::text, '邀请工程', '测试建设单位', '测试地点', '测批3号', '测试审批部门')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa (id, bjbh, state) values (@bjbh::text, @bjbh::text, '1')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, bdbh, fbnr, gcgm, jzmj, htgsj, sjfbfs, iswszb, dljgbh, dljgmc, bdlb, rwlb) "
+                + "values (@bjbh::text, @bjbh::text, '01', '土建', '1000平方米', 1000, 200, '邀请招标', '0', 'DL001', '华信招标代理有限公司', '房屋建筑', '施工')", p);
+            string messageId = null, id = null;
+            try
+            {
+                Workbench.Instance.Show();
+                InvitedList list = new InvitedList();
+                list.Run();
+                FormFindZBGG form = list.Form;
+                form.Controls.Find("ucBjbh", true)[0].Text = bjbh;
+                form.UCFind.DoSearch();
+                Select(form, "bjbh", bjbh);
+                form.ViewCommand.Owner = form;
+                form.ViewCommand.Run();
+                messageId = form.FK;
+
+                FormEditYQZB edit = InvitedView.Form;
+                edit.AutoShowMessage = false;
+                UCEditYQZB editor = (UCEditYQZB)edit.Controls.Find("UCEditYQZB1", true)[0];
+                Assert.Equal(LZDataAction.Add, editor.Action);
+                Assert.Single(editor.BDlist);
+                Item<Control>(editor, "ucZdbds").Text = "1";
+                editor.isUploadYswj[0] = true;
+                Assert.False(edit.DoSaveCommand());
+                Assert.Contains("无企业被邀请", edit.Message);
+
+                editor.Tbbm_list.Add(new JALNENIA.DMN.DMNTBBM_List { Id = CommonSrv.GetID(), Qybh = "QY001", Qymc = "被邀请企业", Xmjlxm = "\\" });
+                Assert.True(edit.DoSaveCommand(), edit.Message);
+                id = edit.PK;
+                Assert.Equal("邀请招标|" + messageId, CommonSrv.ExecuteScalarStr("select childfbfs || '|' || messageid from zbgg where id = '" + id + "'"));
+                Assert.Equal("被邀请企业|01", CommonSrv.ExecuteScalarStr("select qymc || '|' || bdbh from tbbm_list where ggbh = '" + id + "'"));
+                edit.Close();
+                form.Close();
+            }
+            finally
+            {
+                CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id, @messageid", new Pair[] { new Pair("@id", id ?? ""), new Pair("@messageid", messageId ?? "") });
+                CommonSrv.ExecuteNonQuery("delete from fbfa_list where bjbh = @bjbh", p);
+                CommonSrv.ExecuteNonQuery("delete from fbfa where bjbh = @bjbh", p);
+                CommonSrv.ExecuteNonQuery("delete from bj where bjbh = @bjbh", p);
+            }
+        }
     }
 }

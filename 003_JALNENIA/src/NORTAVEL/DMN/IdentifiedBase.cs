@@ -19,5 +19,8 @@ namespace NORTAVEL.DMN
             get { return _id; }
             set { _id = value; }
         }
+
+        /// <summary>有未保存的修改（不映射到表）</summary>
+        public virtual bool Dirty { get; set; }
     }
 }

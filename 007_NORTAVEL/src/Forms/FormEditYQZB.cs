@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using Base;
+using Base.Forms;
+using JALNENIA;
+using JALNENIA.DMN;
+using LZTools.Dal;
+using NORTAVEL.DMN;
+using NORTAVEL.Forms.Controls;
+using NORTAVEL.SRV;
+
+namespace NORTAVEL.Forms
+{
+    /// <summary>
+    /// 招标公告（邀请招标）：UCEditYQZB 加上底部工具栏。添加、保存、删除与 FormEditZBGG 相同，
+    /// 另外保存邀请的企业（tbbm_list）；列表按 Modify 打开时可直接编辑。
+    /// </summary>
+    public class FormEditYQZB : FormEditExBase
+    {
+        protected UCEditYQZB UCEditYQZB1;
+        private bool ucInited = false;
+
+        public FormEditYQZB()
+        {
+            UCEditYQZB1 = new UCEditYQZB();
+            SuspendLayout();
+            UCEditYQZB1.Location = new System.Drawing.Point(0, 0);
+            UCEditYQZB1.Name = "UCEditYQZB1";
+            AutoScroll = true;
+            ClientSize = new System.Drawing.Size(917, 750);
+            Controls.Add(UCEditYQZB1);
+            Name = "FormEditYQZB";
+            TabText = Text = Title = ToolTipText = "招标公告(邀请招标)";
+            Controls.SetChildIndex(UCEditYQZB1, 0);
+            Controls.SetChildIndex(pnlBottom, 0);
+            ResumeLayout(false);
+            EditList.Add(UCEditYQZB1);
+            UCEditYQZB1.ActionChanged += new DataActionChangedHandler(FirstEdit_ActionChanged);
+        }
+
+        /// <summary>id 为公告编号时浏览或编辑该公告；没有这条公告时 id 是报建编号，按添加打开</summary>
+        protected override void LoadData(string id, string saction, bool pkBindMode)
+        {
+            if (!ucInited)
+            {
+                UCEditYQZB1.InitData();
+                ucInited = true;
+            }
+            bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
+                || string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbgg", "id", "id", id));
+            if (add)
+            {
+                UCEditYQZB1.PK = id;
+                UCEditYQZB1.isUploadYswj.Clear();
+                UCEditYQZB1.BindDataNull();
+            }
+            base.LoadData(id, add ? OperateTypeDefiniens.Add : saction, pkBindMode);
+            if (!add && (WorkMode == AppWorkMode.WorkFlow || WorkMode == AppWorkMode.Modify))
+                UCEditYQZB1.Action = LZDataAction.Edit;
+        }
+
+        /// <summary>公告的流程编号；新公告用列表为它发起的流程（列表的 FK）</summary>
+        protected override string GetWorkflowMsgId(string id, bool pkBindMode)
+        {
+            string messageId = BaseBLL.ExecuteScalarStr("zbgg", "messageid", "id", id);
+            if (!string.IsNullOrEmpty(messageId))
+                return messageId;
+            if (string.IsNullOrEmpty(FK) && Owner is IListBase)
+                FK = ((IListBase)Owner).FK;
+            return FK;
+        }
+
+        /// <summary>保存公告和标段（新公告保存选中的标段，流程为列表发起的流程 FK），然后保存邀请的企业</summary>
+        protected override bool DoSave()
+        {
+            if (!DoValidate())
+                return false;
+            DMNZBGG zbgg = (DMNZBGG)UCEditYQZB1.GetData();
+            if (string.IsNullOrEmpty(zbgg.MessageId))
+                zbgg.MessageId = _wfData != null ? _wfData.MessageId : FK;
+            bool insert = !UCEditYQZB1.HasData;
+            IList<DMNZBGG_BD> bds = insert ? UCEditYQZB1.getCheckBD() : UCEditYQZB1.BDlist;
+            if (!(insert ? ZBGGBLL.SaveZBGG(zbgg, bds) : ZBGGBLL.UpdaateZBGG(zbgg, bds)))
+            {
+                Message = "保存失败！";
+                return false;
+            }
+            SaveInvited(zbgg.Id, bds.Count > 0 ? bds[bds.Count - 1].Bdbh : "");
+            UCEditYQZB1.PK = zbgg.Id;
+            UCEditYQZB1.HasData = true;
+            PK = zbgg.Id;
+            UCEditYQZB1.Action = LZDataAction.View;
+            ChangeToolbarStates(UCEditYQZB1.Action);
+            Message = "保存成功！";
+            return true;
+        }
+
+        /// <summary>邀请的企业：删除移出的，其余记在公告和最后一个标段下（控件按公告最大的标段号读回）</summary>
+        private void SaveInvited(string ggbh, string bdbh)
+        {
+            foreach (string id in UCEditYQZB1._DelList)
+                CommonSrv.ExecuteNonQuery("delete from tbbm_list where id = @id", new Pair[] { new Pair("@id", id) });
+            UCEditYQZB1._DelList.Clear();
+            foreach (DMNTBBM_List info in UCEditYQZB1.Tbbm_list)
+            {
+                info.Ggbh = ggbh;
+                info.Bdbh = bdbh;
+                if (CommFun.GetHaveData("tbbm_list", info.Id))
+                    CommonSrv.Update(info);
+                else
+                    CommonSrv.Save(info);
+            }
+        }
+
+        /// <summary>删除未审核的公告及其标段和流程（dt_zbgg_del2）</summary>
+        protected override bool DoDelete()
+        {
+            if (!UCEditYQZB1.HasData)
+            {
+                Message = "没有可删除的数据！";
+                return false;
+            }
+            if (BaseBLL.ExecuteScalarStr("zbgg", "State", "id", PK) == "1")
+            {
+                Message = "已审的数据不能删除！";
+                return false;
+            }
+            if (!ZBGGBLL.DeleteZBGG(PK, _wfData == null ? "" : _wfData.MessageId))
+            {
+                Message = "删除失败！";
+                return false;
+            }
+            UCEditYQZB1.HasData = false;
+            Message = "删除成功！";
+            return true;
+        }
+    }
+}

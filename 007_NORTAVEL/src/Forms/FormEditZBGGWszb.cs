@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using Base;
+using Base.Forms;
+using JALNENIA;
+using JALNENIA.DMN;
+using NORTAVEL.DMN;
+using NORTAVEL.Forms.Controls;
+
+namespace NORTAVEL.Forms
+{
+    /// <summary>
+    /// 招标公告（资格后审）：BiddingNoticeEditor（公告标记 IsWszb=1，用 _Wszb 视图和 FormEditBDWszb）加上底部工具栏。
+    /// 添加、保存、删除与 FormEditZBGG 相同。
+    /// </summary>
+    public class FormEditZBGGWszb : FormEditExBase
+    {
+        protected BiddingNoticeEditor ucEditZBGG1;
+        private bool ucInited = false;
+
+        public FormEditZBGGWszb()
+        {
+            InitializeComponent();
+            EditList.Add(ucEditZBGG1);
+            ucEditZBGG1.ActionChanged += new DataActionChangedHandler(FirstEdit_ActionChanged);
+        }
+
+        private void InitializeComponent()
+        {
+            ucEditZBGG1 = new BiddingNoticeEditor();
+            SuspendLayout();
+            ucEditZBGG1.Location = new System.Drawing.Point(0, 0);
+            ucEditZBGG1.Name = "ucEditZBGG1";
+            AutoScroll = true;
+            ClientSize = new System.Drawing.Size(917, 779);
+            Controls.Add(ucEditZBGG1);
+            Name = "FormEditZBGGWszb";
+            TabText = "招标公告(资格后审)";
+            Text = "招标公告(资格后审)";
+            Title = "招标公告(资格后审)";
+            ToolTipText = "招标公告(资格后审)";
+            Controls.SetChildIndex(ucEditZBGG1, 0);
+            Controls.SetChildIndex(pnlBottom, 0);
+            ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// id 为公告编号（zbgg.id）时浏览或编辑该公告；没有这条公告时 id 是报建编号，按添加打开：
+        /// 带出报建资料和可发布的标段。流程模式（WorkFlow）下浏览的公告可直接编辑。
+        /// </summary>
+        protected override void LoadData(string id, string saction, bool pkBindMode)
+        {
+            if (!ucInited)
+            {
+                ucEditZBGG1.InitData();
+                ucInited = true;
+            }
+            bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
+                || string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbgg", "id", "id", id));
+            if (add)
+            {
+                ucEditZBGG1.PK = id;
+                ucEditZBGG1.isUploadYswj.Clear();
+                ucEditZBGG1.BindDataNull();
+            }
+            base.LoadData(id, add ? OperateTypeDefiniens.Add : saction, pkBindMode);
+            if (!add && WorkMode == AppWorkMode.WorkFlow)
+                ucEditZBGG1.Action = LZDataAction.Edit;
+        }
+
+        /// <summary>公告的流程编号；新公告用列表为它发起的流程（列表的 FK）</summary>
+        protected override string GetWorkflowMsgId(string id, bool pkBindMode)
+        {
+            string messageId = BaseBLL.ExecuteScalarStr("zbgg", "messageid", "id", id);
+            if (!string.IsNullOrEmpty(messageId))
+                return messageId;
+            if (string.IsNullOrEmpty(FK) && Owner is IListBase)
+                FK = ((IListBase)Owner).FK;
+            return FK;
+        }
+
+        /// <summary>保存公告和标段：新公告保存选中的标段，已有公告更新全部标段；然后保存附件</summary>
+        protected override bool DoSave()
+        {
+            if (!DoValidate())
+                return false;
+            DMNZBGG zbgg = (DMNZBGG)ucEditZBGG1.GetData();
+            if (string.IsNullOrEmpty(zbgg.MessageId) && _wfData != null)
+                zbgg.MessageId = _wfData.MessageId;
+            bool insert = !ucEditZBGG1.HasData;
+            IList<DMNZBGG_BD> bds = insert ? ucEditZBGG1.getCheckBD() : ucEditZBGG1.BDlist;
+            if (!(insert ? ZBGGBLL.SaveZBGG(zbgg, bds) : ZBGGBLL.UpdaateZBGG(zbgg, bds)))
+            {
+                Message = "保存失败！";
+                return false;
+            }
+            ucEditZBGG1.PK = zbgg.Id;
+            ucEditZBGG1.HasData = true;
+            PK = zbgg.Id;
+            ucEditZBGG1.SaveUploadFile();
+            ucEditZBGG1.Action = LZDataAction.View;
+            ChangeToolbarStates(ucEditZBGG1.Action);
+            Message = "保存成功！";
+            return true;
+        }
+
+        /// <summary>删除未审核的公告及其标段和流程（dt_zbgg_del2）</summary>
+        protected override bool DoDelete()
+        {
+            if (!ucEditZBGG1.HasData)
+            {
+                Message = "没有可删除的数据！";
+                return false;
+            }
+            if (BaseBLL.ExecuteScalarStr("zbgg", "State", "id", PK) == "1")
+            {
+                Message = "已审的数据不能删除！";
+                return false;
+            }
+            if (!ZBGGBLL.DeleteZBGG(PK, _wfData == null ? "" : _wfData.MessageId))
+            {
+                Message = "删除失败！";
+                return false;
+            }
+            ucEditZBGG1.HasData = false;
+            Message = "删除成功！";
+            return true;
+        }
+    }
+}
