@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Base;
+using Base.Forms;
 using JALNENIA;
 using LZTools.Dal;
 using NORTAVEL.DMN;
@@ -36,6 +37,13 @@ namespace NORTAVEL.Tests
             }
         }
 
+        /// <summary>按下流程工具栏上标题为 caption 的按钮</summary>
+        private static void Click(FormEditExBase form, string caption)
+        {
+            Button button = form.Controls.Find("pnlBottom", false)[0].Controls.OfType<Button>().Single(b => b.Text == caption && b.Name.StartsWith("btnFlow"));
+            typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
         private static T Item<T>(Control editor, string name) where T : Control
         {
             return (T)editor.Controls.Find(name, true)[0];
@@ -66,13 +74,25 @@ namespace NORTAVEL.Tests
                 Assert.Single(form.Editor.BDlist);
                 Item<Control>(form.Editor, "ucZdbds").Text = "1";
                 form.Editor.isUploadYswj[0] = true;     // 标段对话框（FormEditBD）已保存预审文件
-                Assert.True(form.Save(), form.Message);
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
+                Click(form, "保存并提交");
 
                 id = form.PK;
                 Assert.Equal(bjbh + "|" + messageId, CommonSrv.ExecuteScalarStr("select bjbh || '|' || messageid from zbgg where id = '" + id + "'"));
                 Assert.Equal("01", CommonSrv.ExecuteScalarStr("select string_agg(bdbh, ',') from zbgg_bd where ggbh = '" + id + "'"));
-                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
+                Assert.Equal("2", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
                 form.Close();
+
+                // 分中心审核（R03）在待办中找到它，在其步骤窗体中退回
+                Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "系统管理员" };
+                System.Data.DataRow todo = FormToDo.ToDo("admin").Rows.Cast<System.Data.DataRow>().Single(r => r["messageid"].ToString() == messageId);
+                Assert.Equal("FormEditZBGGFZR|" + id, todo["formname"] + "|" + todo["dataid"]);
+                FormEditExBase review = FormToDo.OpenStep("FormEditZBGGFZR", id, messageId);
+                review.AutoShowMessage = false;
+                Click(review, "退回");
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from backhistory where messageid = '" + messageId + "'"));
+                review.Close();
             }
             finally
             {

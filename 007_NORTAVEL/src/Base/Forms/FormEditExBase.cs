@@ -444,15 +444,19 @@ namespace Base.Forms
         }
 
         /// <summary>
-        /// 流程工具栏：Workbench.menu.xml 中本窗体类的 toolbar 命令，以本窗体为 Data 执行；pass 的命令成功后流程进入下一步骤
+        /// 流程工具栏：Workbench.menu.xml 中本窗体类（或其最近的有工具栏的基类）的 toolbar 命令，以本窗体为 Data 执行；pass 的命令成功后流程进入下一步骤
         /// </summary>
         private void AddFlowActions()
         {
             if (pnlBottom.Controls.ContainsKey("btnFlow0"))
                 return;
-            foreach (XElement action in Workbench.MenuFile.Elements("toolbar").Where(t => (string)t.Attribute("window") == GetType().Name).Elements("action"))
+            // 没有自己的工具栏的窗体用其基类的
+            Type window = GetType();
+            while (window != typeof(FormEditExBase) && !Workbench.MenuFile.Elements("toolbar").Any(t => (string)t.Attribute("window") == window.Name))
+                window = window.BaseType;
+            foreach (XElement action in Workbench.MenuFile.Elements("toolbar").Where(t => (string)t.Attribute("window") == window.Name).Elements("action"))
             {
-                LZCommand command = (LZCommand)Activator.CreateInstance(GetType().Assembly.GetType((string)action.Attribute("class"), true));
+                LZCommand command = (LZCommand)Activator.CreateInstance(typeof(FormEditExBase).Assembly.GetType((string)action.Attribute("class"), true));
                 bool pass = (bool?)action.Attribute("pass") ?? false;
                 foreach (Control c in pnlBottom.Controls)
                     c.Visible = c.Name.StartsWith("btnFlow") || c == btnCancel;
