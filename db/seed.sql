@@ -285,15 +285,15 @@ from st cross join (values
   (3, 'QY003', '恒基市政工程有限公司', '施工总承包市政公用工程', '一级', 'XMJL004', '林涛', '0', '0')
 ) q(i, qybh, qymc, qyzz, dj, xmjlbh, xmjlxm, zgsc, zbjg);
 
-insert into zbwj (id, ggbh, bdbh, bjbh, xmmc, wjmc, kbs, kbrq, kbsj, state, operater, loginid, loginname, createdate, createname)
+insert into zbwj (id, ggbh, bdbh, bjbh, xmmc, wjmc, kbs, kbrq, kbsj, state, operater, loginid, loginname, createdate, createname, lastupdatedatetime)
 select 'ZW-' || t, 'GG-' || t || '-1', '01', 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), xmmc,
        xmmc || '招标文件.doc', '第' || (n % 3 + 1) || '开标室', date_trunc('day', localtimestamp) - (n * 3) * interval '1 day',
-       '09:30', '1', 'agent', 'agent', '张代理', localtimestamp(0) - interval '25 days', '张代理'
+       '09:30', '1', 'agent', 'agent', '张代理', localtimestamp(0) - interval '25 days', '张代理', localtimestamp(0) - interval '25 days'
 from st;
 -- a scheduled opening still ahead
-insert into zbwj (id, ggbh, bdbh, bjbh, xmmc, kbs, kbrq, kbsj, state, createdate)
+insert into zbwj (id, ggbh, bdbh, bjbh, xmmc, kbs, kbrq, kbsj, state, createdate, lastupdatedatetime)
 values ('ZW-GK-2', 'GG-GK-2', '02', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', '第一中学教学楼改建工程', '第一开标室',
-        date_trunc('day', localtimestamp) + interval '10 days', '14:30', '0', localtimestamp(0));
+        date_trunc('day', localtimestamp) + interval '10 days', '14:30', '0', localtimestamp(0), localtimestamp(0));
 
 insert into zbgs (id, ggbh, bdbh, gsmc, jsdw, xmmc, zbr, xmjl, zbj, zbfs, dljg, gsrq, gskssj, gsjssj, qybh, state, createdate)
 select 'GS-' || t, 'GG-' || t || '-1', '01', xmmc || '中标候选人公示', sqlxdw, xmmc, '宏达建设集团有限公司', '杨建国',

@@ -244,6 +244,22 @@ namespace JALNENIA.DMN
 			return  hash;
 		}
 
+        // 答疑、工程量清单电子版、审核意见和售价：UCEditYdkbsj 与 UCEditZBWJ2 读写（后者用带 2 的文件字段和预审意见）
+        public virtual string Wjdzdy { get; set; }
+        public virtual string Gcqddzdy { get; set; }
+        public virtual DateTime Dysj { get; set; }
+        public virtual int ZbwjSj { get; set; }
+        public virtual string Csyj { get; set; }
+        public virtual string Fsyj { get; set; }
+        public virtual string Wjmc2 { get; set; }
+        public virtual string Wjdz2 { get; set; }
+        public virtual string Wjdzdy2 { get; set; }
+        public virtual string Gcqddz2 { get; set; }
+        public virtual string Gcqddzdy2 { get; set; }
+        public virtual int YswjSj { get; set; }
+        public virtual string YsCsyj { get; set; }
+        public virtual string YsFsyj { get; set; }
+
         #region IEquatable< DMNZBWJ> 成员
         /// <summary>
         /// 确定当前对象是否等于同一类型的另一个对象。

@@ -1328,5 +1328,13 @@ namespace NORTAVEL.SRV
             string strSql = string.Format("select rolename from LZ_V_User_Roles where id='{0}'",EscapeSql(LoginId)); ;
             return CommonSrv.ExecuteScalarStr(strSql);
         }
+
+        /// <summary>
+        /// 未填的时间（DateTime.MinValue）换成 1900-01-01，与编辑面板日期字段的初值一致
+        /// </summary>
+        public static DateTime GetNotNUllTime(DateTime time)
+        {
+            return time == DateTime.MinValue ? new DateTime(1900, 1, 1) : time;
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace NORTAVEL.Forms.Controls
         /// </summary>
         public void BindData(string Id)
         {
-            string strSql = string.Format("select  * from WorkflowHistory  where MessageId='{0}' ", "cec905f4-c5af-4038-8fa2-83324fcf578f");
+            string strSql = string.Format("select  * from WorkflowHistory  where MessageId='{0}' ", (Id ?? "").Replace("'", "''"));
             DataTable ds = CommonSrv.ExecuteQuery(strSql);
             label1.Text = label1.Text + "(共" + ds.Rows.Count.ToString() + "条记录)";
             dgvFlow.DataSource = ds;

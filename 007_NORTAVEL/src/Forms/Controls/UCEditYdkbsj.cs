@@ -1137,7 +1137,7 @@ namespace NORTAVEL.Forms.Controls
                ucGclqd.Text = dmnzb.Gcqddz;
                 ucKbs.Text = dmnzb.Kbs;
                 ucKbrq.Text = dmnzb.Kbrq.ToString("yyyy-MM-dd HH:mm:ss");
-                ucDysj.Text = CommFun.GetNotNUllTime(dmnzb.Dysj).ToString("yyyy-MM-dd HH:mm:ss");
+                ucDysj.Text = SRV.CommFun.GetNotNUllTime(dmnzb.Dysj).ToString("yyyy-MM-dd HH:mm:ss");
                 ucKbsj.Text = dmnzb.Kbsj;
                 ucState.Text = dmnzb.State;
                 State = dmnzb.State;
