@@ -90,5 +90,20 @@ namespace NORTAVEL.Tests
             Assert.False(agent.RetaKe());
             Assert.Equal("3", CurrentNode());
         }
+
+        [Fact]
+        public void EverySeededStepInTheToDoListOpensItsWindow()
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };
+            DataTable todo = FormToDo.ToDo("admin");
+            // 分中心审核（公开招标、资格后审、邀请招标）、编制招标文件、发包方案审核
+            foreach (string seeded in new[] { "MSG-GK-2", "MSG-WS-2", "MSG-YQ-2", "BD-GK-1", "FBFA-NEW" })
+            {
+                DataRow row = todo.Rows.Cast<DataRow>().Single(r => r["messageid"].ToString() == seeded);
+                Base.Forms.FormEditExBase form = FormToDo.OpenStep(row["formname"].ToString(), row["dataid"].ToString(), seeded);
+                Assert.True(form.WorkModeIsWorkFlow, seeded);
+                form.Close();
+            }
+        }
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Xml.Linq;
+using Base;
 using Base.Forms;
 using ICSharpCode.Core;
 using JALNENIA;
@@ -51,6 +53,9 @@ namespace NORTAVEL
         {
             Type type = typeof(FormToDo).Assembly.GetTypes().First(t => t.Name == formName && typeof(FormEditExBase).IsAssignableFrom(t));
             FormEditExBase form = (FormEditExBase)Activator.CreateInstance(type);
+            XElement toolbar = Workbench.MenuFile.Elements("toolbar").FirstOrDefault(t => (string)t.Attribute("window") == formName && t.Attribute("module") != null);
+            if (toolbar != null)
+                form.CurrentModule = new BaseRightInfo((string)toolbar.Attribute("module"), (string)toolbar.Attribute("modulename"), "1", "查看");
             form.InitData();
             form.LoadFlowStep(dataId, messageId);
             form.ShowDoc();

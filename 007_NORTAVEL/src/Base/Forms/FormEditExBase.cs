@@ -132,6 +132,8 @@ namespace Base.Forms
             }
             bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
                 || (AutoAddMode && string.IsNullOrEmpty(id));
+            // 流程数据可以确定记录（InitLogicData 由流程消息找到记录的主键）
+            id = pkBindMode ? PK : FK;
             foreach (UCEditBase edit in editList)
             {
                 if (edit == FirstEdit)
