@@ -36,7 +36,7 @@ create table nodes (
 );
 create table workflowhistory (
   id varchar(100) primary key, messageid varchar(100), nodecode citext, nodename citext,
-  handledby citext, handledate timestamp default localtimestamp(3), action citext, opinion citext,
+  handledby citext, handledtime timestamp default localtimestamp(3), action citext, note citext,
   remark bytea
 );
 create table messagehandle (

@@ -82,8 +82,8 @@ begin
   else
     update messages set status = 2 where id = p_messageid;
   end if;
-  insert into workflowhistory (id, messageid, nodecode, nodename, handledby, action, opinion)
-  values (newid(), p_messageid, cur.code, cur.name, p_userid, '提交', p_opinion);
+  insert into workflowhistory (id, messageid, nodecode, nodename, handledby, action, note)
+  values (newid(), p_messageid, cur.code, cur.name, p_userid, '提交', trim('提交 ' || coalesce(p_opinion, '')));
   return 1;
 end $$;
 
@@ -98,8 +98,8 @@ begin
   if not found then return 0; end if;
   update nodes set status = 0, handledby = null, handledate = null where id = cur.id;
   update nodes set status = 2, handledby = null, handledate = null where id = prv.id;
-  insert into workflowhistory (id, messageid, nodecode, nodename, handledby, action, opinion)
-  values (newid(), p_messageid, cur.code, cur.name, p_userid, '退回', p_opinion);
+  insert into workflowhistory (id, messageid, nodecode, nodename, handledby, action, note)
+  values (newid(), p_messageid, cur.code, cur.name, p_userid, '退回', trim('退回 ' || coalesce(p_opinion, '')));
   insert into backhistory (id, messageid, nodecode, backuser, backdatetime, barckcause)
   values (newid(), p_messageid, prv.code, p_userid, localtimestamp(3), p_opinion);
   return 1;

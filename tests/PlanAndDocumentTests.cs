@@ -67,9 +67,13 @@ namespace NORTAVEL.Tests
         {
             UCEditFlow flow = new UCEditFlow();
             flow.BindData("FBFA-NEW");
-            DataTable history = (DataTable)((DataGridView)flow.Controls.Find("dgvFlow", true)[0]).DataSource;
+            DataGridView grid = (DataGridView)flow.Controls.Find("dgvFlow", true)[0];
+            DataTable history = (DataTable)grid.DataSource;
             Assert.Equal(2, history.Rows.Count);
             Assert.All(history.Rows.Cast<DataRow>(), r => Assert.Equal("FBFA-NEW", r["messageid"].ToString()));
+            // 显示结点名称、节点编号、提交人、提交时间和注释五列
+            Assert.Equal(new[] { "节点编号", "结点名称", "提交人", "提交时间", "注释" },
+                grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray());
         }
 
         private class DocumentForm : FormEditZBWJ2

@@ -32,29 +32,29 @@ namespace NORTAVEL.Forms.Controls
             label1.Text = label1.Text + "(共" + ds.Rows.Count.ToString() + "条记录)";
             dgvFlow.DataSource = ds;
             // Columns are generated when the table is bound, so this loop must run after
-            // DataSource is set. Only the five listed columns stay visible, read-only and get
+            // DataSource is set. Column names compare without case. Only the five listed columns stay visible, read-only and get
             // Chinese headers; every other column is hidden.
             for (int i = 0; i < dgvFlow.Columns.Count; i++)
             {
-                switch (dgvFlow.Columns[i].Name)
+                switch (dgvFlow.Columns[i].Name.ToLower())
                 {
-                    case "NodeName":
+                    case "nodename":
                         dgvFlow.Columns[i].HeaderText = "结点名称";
                         dgvFlow.Columns[i].ReadOnly = true;
                         break;
-                    case "NodeCode":
+                    case "nodecode":
                         dgvFlow.Columns[i].HeaderText = "节点编号";
                         dgvFlow.Columns[i].ReadOnly = true;
                         break;
-                    case "HandledBy":
+                    case "handledby":
                         dgvFlow.Columns[i].HeaderText = "提交人";
                         dgvFlow.Columns[i].ReadOnly = true;
                         break;
-                    case "HandledTime":
+                    case "handledtime":
                         dgvFlow.Columns[i].HeaderText = "提交时间";
                         dgvFlow.Columns[i].ReadOnly = true;
                         break;
-                    case "Note":
+                    case "note":
                         dgvFlow.Columns[i].HeaderText = "注释";
                         dgvFlow.Columns[i].ReadOnly = true;
                         break;
