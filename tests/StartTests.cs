@@ -49,11 +49,12 @@ namespace NORTAVEL.Tests
             foreach (Type type in program.GetTypes().Where(t => typeof(BaseFormDisplayCommand).IsAssignableFrom(t) && !t.IsAbstract))
             {
                 PropertyInfo instance = type.GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Instance);
-                FormFindBase list = instance.GetValue(Activator.CreateInstance(type), null) as FormFindBase;
-                if (list == null || string.IsNullOrEmpty(list.GridMenuPath))
+                object list = instance.GetValue(Activator.CreateInstance(type), null);
+                PropertyInfo path = list.GetType().GetProperty("GridMenuPath");
+                if (path == null || string.IsNullOrEmpty((string)path.GetValue(list, null)))
                     continue;
                 lists++;
-                Assert.True(Workbench.PopupMenu(list.GridMenuPath, list).Items.Count > 0, type.Name + " " + list.GridMenuPath);
+                Assert.True(Workbench.PopupMenu((string)path.GetValue(list, null), list).Items.Count > 0, type.Name + " " + path.GetValue(list, null));
             }
             Assert.True(lists > 0);
         }
