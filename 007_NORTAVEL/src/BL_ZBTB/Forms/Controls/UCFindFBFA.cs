@@ -6,29 +6,37 @@ using LZTools.Forms;
 namespace BL_ZBTB.Forms.Controls
 {
     /// <summary>
-    /// 发包方案查询：按报建编号、项目名称（包含）查询 FindName 指定的视图
+    /// 发包方案查询：按报建编号、项目名称（包含）查询 FindName 指定的视图；
+    /// 其他列表用同样的面板，按自己的编号列（如公告编号）查询
     /// </summary>
     public class UCFindFBFA : UCFindBase
     {
-        private UCDataItem ucBjbh;
+        private readonly string codeColumn;
+        private UCDataItem ucCode;
         private UCDataItem ucXmmc;
 
         public UCFindFBFA()
+            : this("报建编号", "bjbh")
         {
+        }
+
+        protected UCFindFBFA(string codeLabel, string codeColumn)
+        {
+            this.codeColumn = codeColumn;
             InitializeComponent();
+            ucCode.LabelText = codeLabel;
         }
 
         private void InitializeComponent()
         {
-            ucBjbh = new UCDataItem();
+            ucCode = new UCDataItem();
             ucXmmc = new UCDataItem();
             SuspendLayout();
-            ucBjbh.LabelText = "报建编号";
-            ucBjbh.LabelWidth = 54;
-            ucBjbh.Location = new System.Drawing.Point(20, 10);
-            ucBjbh.Name = "ucBjbh";
-            ucBjbh.Size = new System.Drawing.Size(200, 21);
-            ucBjbh.TabIndex = 0;
+            ucCode.LabelWidth = 54;
+            ucCode.Location = new System.Drawing.Point(20, 10);
+            ucCode.Name = "ucCode";
+            ucCode.Size = new System.Drawing.Size(200, 21);
+            ucCode.TabIndex = 0;
             ucXmmc.LabelText = "项目名称";
             ucXmmc.LabelWidth = 54;
             ucXmmc.Location = new System.Drawing.Point(240, 10);
@@ -38,7 +46,7 @@ namespace BL_ZBTB.Forms.Controls
             btnFind.Location = new System.Drawing.Point(560, 9);
             btnExcel.Location = new System.Drawing.Point(640, 9);
             chkPage.Location = new System.Drawing.Point(720, 11);
-            Controls.Add(ucBjbh);
+            Controls.Add(ucCode);
             Controls.Add(ucXmmc);
             Name = "UCFindFBFA";
             Size = new System.Drawing.Size(844, 77);
@@ -48,8 +56,8 @@ namespace BL_ZBTB.Forms.Controls
         protected override List<FindEntity> GetData()
         {
             List<FindEntity> result = base.GetData();
-            if (ucBjbh.Text.Trim() != "")
-                result.Add(new FindEntity("bjbh", ucBjbh.Text.Trim(), FindEntityAction.Like));
+            if (ucCode.Text.Trim() != "")
+                result.Add(new FindEntity(codeColumn, ucCode.Text.Trim(), FindEntityAction.Like));
             if (ucXmmc.Text.Trim() != "")
                 result.Add(new FindEntity("xmmc", ucXmmc.Text.Trim(), FindEntityAction.Like));
             return result;
