@@ -37,6 +37,24 @@ namespace NORTAVEL.Tests
             }
         }
 
+        /// <summary>一个报建、已审的发包方案和它的一个标段（01）</summary>
+        private static void InsertProject(string bjbh, string xmmc, string pzwh, string sjfbfs, string iswszb)
+        {
+            Pair[] p = { new Pair("@bjbh", bjbh), new Pair("@xmmc", xmmc), new Pair("@pzwh", pzwh), new Pair("@sjfbfs", sjfbfs), new Pair("@iswszb", iswszb) };
+            CommonSrv.ExecuteNonQuery("insert into bj (id, bjbh, xmmc, sqlxdw, gcdd, pzwh, spbm) values (@bjbh::text, @bjbh::text, @xmmc, '测试建设单位', '测试地点', @pzwh, '测试审批部门')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa (id, bjbh, state) values (@bjbh::text, @bjbh::text, '1')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, bdbh, fbnr, gcgm, jzmj, htgsj, sjfbfs, iswszb, dljgbh, dljgmc, bdlb, rwlb) "
+                + "values (@bjbh::text, @bjbh::text, '01', '土建', '1000平方米', 1000, 200, @sjfbfs, @iswszb, 'DL001', '华信招标代理有限公司', '房屋建筑', '施工')", p);
+        }
+
+        private static void DeleteProject(string bjbh)
+        {
+            Pair[] p = { new Pair("@bjbh", bjbh) };
+            CommonSrv.ExecuteNonQuery("delete from fbfa_list where bjbh = @bjbh", p);
+            CommonSrv.ExecuteNonQuery("delete from fbfa where bjbh = @bjbh", p);
+            CommonSrv.ExecuteNonQuery("delete from bj where bjbh = @bjbh", p);
+        }
+
         /// <summary>按下流程工具栏上标题为 caption 的按钮</summary>
         private static void Click(FormEditExBase form, string caption)
         {
@@ -53,11 +71,7 @@ namespace NORTAVEL.Tests
         public void NewOpenTenderAnnouncementIsSavedWithItsLotAndWorkflow()
         {
             string bjbh = "T-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Pair[] p = { new Pair("@bjbh", bjbh) };
-            CommonSrv.ExecuteNonQuery("insert into bj (id, bjbh, xmmc, sqlxdw, gcdd, pzwh, spbm) values (@bjbh::text, @bjbh::text, '测试工程', '测试建设单位', '测试地点', '测批1号', '测试审批部门')", p);
-            CommonSrv.ExecuteNonQuery("insert into fbfa (id, bjbh, state) values (@bjbh::text, @bjbh::text, '1')", p);
-            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, bdbh, fbnr, gcgm, jzmj, htgsj, sjfbfs, iswszb, dljgbh, dljgmc, bdlb, rwlb) "
-                + "values (@bjbh::text, @bjbh::text, '01', '土建', '1000平方米', 1000, 200, '公开招标', '0', 'DL001', '华信招标代理有限公司', '房屋建筑', '施工')", p);
+            InsertProject(bjbh, "测试工程", "测批1号", "公开招标", "0");
             // 列表为没有公告的报建发起流程（FormFindZBGG.SelectedPK），新增命令按报建编号添加
             string messageId = CommonSrv.GetID();
             FBBLL.CreateFlow(messageId, FBBLL.GetWorkFlowTemplateId("2"), "agent");
@@ -97,9 +111,7 @@ namespace NORTAVEL.Tests
             finally
             {
                 CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id, @messageid", new Pair[] { new Pair("@id", id ?? ""), new Pair("@messageid", messageId) });
-                CommonSrv.ExecuteNonQuery("delete from fbfa_list where bjbh = @bjbh", p);
-                CommonSrv.ExecuteNonQuery("delete from fbfa where bjbh = @bjbh", p);
-                CommonSrv.ExecuteNonQuery("delete from bj where bjbh = @bjbh", p);
+                DeleteProject(bjbh);
             }
         }
 
@@ -145,11 +157,7 @@ namespace NORTAVEL.Tests
         public void PostQualificationListOpensAFreeLotAndSavesItAsAPostQualificationAnnouncement()
         {
             string bjbh = "W-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Pair[] p = { new Pair("@bjbh", bjbh) };
-            CommonSrv.ExecuteNonQuery("insert into bj (id, bjbh, xmmc, sqlxdw, gcdd, pzwh, spbm) values (@bjbh::text, @bjbh::text, '后审工程', '测试建设单位', '测试地点', '测批2号', '测试审批部门')", p);
-            CommonSrv.ExecuteNonQuery("insert into fbfa (id, bjbh, state) values (@bjbh::text, @bjbh::text, '1')", p);
-            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, bdbh, fbnr, gcgm, jzmj, htgsj, sjfbfs, iswszb, dljgbh, dljgmc, bdlb, rwlb) "
-                + "values (@bjbh::text, @bjbh::text, '01', '土建', '1000平方米', 1000, 200, '公开招标', '1', 'DL001', '华信招标代理有限公司', '房屋建筑', '施工')", p);
+            InsertProject(bjbh, "后审工程", "测批2号", "公开招标", "1");
             string messageId = null, id = null;
             try
             {
@@ -186,9 +194,7 @@ namespace NORTAVEL.Tests
             finally
             {
                 CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id, @messageid", new Pair[] { new Pair("@id", id ?? ""), new Pair("@messageid", messageId ?? "") });
-                CommonSrv.ExecuteNonQuery("delete from fbfa_list where bjbh = @bjbh", p);
-                CommonSrv.ExecuteNonQuery("delete from fbfa where bjbh = @bjbh", p);
-                CommonSrv.ExecuteNonQuery("delete from bj where bjbh = @bjbh", p);
+                DeleteProject(bjbh);
             }
         }
 
@@ -275,11 +281,7 @@ namespace NORTAVEL.Tests
         public void InvitedTenderIsSavedOnlyWithItsInvitedCompanies()
         {
             string bjbh = "Y-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Pair[] p = { new Pair("@bjbh", bjbh) };
-            CommonSrv.ExecuteNonQuery("insert into bj (id, bjbh, xmmc, sqlxdw, gcdd, pzwh, spbm) values (@bjbh::text, @bjbh::text, '邀请工程', '测试建设单位', '测试地点', '测批3号', '测试审批部门')", p);
-            CommonSrv.ExecuteNonQuery("insert into fbfa (id, bjbh, state) values (@bjbh::text, @bjbh::text, '1')", p);
-            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, bdbh, fbnr, gcgm, jzmj, htgsj, sjfbfs, iswszb, dljgbh, dljgmc, bdlb, rwlb) "
-                + "values (@bjbh::text, @bjbh::text, '01', '土建', '1000平方米', 1000, 200, '邀请招标', '0', 'DL001', '华信招标代理有限公司', '房屋建筑', '施工')", p);
+            InsertProject(bjbh, "邀请工程", "测批3号", "邀请招标", "0");
             string messageId = null, id = null;
             try
             {
@@ -315,9 +317,7 @@ namespace NORTAVEL.Tests
             finally
             {
                 CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id, @messageid", new Pair[] { new Pair("@id", id ?? ""), new Pair("@messageid", messageId ?? "") });
-                CommonSrv.ExecuteNonQuery("delete from fbfa_list where bjbh = @bjbh", p);
-                CommonSrv.ExecuteNonQuery("delete from fbfa where bjbh = @bjbh", p);
-                CommonSrv.ExecuteNonQuery("delete from bj where bjbh = @bjbh", p);
+                DeleteProject(bjbh);
             }
         }
     }
