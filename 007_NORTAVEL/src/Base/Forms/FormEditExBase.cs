@@ -456,22 +456,23 @@ namespace Base.Forms
             Type window = GetType();
             while (window != typeof(FormEditExBase) && !Workbench.MenuFile.Elements("toolbar").Any(t => (string)t.Attribute("window") == window.Name))
                 window = window.BaseType;
-            foreach (XElement action in Workbench.MenuFile.Elements("toolbar").Where(t => (string)t.Attribute("window") == window.Name).Elements("action"))
-            {
-                LZCommand command = (LZCommand)Activator.CreateInstance(typeof(FormEditExBase).Assembly.GetType((string)action.Attribute("class"), true));
-                bool pass = (bool?)action.Attribute("pass") ?? false;
+            List<XElement> actions = Workbench.MenuFile.Elements("toolbar").Where(t => (string)t.Attribute("window") == window.Name).Elements("action").ToList();
+            if (actions.Count > 0)
                 foreach (Control c in pnlBottom.Controls)
-                    c.Visible = c.Name.StartsWith("btnFlow") || c == btnCancel;
-                Button b = AddButton("btnFlow" + pnlBottom.Controls.Cast<Control>().Count(c => c.Name.StartsWith("btnFlow")), (string)action.Attribute("caption"), delegate
+                    c.Visible = c == btnCancel;
+            for (int i = 0; i < actions.Count; i++)
+            {
+                LZCommand command = (LZCommand)Activator.CreateInstance(typeof(FormEditExBase).Assembly.GetType((string)actions[i].Attribute("class"), true));
+                bool pass = (bool?)actions[i].Attribute("pass") ?? false;
+                Button b = AddButton("btnFlow" + i, (string)actions[i].Attribute("caption"), delegate
                 {
                     command.Data = this;
                     command.Run();
                     if (pass && true.Equals(command.Data) && CommitFlowStep() && AutoShowMessage)
                         UCGUIHelper.MessageToUser(Message);
                 });
-                int visible = pnlBottom.Controls.Cast<Control>().Count(c => c.Name.StartsWith("btnFlow"));
-                b.Location = new Point(8 + (visible - 1) * 80, 8);
-                btnCancel.Location = new Point(8 + visible * 80, 8);
+                b.Location = new Point(8 + i * 80, 8);
+                btnCancel.Location = new Point(8 + (i + 1) * 80, 8);
             }
         }
 
