@@ -11,14 +11,19 @@ insert into lz_roles (id, name, comment) values
   ('R05', '复审', '复审');
 
 -- Passwords are stored as BaseBLL.EncryptPwd gives them: Base64(MD5(UTF-8 text)), first 14 characters.
---   admin -> 'ISMvKXpXpadDiU' (plain password: admin);  agent -> 'szrtjzE0mWcD3D' (plain password: agent)
+--   admin -> 'ISMvKXpXpadDiU' (plain password: admin);  agent -> 'szrtjzE0mWcD3D' (plain password: agent);
+--   fzx -> 'Sscfj5w64NXxe2' (fzx);  cs -> 'lcxk3Sgl+d8T7E' (cs);  fs -> 'vHs2/k0pJOSYAN' (fs)
 -- The user id equals the user code (LZ_User_Role.user_id and LZ_V_User_Roles.id hold the code).
 insert into lz_users (id, code, name, cname, password, type, companycode, company, disabled, create_date, mphone) values
   ('admin', 'admin', '系统管理员', '系统管理员', 'ISMvKXpXpadDiU', '管理员', '', '建设工程招标投标管理办公室', '0', localtimestamp(0), '13800000001'),
-  ('agent', 'agent', '张代理', '张代理', 'szrtjzE0mWcD3D', '代理机构', 'DL001', '华信招标代理有限公司', '0', localtimestamp(0), '13800000002');
+  ('agent', 'agent', '张代理', '张代理', 'szrtjzE0mWcD3D', '代理机构', 'DL001', '华信招标代理有限公司', '0', localtimestamp(0), '13800000002'),
+  ('fzx', 'fzx', '李分中心', '李分中心', 'Sscfj5w64NXxe2', '管理员', '', '建设工程招标投标管理办公室', '0', localtimestamp(0), '13800000003'),
+  ('cs', 'cs', '王初审', '王初审', 'lcxk3Sgl+d8T7E', '管理员', '', '建设工程招标投标管理办公室', '0', localtimestamp(0), '13800000004'),
+  ('fs', 'fs', '赵复审', '赵复审', 'vHs2/k0pJOSYAN', '管理员', '', '建设工程招标投标管理办公室', '0', localtimestamp(0), '13800000005');
 
 insert into lz_user_role (user_id, role_id) values
-  ('admin', 'R01'), ('admin', 'R02'), ('admin', 'R03'), ('admin', 'R04'), ('admin', 'R05'), ('agent', 'R02');
+  ('admin', 'R01'), ('admin', 'R02'), ('admin', 'R03'), ('admin', 'R04'), ('admin', 'R05'), ('agent', 'R02'),
+  ('fzx', 'R03'), ('cs', 'R04'), ('fs', 'R05');
 
 -- module codes of the program (BaseRightInfo first argument); R01 gets every bit (127)
 insert into lz_roleright (roleid, modulecode, rightvalue)
@@ -37,6 +42,11 @@ insert into lz_roleright (roleid, modulecode, rightvalue) values
   ('R02', '招投标管理_招标公告', 75), ('R02', '招投标管理_发包方案', 75), ('R02', '招投标管理_招标文件', 75),
   ('R02', '招投标管理_预定开标时间', 75), ('R02', '招投标管理_竞争性发包投标文件下载', 1),
   ('R02', '用户模块_列表权限', 1), ('R02', '用户模块_模块操作', 75);
+-- the reviewers (分中心负责人, 初审, 复审): view and approve (1+16 = 17) what goes through their steps
+insert into lz_roleright (roleid, modulecode, rightvalue)
+select r, m, 17 from unnest(array['R03', 'R04', 'R05']) r, unnest(array[
+  '招投标管理_公开招标', '招投标管理_邀请招标', '招投标管理_竞争性招标', '招投标管理_招标公告', '招投标管理_发包方案',
+  '招投标管理_招标文件', '招投标管理_预定开标时间', '用户模块_列表权限', '用户模块_模块操作']) m;
 
 -- dictionary (ConfigHelper.LoadDictionary / UCGUIHelper.BindComboBox[Value]) ---------------------------
 insert into dictionary (id, oftype, name, val, sort)
