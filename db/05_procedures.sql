@@ -74,10 +74,11 @@ end $$;
 
 -- announcements ---------------------------------------------------------------------------------------
 -- ZBGGBLL.DeleteZBGG, ZBGGListByGGBHDelCommand, YQZB*ByGGBHDelCommand, FlowCommand: delete the
--- announcement (id) with its lots, files, opening times, registrations and workflow instances.
+-- announcement (id, or its number ggbh) with its lots, files, opening times, registrations and workflow instances.
 create function dt_zbgg_del2(p_ggbh text, p_messageid text default '') returns integer language plpgsql as $$
 declare n integer; msg text;
 begin
+  p_ggbh := coalesce((select id from zbgg where ggbh = p_ggbh limit 1), p_ggbh);
   select messageid into msg from zbgg where id = p_ggbh;
   perform dt_deletemessage(d.id) from zbgg_bd d where d.ggbh = p_ggbh;
   perform dt_deletemessage(m) from unnest(array[msg, nullif(p_messageid, '')]) m where m is not null;
@@ -387,14 +388,16 @@ end $$;
 
 -- statistics ------------------------------------------------------------------------------------------
 -- UCStatisticsFindBase: exec Dt_tj_xmfbtjList '<工程类别>','<start>','<end>' -> registrations of that
--- category registered in [start, end); the cn* columns are the amounts the summary line divides by tzje.
+-- category registered in [start, end); the cn* columns are the amounts (tzje times the registration's
+-- percentages) the summary line divides by tzje.
 create function dt_tj_xmfbtjlist(p_type text, p_start text, p_end text)
 returns table (id varchar, bjbh citext, xmmc citext, pzwh citext, gclb citext, sqlxdw citext, blrq timestamp,
   tzje float8, jzmj float8, gyzj float8, syzj float8, wgzftz float8, wgsrtz float8,
   cngyzj float8, cnsyzj float8, cnwgzftz float8, cnwgsrtz float8) language sql stable as $$
   select b.id, b.bjbh, b.xmmc, b.pzwh, b.gclb, b.sqlxdw, b.blrq, coalesce(b.tzje, 0), coalesce(b.jzmj, 0),
          coalesce(b.gyzj, 0), coalesce(b.syzj, 0), coalesce(b.wgzftz, 0), coalesce(b.wgsrtz, 0),
-         coalesce(b.gyzj, 0), coalesce(b.syzj, 0), coalesce(b.wgzftz, 0), coalesce(b.wgsrtz, 0)
+         coalesce(b.tzje * b.gyzj / 100, 0), coalesce(b.tzje * b.syzj / 100, 0), coalesce(b.tzje * b.wgzftz / 100, 0),
+         coalesce(b.tzje * b.wgsrtz / 100, 0)
   from bj b
   where (b.gclb = p_type or coalesce(p_type, '') = '')
     and b.blrq >= p_start::timestamp and b.blrq < p_end::timestamp

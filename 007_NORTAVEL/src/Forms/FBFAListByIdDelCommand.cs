@@ -24,14 +24,14 @@ namespace NORTAVEL.Forms
         /// <summary>
         /// 删除
         /// </summary>
-        /// <param name="id"></param>
+        /// <param name="bjbh"></param>
         /// <returns></returns>
-        protected override bool DoDelete(string id)
+        protected override bool DoDelete(string bjbh)
         {
-            // Single quotes are doubled so the id can sit inside a quoted SQL literal; a null id
-            // passes through unchanged.
-            string safeId = id == null ? null : id.Replace("'", "''");
-            // The passed id is matched against bjbh, so every FBFA row with that bjbh is deleted.
+            // Single quotes are doubled so the number can sit inside a quoted SQL literal; a null
+            // number passes through unchanged.
+            string safeId = bjbh == null ? null : bjbh.Replace("'", "''");
+            // Every FBFA row with that bjbh is deleted.
             string sql = string.Format("delete from {0} where bjbh = '{1}' ", "FBFA", safeId);
             List<string> sqls = new List<string>();
             sqls.Add(sql);

@@ -451,7 +451,7 @@ namespace NORTAVEL.DMN
             string strKzm = filePath.Substring(filePath.LastIndexOf("."), 4);
             string newname = time1 + strKzm;
 
-            if (filePath.IndexOf(@"\") != -1)
+            if (filePath.IndexOf(@"\") != -1 || filePath.IndexOf(Path.DirectorySeparatorChar) != -1)
             {
                 if (!System.IO.File.Exists(filePath))
                 {

@@ -1,3 +1,6 @@
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using ICSharpCode.Core;
 using NORTAVEL.Forms;
 using WeifenLuo.WinFormsUI.Docking;
@@ -63,6 +66,10 @@ namespace Base.Forms
                 return;
             }
             string id = list.SelectedPK;
+            // DoDelete 的参数名是它要的键（id，或 bjbh、ggbh 等编号）：列表有这一列时取当前行的该列
+            string key = GetType().GetMethod("DoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetParameters()[0].Name;
+            if (key != "id")
+                id = SelectedValue(Owner as Control, key) ?? id;
             if (string.IsNullOrEmpty(id))
             {
                 UCGUIHelper.MessageToUserWarning("请先选择要删除的记录！");
@@ -78,6 +85,22 @@ namespace Base.Forms
             }
             else
                 UCGUIHelper.MessageToUserError("删除失败！");
+        }
+
+        /// <summary>窗体中表格当前行的 column 列；没有这一列时为 null</summary>
+        private static string SelectedValue(Control parent, string column)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                DataGridView grid = c as DataGridView;
+                DataRowView row = grid != null && grid.CurrentRow != null ? grid.CurrentRow.DataBoundItem as DataRowView : null;
+                if (row != null && row.Row.Table.Columns.Contains(column))
+                    return row[column].ToString();
+                string value = SelectedValue(c, column);
+                if (value != null)
+                    return value;
+            }
+            return null;
         }
     }
 }

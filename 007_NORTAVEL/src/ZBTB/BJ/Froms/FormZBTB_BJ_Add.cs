@@ -133,7 +133,8 @@ namespace NORTAVEL.ZBTB.BJ.Froms
             JALNENIA.DMN.DMNBJ dmn = uCEditBJ1.GetData() as JALNENIA.DMN.DMNBJ;
             try
             {
-                if (BJBLL.AddBJ(dmn))
+                // 附加文件与报建一起保存（上传失败时已提示）
+                if (uCEditBJ1.GetUploadFile() && BJBLL.AddBJ(dmn))
                 {
                     this.DialogResult = DialogResult.OK;
                     // HasData is set so the toolbar treats the saved record as existing.
