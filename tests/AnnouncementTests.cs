@@ -56,7 +56,7 @@ namespace NORTAVEL.Tests
         }
 
         /// <summary>按下流程工具栏上标题为 caption 的按钮</summary>
-        private static void Click(FormEditExBase form, string caption)
+        internal static void Click(FormEditExBase form, string caption)
         {
             Button button = form.Controls.Find("pnlBottom", false)[0].Controls.OfType<Button>().Single(b => b.Text == caption && b.Name.StartsWith("btnFlow"));
             typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });

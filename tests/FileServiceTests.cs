@@ -15,17 +15,23 @@ namespace NORTAVEL.Tests
     /// </summary>
     public class FileServiceTests
     {
-        [Fact]
-        public void AnUploadedFileIsStoredAndDownloadedWithTheSameBytes()
+        /// <summary>文件服务器，在 App.config 的上传地址（BRLUpFile）的端口上，文件存到 root</summary>
+        internal static HttpListener StartServer(string root)
         {
-            string root = Path.Combine(Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
             // Under the test host, Mono's web-service client swaps in System.Web's configuration on first use, which
             // hides this test's appSettings; the first client is made here and the configuration put back.
             FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
             object appConfiguration = configSystem.GetValue(null);
             new ZTBLib.WSUpFile.WSUpFile().Dispose();
             configSystem.SetValue(null, appConfiguration);
-            HttpListener server = FileServer.Program.Start(8090, root);
+            return FileServer.Program.Start(new Uri(YSWJBLL.GetYSWJURL("BRLUpFile")).Port, root);
+        }
+
+        [Fact]
+        public void AnUploadedFileIsStoredAndDownloadedWithTheSameBytes()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
+            HttpListener server = StartServer(root);
             try
             {
                 string local = Path.Combine(Path.GetTempPath(), "ztb-upload.pdf");

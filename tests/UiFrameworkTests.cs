@@ -43,7 +43,7 @@ namespace NORTAVEL.Tests
         }
 
         /// <summary>运行 action，期间出现的消息框按“确定”关闭；返回出现的消息框个数</summary>
-        private static int AnswerMessageBoxes(Action action)
+        internal static int AnswerMessageBoxes(Action action)
         {
             int count = 0;
             Timer timer = new Timer { Interval = 100 };

@@ -40,5 +40,12 @@ namespace NORTAVEL.ZBTB.BJ.Froms
         {
             get { return dgvBJ.CurrentRow == null ? "" : dgvBJ.CurrentRow.Cells[0].Value.ToString(); }
         }
+
+        /// <summary>删除命令刷新列表：按当前的查询重新绑定（窗体加载前还没有查询）</summary>
+        public override void InitData()
+        {
+            if (sql != "")
+                DataBind();
+        }
     }
 }

@@ -1,0 +1,244 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using Base;
+using Base.Forms;
+using BL_ZBTB_BJ.Forms.Controls;
+using ICSharpCode.Core;
+using JALNENIA;
+using JALNENIA.DMN;
+using LZTools.Dal;
+using LZTools.Forms;
+using NORTAVEL.DMN;
+using NORTAVEL.Forms;
+using NORTAVEL.Forms.Controls;
+using NORTAVEL.SRV;
+using NORTAVEL.ZBTB.BJ.Froms;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+
+namespace NORTAVEL.Tests
+{
+    /// <summary>
+    /// 工程报建和发包方案：新增、校验、附件、编辑、流程步骤、按编号删除（需要 db/create.sh 建好的数据库，在 Xvfb 下运行）
+    /// </summary>
+    [Collection("ui")]
+    public class RegistrationAndPlanTests : IDisposable
+    {
+        private readonly string suffix = Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly string root = Path.Combine(Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
+        private readonly HttpListener server;
+
+        public RegistrationAndPlanTests()
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "系统管理员" };
+            server = FileServiceTests.StartServer(root);
+        }
+
+        public void Dispose()
+        {
+            server.Stop();
+        }
+
+        private static T Item<T>(Control editor, string name) where T : Control
+        {
+            return (T)editor.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>填写报建的必填项（下拉框选字典的第一项）和立项批文，返回报建编号</summary>
+        private string FillRegistration(UCEditBJ editor)
+        {
+            foreach (string combo in new[] { "ucGclb", "ucSpbm", "ucBjglbm" })
+                Item<UCDataComboBox>(editor, combo).SelectedIndex = 1;
+            Item<Control>(editor, "ucXmmc").Text = "测试报建" + suffix;
+            Item<Control>(editor, "ucPzwh").Text = "测试文号" + suffix;
+            Item<Control>(editor, "ucJSYDWH").Text = "测试用地";
+            Item<Control>(editor, "ucGcdd").Text = "测试地点";
+            Item<Control>(editor, "ucGcgm").Text = "1000平方米";
+            Item<Control>(editor, "ucTzje").Text = "5000";
+            string local = Path.Combine(Path.GetTempPath(), "ztb-lxpw-" + suffix + ".doc");
+            File.WriteAllText(local, "立项批文");
+            UCEditUploadFile file = Item<UCEditUploadFile>(editor, "ucEditUploadFile1");
+            file.ucWjmc.Text = Path.GetFileName(local);
+            file.ucWjdz.Text = local;
+            return editor.ucBjbh.Text;
+        }
+
+        /// <summary>报建的立项批文在文件服务器上的内容</summary>
+        private string StoredFile(string bjbh)
+        {
+            string stored = CommonSrv.ExecuteScalarStr("select wjdz from uploadfile where filetype = 'lxwj' and bjbh = '" + bjbh + "'");
+            return File.ReadAllText(Path.Combine(root, "Zbblxwj", Path.GetFileName(stored)));
+        }
+
+        private static void DeleteRegistration(string bjbh)
+        {
+            Pair[] p = { new Pair("@bjbh", bjbh) };
+            foreach (string table in new[] { "uploadfile", "fbfa_list", "fbfa", "bj" })
+                CommonSrv.ExecuteNonQuery("delete from " + table + " where bjbh = @bjbh", p);
+        }
+
+        [Fact]
+        public void NewRegistrationIsRefusedEmptyThenSavedWithItsFileAndSubmitted()
+        {
+            FormZBTB_BJ_Add form = new FormZBTB_BJ_Add();
+            form.AutoShowMessage = false;
+            form.InitData();
+            form.LoadDataPK(CommonSrv.GetID(), "Add");
+            Assert.False(form.DoSaveCommand());
+            Assert.Contains("项目名称不能为空！", form.Message);
+
+            string bjbh = FillRegistration(form.FirstEdit as UCEditBJ);
+            try
+            {
+                Assert.True(form.DoSaveCommand(), form.Message);
+                Assert.Equal(Item<Control>(form, "ucGclb").Text, CommonSrv.ExecuteScalarStr("select gclb from bj where bjbh = '" + bjbh + "'"));
+                Assert.Equal("立项批文", StoredFile(bjbh));
+                Assert.True(form.DoAuditCommand(), form.Message);   // 提审
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select state from bj where bjbh = '" + bjbh + "'"));
+                form.Close();
+            }
+            finally
+            {
+                DeleteRegistration(bjbh);
+            }
+        }
+
+        private class PlanForm : FormEditFBFA
+        {
+            public UCEditBJ Registration
+            {
+                get { return ucEditBJ1; }
+            }
+
+            public UCEditFBFA Lots
+            {
+                get { return ucEditFBFA1; }
+            }
+
+            public void Edit()
+            {
+                DoEditClick();
+            }
+
+            public void Save()
+            {
+                DoSaveClick();
+            }
+        }
+
+        private class PlanList : FBFAAllCommand
+        {
+            public DockContent Form
+            {
+                get { return Instance; }
+            }
+        }
+
+        private class RegistrationList : BJAllCommand
+        {
+            public DockContent Form
+            {
+                get { return Instance; }
+            }
+        }
+
+        /// <summary>在列表中选中报建编号为 bjbh 的行，执行删除命令并确认</summary>
+        private static void DeleteSelected(DockContent list, string grid, string bjbh, AbstractCommand command)
+        {
+            ((FormDoc)list).ShowDoc();
+            ((FormDoc)list).InitData();
+            DataGridView rows = Item<DataGridView>(list, grid);
+            rows.CurrentCell = rows.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["bjbh"].ToString() == bjbh)
+                .Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            command.Owner = list;
+            Assert.Equal(1, UiFrameworkTests.AnswerMessageBoxes(command.Run));
+            list.Close();
+        }
+
+        [Fact]
+        public void NewPlanIsSavedWithItsLotEditedOnItsRegistrationTabAndDeletedByNumber()
+        {
+            PlanForm plan = new PlanForm();
+            plan.AutoShowMessage = false;
+            plan.CurrentModule = new BaseRightInfo("招投标管理_发包方案", "新增发包方案基本信息", "2", "添加");
+            plan.InitData();
+            plan.LoadDataPK(CommonSrv.GetID(), "Add");
+            string bjbh = FillRegistration(plan.Registration);
+            try
+            {
+                plan.Lots.bd.Add(new DMNFBFA_List { Id = CommonSrv.GetID(), Bdbh = "01", Fbnr = "土建", Htgsj = 100, State = "0" });
+                plan.Save();
+                Assert.Equal("保存成功！", plan.Message);
+                Assert.Equal(LZDataAction.View, plan.Registration.Action);
+                Assert.Equal("01", CommonSrv.ExecuteScalarStr("select string_agg(l.bdbh, ',') from fbfa_list l join fbfa f on f.id = l.fbbh where f.bjbh = '" + bjbh + "'"));
+                Assert.Equal("立项批文", StoredFile(bjbh));
+
+                // 编辑：报建页同方案页一起可编辑，保存后回到浏览
+                plan.Edit();
+                Assert.Equal(LZDataAction.Edit, plan.Registration.Action);
+                Item<Control>(plan.Registration, "ucGcdd").Text = "新地点";
+                plan.Save();
+                Assert.Equal("新地点", CommonSrv.ExecuteScalarStr("select gcdd from bj where bjbh = '" + bjbh + "'"));
+                Assert.Equal(LZDataAction.View, plan.Registration.Action);
+                plan.Close();
+
+                // 按编号删除：发包方案，然后报建
+                Workbench.Instance.Show();
+                DeleteSelected(new PlanList().Form, "dgResult", bjbh, new FBFAListByIdDelCommand());
+                Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from fbfa where bjbh = '" + bjbh + "'"));
+                DeleteSelected(new RegistrationList().Form, "dgvBJ", bjbh, new BJListDelByBJbhCommand());
+                Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from bj where bjbh = '" + bjbh + "'"));
+            }
+            finally
+            {
+                DeleteRegistration(bjbh);
+            }
+        }
+
+        [Fact]
+        public void PlanPassesItsReviewStepAndItsConfirmationStep()
+        {
+            string bjbh = "T-" + suffix, plan = "FBFA-" + suffix, gg = "GG-" + suffix, message = "MSG-" + suffix;
+            Pair[] p = { new Pair("@bjbh", bjbh), new Pair("@plan", plan), new Pair("@gg", gg), new Pair("@message", message) };
+            CommonSrv.ExecuteNonQuery("insert into bj (id, bjbh, xmmc, sqlxdw, gclb, gcdd, pzwh, spbm, tzje, gyzj, state) "
+                + "values (@bjbh::text, @bjbh::text, '测试工程', '测试建设单位', '市政工程', '测试地点', @bjbh::text, '市发改委', 1000, 100, '0')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa (id, bjbh, state) values (@plan, @bjbh, '0')", p);
+            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, fbbh, bdbh, fbnr, htgsj, state) values (@plan::text, @bjbh, @plan::text, '01', '土建', 100, '1')", p);
+            try
+            {
+                // 发包方案审核（发包方案流程的第 2 步）：提交即审核，流程结束
+                FBBLL.CreateFlow(plan, "WFT01", "agent");
+                CommonSrv.ExecuteNonQuery("select wf_commit(@plan, '1', 'agent', '提交')", p);
+                FormEditExBase review = FormToDo.OpenStep("FormWorkFlowFBFA", plan, plan);
+                review.AutoShowMessage = false;
+                AnnouncementTests.Click(review, "提交");
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select state from fbfa where id = '" + plan + "'"));
+                Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + plan + "'"));
+                review.Close();
+
+                // 发包方案确认（资格后审公告流程的第 5 步）：按公告的流程消息打开公告的发包方案
+                CommonSrv.ExecuteNonQuery("insert into zbgg (id, messageid, bjbh) values (@gg, @message, @bjbh)", p);
+                CommonSrv.ExecuteNonQuery("insert into zbgg_bd (id, ggbh, bjbh, bdbh) values (@gg::text, @gg::text, @bjbh, '01')", p);
+                FBBLL.CreateFlow(message, "WFT12", "agent");
+                foreach (string step in new[] { "1", "2", "3", "4" })
+                    CommonSrv.ExecuteNonQuery("select wf_commit(@message, @step, 'admin', '同意')", new Pair[] { new Pair("@message", message), new Pair("@step", step) });
+                FormEditExBase confirm = FormToDo.OpenStep("FormWorkFlowFBFAWszb", gg, message);
+                confirm.AutoShowMessage = false;
+                Assert.Equal(plan, confirm.PK);
+                AnnouncementTests.Click(confirm, "提交");
+                Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + message + "'"));
+                confirm.Close();
+            }
+            finally
+            {
+                CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @gg, @message", new Pair[] { new Pair("@gg", gg), new Pair("@message", message) });
+                ZBGGBLL.DeleteMessage(plan);
+                DeleteRegistration(bjbh);
+            }
+        }
+    }
+}
