@@ -230,29 +230,35 @@ select id, 公告编号, xmmc, bdbh, jsdw, zbdw, zbj, kbrq from v_award_base whe
 create view view_fq_quotation as
 select t.id, g.xmmc, t.bdbh, coalesce(g.sqlxdw, '') as jsdw, t.qymc, t.bj, t.pbpm, w.kbrq
 from tbbm_list t join zbgg g on g.id = t.ggbh join zbwj w on w.ggbh = t.ggbh and w.bdbh = t.bdbh;
--- bid-opening schedule (UCKBRCAP); 开标日期 is text as in the original (the code wraps it in CONVERT)
+-- bid-opening schedule (UCKBRCAP, which appends the second view to the first); 开标日期 is text as in the original
+-- (the code wraps it in CONVERT). The first holds the openings booked on bid documents (zbwj rows with a document),
+-- the second the openings an announcement gives its lots (zbwj rows the announcement wrote, with no document)
 create view view_fq_kbrcap as
 select g.xmmc as 项目名称, w.bdbh as 标段编号, to_char(w.kbrq, 'YYYY-MM-DD')::citext as 开标日期, w.kbsj as 开标时间,
        w.kbs as 开标室, g.zbdljg as 代理机构, null::text as datetime
-from zbwj w join zbgg g on g.id = w.ggbh where w.kbrq is not null;
+from zbwj w join zbgg g on g.id = w.ggbh where w.kbrq is not null and coalesce(w.wjmc, '') <> '';
 create view view_fq_kbrcap_zbgg as
-select g.xmmc as 项目名称, w.bdbh as 标段编号, to_char(w.kbrq, 'YYYY-MM-DD')::citext as 开标日期, w.kbsj as 开标时间,
+select g.xmmc as 项目名称, d.bdbh as 标段编号, to_char(w.kbrq, 'YYYY-MM-DD')::citext as 开标日期, w.kbsj as 开标时间,
        w.kbs as 开标室, g.zbdljg as 代理机构, g.childfbfs, null::text as datetime
-from zbwj w join zbgg g on g.id = w.ggbh where w.kbrq is not null;
--- bid openings (FindName V_Kbsj_TjAll: kbrq range, bdlb, fbfs, iswszb)
+from zbgg_bd d join zbgg g on g.id = d.ggbh join zbwj w on w.ggbh = d.ggbh and w.bdbh = d.bdbh
+where w.kbrq is not null and coalesce(w.wjmc, '') = '';
+-- bid openings (FindName V_Kbsj_TjAll: kbrq range, bdlb, fbfs, iswszb; KbtjAllForm heads and the export renames the rest)
 create view v_kbsj_tjall as
 select w.id, g.ggbh as 公告编号, g.xmmc, w.bdbh, w.kbrq, w.kbsj, g.fbfs, g.childfbfs, coalesce(g.iswszb, '0') as iswszb,
-       f.bdlb
+       f.bdlb, d.bdbm, g.zbrmc, g.gcdd, f.gcgm, g.zbdljg as dljgmc, g.dljgkbr, g.dljgbbr, b.createdate, f.sfgz,
+       (case when g.iswszb = '1' then '资格后审' else '资格预审' end)::citext as scfs, g.fbr as fbdw, w.kbs as kbdd
 from zbwj w join zbgg g on g.id = w.ggbh
 left join zbgg_bd d on d.ggbh = w.ggbh and d.bdbh = w.bdbh
+left join bj b on b.bjbh = d.bjbh
 left join fbfa_list f on f.bjbh = d.bjbh and f.bdbh = d.bdbh;
 -- lots of issued announcements with their registration start (UCAgendaFindBase: bmksrq range; the form heads bdbm and bmksrq)
 create view v_ztb_bjqk as
 select d.id, d.bdbm, g.xmmc, d.bdbh, g.sqlxdw, g.zbdljg as dljgmc, g.childfbfs, d.jzmj as 建筑面积, d.zbje as 招标金额, g.bmksrq
 from zbgg_bd d join zbgg g on g.id = d.ggbh where g.state = '1';
--- direct contracting results (select * ... shrq; the code removes zbrq and moves shrq to position 7)
+-- direct contracting results (select * ... shrq): zbrq at position 7, where 直接发包统计 leaves it when it removes shrq
+-- and the ledger moves shrq when it removes zbrq, so both give the ZJFBTJ template's column order
 create view v_zjfb_jg as
-select id, bjbh, xmmc, bdbh, fbrmc as 建设单位, cbrmc as 承包单位, xmjlxm, gcdd, coalesce(zbj, 0) as zbj, zbrq, shrq,
+select id, bjbh, xmmc, bdbh, fbrmc as 建设单位, cbrmc as 承包单位, xmjlxm, zbrq, shrq, gcdd, coalesce(zbj, 0) as zbj,
        null::text as datetime
 from zjfb where state = '1';
 -- expert fees by account / agency (ZJCQZBBLL)

@@ -1,11 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Base;
 using LZTools.Dal;
 using NORTAVEL.ContractStatistics;
 using NORTAVEL.SRV;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace NORTAVEL.Tests
@@ -30,6 +34,204 @@ namespace NORTAVEL.Tests
             ((DateTimePicker)pickers[0]).Value = DateTime.Parse(begin);
             pickers = panel.Controls.Find("endDateTimePicker", true).Concat(panel.Controls.Find("ucEndTime", true)).ToArray();
             ((DateTimePicker)pickers[0]).Value = DateTime.Parse(end);
+        }
+
+        /// <summary>运行 action：“另存为”对话框填入 file 后保存，消息框按确定关闭</summary>
+        private static void SaveAs(string file, Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    List<Control> all = All(f).ToList();
+                    ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                        name.Text = file;
+                    Button ok = all.OfType<Button>().FirstOrDefault(b => name != null ? b.Text.Contains("Save") : b.DialogResult == DialogResult.OK || b.Text.Contains("OK"));
+                    if (ok != null)
+                        ok.PerformClick();
+                    else
+                        f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>读回导出的工作簿：第一页各行的文字</summary>
+        private static List<string> Rows(string file)
+        {
+            using (FileStream stream = File.OpenRead(file))
+            {
+                ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
+                DataFormatter format = new DataFormatter();
+                return Enumerable.Range(0, sheet.LastRowNum + 1).Select(r => sheet.GetRow(r))
+                    .Select(row => row == null ? "" : string.Join("|", row.Cells.Select(c => format.FormatCellValue(c)))).ToList();
+            }
+        }
+
+        /// <summary>一个 2001 年 3 月 8 日公示、中标价 1200 元的中标标段</summary>
+        private void InsertAward()
+        {
+            Run("insert into zbgg (id, xmmc, sqlxdw, gcdd, childfbfs) values (@key::text, '测试中标项目', '测试建设单位', '测试地点', '公开招标')", key);
+            Run("insert into tbbm_list (id, ggbh, bdbh, qymc, state_zbjg) values (@key::text, @key::text, '01', '测试中标单位', '1')", key);
+            Run("insert into zbgs (id, ggbh, bdbh, zbj, gsrq) values (@key::text, @key::text, '01', 1200, '2001-03-08')", key);
+        }
+
+        private void DeleteAward()
+        {
+            Run("delete from zbgs where id = @key", key);
+            Run("delete from tbbm_list where id = @key", key);
+            Run("delete from zbgg where id = @key", key);
+        }
+
+        private static UCZBXMHZFindBase AwardSummary(string lowest, string highest)
+        {
+            UCZBXMHZFindBase panel = new UCZBXMHZFindBase();
+            ((DateTimePicker)panel.Controls.Find("startzbtzsffsjdateTimePicker1", false)[0]).Value = new DateTime(2001, 3, 1);
+            ((DateTimePicker)panel.Controls.Find("endzbtzsffsjdateTimePicker1", false)[0]).Value = new DateTime(2001, 3, 31);
+            panel.Controls.Find("starttextBox1", false)[0].Text = lowest;
+            panel.Controls.Find("endtextBox2", false)[0].Text = highest;
+            panel.DoSearch();
+            return panel;
+        }
+
+        [Fact]
+        public void AwardSummaryPriceRangeReturnsTheAwardsInsideIt()
+        {
+            InsertAward();
+            try
+            {
+                Assert.Equal(new[] { "测试中标项目" }, AwardSummary("1000", "1300").Found.Rows.Cast<DataRow>().Select(r => r["项目名称"].ToString()).ToArray());
+                Assert.Empty(AwardSummary("1300", "").Found.Rows);
+                Assert.Single(AwardSummary("", "1300").Found.Rows);
+            }
+            finally
+            {
+                DeleteAward();
+            }
+        }
+
+        [Fact]
+        public void AwardSummaryExportFillsItsTemplateWithTheRows()
+        {
+            InsertAward();
+            string file = Path.Combine(Path.GetTempPath(), key + ".xls");
+            try
+            {
+                UCZBXMHZFindBase panel = AwardSummary("", "");
+                SaveAs(file, () => panel.DoExportExcel(panel.Found));
+                List<string> rows = Rows(file);
+                Assert.Equal("中标项目汇总表", rows[0]);
+                Assert.StartsWith("项目名称|标段编号|建设单位|中标单位", rows[3]);
+                Assert.Equal("测试中标项目|1|测试建设单位|测试中标单位|测试地点|||2001-03-08|1200", rows[4]);
+                Assert.Equal(5, rows.Count);
+            }
+            finally
+            {
+                File.Delete(file);
+                DeleteAward();
+            }
+        }
+
+        private class BackHistory : FindBackHistoryCommand
+        {
+            public FormFindBackHistory Form
+            {
+                get { return (FormFindBackHistory)Instance; }
+            }
+        }
+
+        [Fact]
+        public void ReturnStatisticsOpensFromItsCommandWithThisMonthsReturns()
+        {
+            Run("insert into backhistory (id, messageid, backdatetime) values (@key::text, @key::text, localtimestamp(0)), (@key || 'old', @key::text, localtimestamp(0) - interval '2 months')", key);
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };
+            Workbench.Instance.Show();
+            BackHistory command = new BackHistory();
+            try
+            {
+                command.Run();
+                Assert.Same(Workbench.Instance.DockPanel, command.Form.DockPanel);
+                DataGridView grid = (DataGridView)command.Form.Controls.Find("dgResult", true)[0];
+                string[] ids = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["id"].Value.ToString()).ToArray();
+                Assert.Contains(key, ids);
+                Assert.DoesNotContain(key + "old", ids);
+            }
+            finally
+            {
+                command.Form.Close();
+                Run("delete from backhistory where messageid = @key", key);
+            }
+        }
+
+        [Fact]
+        public void OpeningStatisticsExportHoldsTheGridsRowsUnderTheirHeaders()
+        {
+            Run("insert into zbgg (id, ggbh, xmmc, zbrmc, fbfs, childfbfs) values (@key::text, @key::text, '测试开标项目', '测试建设单位', '公开招标', '公开招标')", key);
+            Run("insert into zbgg_bd (id, ggbh, bdbh, bdbm) values (@key::text, @key::text, '01', 'KB-TEST-01')", key);
+            Run("insert into zbwj (id, ggbh, bdbh, kbrq, kbs) values (@key::text, @key::text, '01', '2001-05-10 09:00', '第一开标室')", key);
+            string file = Path.Combine(Path.GetTempPath(), key + ".xls");
+            KbtjAllForm form = new KbtjAllForm();
+            try
+            {
+                Workbench.Instance.Show();
+                form.ShowDoc();
+                Control panel = form.Controls.Find("ucFindKbtjAll1", true)[0];
+                SetDates(panel, "2001-05-01", "2001-05-31");
+                form.InitData();
+                SaveAs(file, () => ((Button)panel.Controls.Find("btnExcel", false)[0]).PerformClick());
+                List<string> rows = Rows(file);
+                string[] heads = rows[0].Split('|');
+                string[] values = rows[1].Split('|');
+                Assert.Equal(2, rows.Count);
+                Assert.Equal("KB-TEST-01", values[Array.IndexOf(heads, "招标公告")]);
+                Assert.Equal("测试建设单位", values[Array.IndexOf(heads, "建设单位")]);
+                Assert.Equal("第一开标室", values[Array.IndexOf(heads, "开标地点")]);
+            }
+            finally
+            {
+                form.Close();
+                File.Delete(file);
+                Run("delete from zbwj where id = @key", key);
+                Run("delete from zbgg_bd where id = @key", key);
+                Run("delete from zbgg where id = @key", key);
+            }
+        }
+
+        [Fact]
+        public void ScheduleHoldsEachOpeningOnce()
+        {
+            Run("insert into zbgg (id, xmmc, childfbfs) values (@key::text, '测试日程项目', '公开招标')", key);
+            Run("insert into zbgg_bd (id, ggbh, bdbh) values (@key || '1', @key::text, '01'), (@key || '2', @key::text, '02')", key);
+            Run("insert into zbwj (id, ggbh, bdbh, wjmc, kbrq, kbsj) values (@key || '1', @key::text, '01', '招标文件.doc', '2001-05-10', '09:00'), (@key || '2', @key::text, '02', null, '2001-05-11', '14:30')", key);
+            try
+            {
+                UCKBRCAP panel = new UCKBRCAP();
+                ((CheckBox)panel.Controls.Find("userdefCheckBox", false)[0]).Checked = true;
+                SetDates(panel, "2001-05-01", "2001-05-31");
+                panel.DoSearch();
+                Assert.Equal(new[] { "01", "02" }, panel.Found.Rows.Cast<DataRow>().Select(r => r["标段编号"].ToString()).OrderBy(b => b).ToArray());
+            }
+            finally
+            {
+                Run("delete from zbwj where ggbh = @key", key);
+                Run("delete from zbgg_bd where ggbh = @key", key);
+                Run("delete from zbgg where id = @key", key);
+            }
         }
 
         [Fact]

@@ -14,6 +14,8 @@ namespace SqlServer
         private static readonly Regex TwoDots = new Regex(@"(\w)\.\.(\w)");
         private static readonly Regex DeleteNoFrom = new Regex(@"^\s*delete\s+(?!from\b)", RegexOptions.IgnoreCase);
         private static readonly Regex DateAdd = new Regex(@"\bdateadd\s*\(\s*(\w+)\s*,", RegexOptions.IgnoreCase);
+        // a number written straight before a keyword (1300ORDER BY): SQL Server parts them, PostgreSQL does not
+        private static readonly Regex NumberThenWord = new Regex(@"(?<![\w.])(\d+(\.\d+)?)(?=[A-Za-z]+\b)");
 
         /// <summary>True when the statement calls a procedure (exec), whose function returns the row count or a result set.</summary>
         public static bool IsExec(string sql)
@@ -23,7 +25,7 @@ namespace SqlServer
 
         public static string Translate(string sql)
         {
-            string result = OutsideLiterals(sql, s => TwoDots.Replace(Bracket.Replace(DateAdd.Replace(s, "dateadd('$1',"), "$1"), "$1.$2"));
+            string result = OutsideLiterals(sql, s => NumberThenWord.Replace(TwoDots.Replace(Bracket.Replace(DateAdd.Replace(s, "dateadd('$1',"), "$1"), "$1.$2"), "$1 "));
             Match m = Exec.Match(result);
             if (m.Success)
                 return "select * from " + m.Groups[2].Value + "(" + OutsideLiterals(m.Groups[3].Value, s => NamedArg.Replace(s, "$1")) + ")";

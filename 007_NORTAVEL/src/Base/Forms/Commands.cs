@@ -18,7 +18,7 @@ namespace Base.Forms
     }
 
     /// <summary>
-    /// 检查权限后打开窗体的命令：默认用于列表窗体（初始化即查询，然后显示）
+    /// 检查权限后打开窗体的命令：默认用于列表窗体（先显示，控件都已建立，再初始化即查询）
     /// </summary>
     public abstract class BaseFormRightDisplayCommand : BaseFormDisplayCommand
     {
@@ -36,8 +36,8 @@ namespace Base.Forms
                 return;
             }
             form.CurrentModule = RightInfo;
-            form.InitData();
             form.ShowDoc();
+            form.InitData();
             form.UpdateData();
         }
     }
