@@ -219,9 +219,10 @@ select xmmc as 项目名称, jsdw as 建设单位, zbdw as 中标单位, round(z
        (case childfbfs when '公开招标' then '公开招标' when '邀请招标' then '邀请招标' else '竞争性发包' end)::citext as 发包类型,
        zbrq as tzrq
 from v_award_base;
+-- zbj in 万元, as the panel's price range (中标价区间(万元)) reads it
 create view view_fq_zbxmhz as
 select xmmc as 项目名称, bdbh as 标段编号, jsdw as 建设单位, zbdw as 中标单位, gcdd as 工程地点, gclb as 工程类型,
-       rwlb as 任务类别, zbrq as 中标日期, zbj
+       rwlb as 任务类别, zbrq as 中标日期, round(zbj / 10000, 4) as zbj
 from v_award_base;
 -- qualification-after-review (资格后审) awards (FindName V_Zghs_Zbxm, filter kbrq)
 create view v_zghs_zbxm as

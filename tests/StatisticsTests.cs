@@ -83,12 +83,12 @@ namespace NORTAVEL.Tests
             }
         }
 
-        /// <summary>一个 2001 年 3 月 8 日公示、中标价 1200 元的中标标段</summary>
+        /// <summary>一个 2001 年 3 月 8 日公示、中标价 1200 万元的中标标段</summary>
         private void InsertAward()
         {
             Run("insert into zbgg (id, xmmc, sqlxdw, gcdd, childfbfs) values (@key::text, '测试中标项目', '测试建设单位', '测试地点', '公开招标')", key);
             Run("insert into tbbm_list (id, ggbh, bdbh, qymc, state_zbjg) values (@key::text, @key::text, '01', '测试中标单位', '1')", key);
-            Run("insert into zbgs (id, ggbh, bdbh, zbj, gsrq) values (@key::text, @key::text, '01', 1200, '2001-03-08')", key);
+            Run("insert into zbgs (id, ggbh, bdbh, zbj, gsrq) values (@key::text, @key::text, '01', 12000000, '2001-03-08')", key);
         }
 
         private void DeleteAward()
