@@ -176,6 +176,8 @@ namespace NORTAVEL.Tests
                 Assert.Equal(LZDataAction.View, plan.Registration.Action);
                 Assert.Equal("01", CommonSrv.ExecuteScalarStr("select string_agg(l.bdbh, ',') from fbfa_list l join fbfa f on f.id = l.fbbh where f.bjbh = '" + bjbh + "'"));
                 Assert.Equal("立项批文", StoredFile(bjbh));
+                // 新方案进入发包方案流程，第一步（提交）为当前步骤
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select n.code from nodes n join fbfa f on f.id = n.messageid where n.status = 2 and f.bjbh = '" + bjbh + "'"));
 
                 // 编辑：报建页同方案页一起可编辑，保存后回到浏览
                 plan.Edit();
