@@ -30,7 +30,7 @@ create table messages (
   status integer not null default 1, createuser citext, createdate timestamp default localtimestamp(3)
 );
 create table nodes (
-  id varchar(100) primary key, messageid varchar(100) not null, code citext, name citext,
+  id varchar(100) primary key, messageid varchar(100) not null references messages (id) on delete cascade, code citext, name citext,
   type integer, status integer not null default 0, handleraddress citext, nodepass citext,
   sort integer, handledby citext, handledate timestamp
 );

@@ -128,7 +128,7 @@ from (values
   ('WFT12', '1', '编制招标公告', 1, 'FormEditZBGGWszb:R02'),
   ('WFT12', '2', '分中心审核', 2, 'FormEditBidNoticeResponsible:R03'),
   ('WFT12', '3', '初审', 2, 'FormEditZBGGFirstAuditWszb:R04'),
-  ('WFT12', '4', '复审', 2, 'FormEditZBGGAuditWszb:R05'),
+  ('WFT12', '4', '复审', 2, 'FormEditZBGGFsAuditWszb:R05'),
   ('WFT12', '5', '发包方案确认', 4, 'FormWorkFlowFBFAWszb:R05'),
   ('WFT03', '1', '编制招标公告', 1, 'FormEditCompetitiveTenderNotice:R02'),
   ('WFT03', '2', '分中心审核', 2, 'FormEditZBGGFZR:R03'),

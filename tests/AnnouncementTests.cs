@@ -261,6 +261,58 @@ namespace NORTAVEL.Tests
             }
         }
 
+        /// <summary>用户 user 在待办中打开消息 messageId 的当前步骤</summary>
+        private static FormEditExBase OpenToDo(string user, string messageId)
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = user, UserName = user, Company = "建设工程招标投标管理办公室" };
+            System.Data.DataRow todo = FormToDo.ToDo(user).Rows.Cast<System.Data.DataRow>().Single(r => r["messageid"].ToString() == messageId);
+            FormEditExBase form = FormToDo.OpenStep(todo["formname"].ToString(), todo["dataid"].ToString(), messageId);
+            form.AutoShowMessage = false;
+            return form;
+        }
+
+        [Theory]
+        [InlineData("GK", "复审通过", "WFT04", 0)]
+        [InlineData("WS", "复审通过", "WFT14", 0)]
+        [InlineData("JZ", "审核通过", "WFT05", 1)]
+        [InlineData("TS", "审核通过", "WFT16", 1)]
+        [InlineData("YQ", "审核通过", "WFT07", 1)]
+        public void ReexaminationNumbersRegistersAndStartsTheLotWorkflowInOnePress(string kind, string pass, string lotTemplate, int registrations)
+        {
+            // 样例 GG-<kind>-2 的一份副本（未审、无编号，邀请招标带一家被邀请企业），流程到初审
+            string id = "R-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Pair[] p = { new Pair("@id", id), new Pair("@kind", kind) };
+            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1'))).* from zbgg z where id = 'GG-' || @kind || '-2'", p);
+            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-' || @kind || '-2'", p);
+            CommonSrv.ExecuteNonQuery("insert into tbbm_list (id, ggbh, bdbh, qybh, qymc, xmjlbh, xmjlxm) select @id::text, @id::text, '02', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国' where @kind = 'YQ'", p);
+            CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, (select templateid from messages where id = 'MSG-' || @kind || '-2'), 'agent'), wf_commit(@id, '1', 'agent'), wf_commit(@id, '2', 'fzx')", p);
+            try
+            {
+                // 初审（cs）退回：回到分中心审核
+                FormEditExBase first = OpenToDo("cs", id);
+                Click(first, "退回");
+                Assert.Equal("2", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + id + "' and status = 2"));
+                first.Close();
+                CommonSrv.ExecuteNonQuery("select wf_commit(@id, '2', 'fzx'), wf_commit(@id, '3', 'cs')", p);
+
+                // 复审（fs）按一次通过：给编号，写登记表（邀请招标连同项目负责人锁定），发起标段的招标文件流程，办结本步骤
+                FormEditExBase review = OpenToDo("fs", id);
+                Click(review, pass);
+                Assert.Matches("^1\\|.+", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
+                Assert.NotEqual("", CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
+                Assert.Equal(registrations, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where ggbh = '" + id + "'"));
+                Assert.Equal(kind == "YQ" ? 1 : 0, CommonSrv.ExecuteScalarInt("select count(*) from lock_xmjl where ggbh = '" + id + "' and state = '1'"));
+                Assert.Equal(lotTemplate, CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + id + "-1'"));
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select status from nodes where messageid = '" + id + "' and code = '4'"));
+                review.Close();
+            }
+            finally
+            {
+                CommonSrv.ExecuteNonQuery("delete from lock_xmjl where ggbh = @id", p);
+                CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id", p);
+            }
+        }
+
         private class InvitedList : YQZBAllCommand
         {
             public FormFindZBGG Form

@@ -92,6 +92,13 @@ namespace NORTAVEL.Tests
         }
 
         [Fact]
+        public void TakingBackAReexaminationRemovesTheMessageWithItsNodes()
+        {
+            Assert.True(ZBGGBLL.Retake(message));
+            Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from Nodes where messageid = '" + message + "'"));
+        }
+
+        [Fact]
         public void EverySeededStepInTheToDoListOpensItsWindow()
         {
             Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };

@@ -213,7 +213,7 @@ namespace NORTAVEL.Forms
             if (base.DoAudit(model))
             {
                
-                ZBTB_LOG.recordLog("ZBGG审核", "DoAudit()", model.Id + " 审核 " + model.State, RightManager.RightInfo.UserName + "\t");
+                ZBTB_LOG.recordLog("ZBGG审核", "DoAudit()", model.Id + " 审核 " + model.State, Base.RightManager.RightInfo.UserName + "\t");
                 WorkFlowData wfdata = new WorkFlowData();
                 wfdata.TemplateId = GetMessageId();
                 wfdata.UserId = this.RightInfo.UserId;

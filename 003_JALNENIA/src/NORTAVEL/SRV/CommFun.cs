@@ -486,6 +486,17 @@ namespace NORTAVEL.SRV
         }
 
         /// <summary>
+        /// 标段与公告同步（代替标段表的触发器）：公告及其标段保存、审核后或删除前，各标段的公告、标段编码和状态与公告一致
+        /// </summary>
+        /// <param name="BDlist">公告的标段（DMNZBGG_BD）</param>
+        public static void BdUpdateTrigger(System.Collections.IList BDlist)
+        {
+            foreach (JALNENIA.DMN.DMNZBGG_BD bd in BDlist)
+                CommonSrv.ExecuteNonQuery("update zbgg_bd set ggbh = @ggbh::text, bdbm = @bdbm, state = (select state from zbgg where id = @ggbh::text) where id = @id",
+                    new Pair[] { new Pair("@ggbh", bd.Ggbh), new Pair("@bdbm", bd.Bdbm ?? ""), new Pair("@id", bd.Id) });
+        }
+
+        /// <summary>
         /// 根据企业编号判断NDBZJ中是否存在该企业
         /// </summary>
         /// <param name="qybh"></param>

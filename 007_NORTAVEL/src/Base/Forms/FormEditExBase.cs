@@ -443,6 +443,10 @@ namespace Base.Forms
             WorkMode = AppWorkMode.WorkFlow;
             LoadDataPK(dataId, OperateTypeDefiniens.View);
             InitLogicData(messageId);
+            // 在审核模式下做审核工作的窗体（工具栏的 workmode），是当前步骤时以该模式打开；工具栏和提交已按流程方式设好
+            XElement toolbar = Workbench.MenuFile.Elements("toolbar").FirstOrDefault(t => (string)t.Attribute("window") == GetType().Name);
+            if (toolbar != null && toolbar.Attribute("workmode") != null && _wfData.NodeCode != null)
+                WorkMode = (AppWorkMode)Enum.Parse(typeof(AppWorkMode), (string)toolbar.Attribute("workmode"));
         }
 
         /// <summary>
@@ -466,10 +470,16 @@ namespace Base.Forms
                 bool pass = (bool?)actions[i].Attribute("pass") ?? false;
                 Button b = AddButton("btnFlow" + i, (string)actions[i].Attribute("caption"), delegate
                 {
+                    // 命令可能为标段发起流程而换掉 WFData：提交的是窗体打开时的步骤
+                    WorkFlowData step = _wfData;
                     command.Data = this;
                     command.Run();
-                    if (pass && true.Equals(command.Data) && CommitFlowStep() && AutoShowMessage)
-                        UCGUIHelper.MessageToUser(Message);
+                    if (pass && true.Equals(command.Data))
+                    {
+                        _wfData = step;
+                        if (CommitFlowStep() && AutoShowMessage)
+                            UCGUIHelper.MessageToUser(Message);
+                    }
                 });
                 b.Location = new Point(8 + i * 80, 8);
                 btnCancel.Location = new Point(8 + (i + 1) * 80, 8);
