@@ -294,7 +294,7 @@ create table zbwj (
   createname citext, lastupdatedatetime timestamp default '0001-01-01', lastupdateuser citext, kbs1 citext,
   kbs2 citext, wjdzdy citext, gcqddzdy citext, dysj timestamp default '1900-01-01', zbwjsj integer default 0,
   csyj citext, fsyj citext, wjmc2 citext, wjdz2 citext, wjdzdy2 citext, gcqddz2 citext, gcqddzdy2 citext,
-  yswjsj integer default 0, yscsyj citext, ysfsyj citext
+  yswjsj integer default 0, yscsyj citext, ysfsyj citext, dljbr citext, dlfzr citext, cs citext, fs citext
 );
 create table zgxjgs (
   id varchar(100) primary key, sjbbh citext, xmbh citext, ggbh citext, bdbh citext, gcmc citext,

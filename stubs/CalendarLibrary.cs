@@ -15,12 +15,13 @@ namespace CalendarLibrary
         month,
         Date,
         Month,
-        Continuous,
-        MultiMonthMode,
-        Normal,
-        Nomather,
-        RegisterTime,
-        WJDY,
+        // the callers (three versions) name the two results differently: a half-hour slot picked in the day view, or a day in the month view
+        Continuous = Date,
+        MultiMonthMode = Month,
+        Normal = Date,
+        Nomather = Month,
+        RegisterTime = Date,
+        WJDY = Month,
     }
 
     /// <summary>An entry from StartTime to EndTime; an all-day entry fills the whole day of StartTime.</summary>

@@ -6,6 +6,7 @@ using Base;
 using JALNENIA;
 using JALNENIA.DMN;
 using LZTools.Dal;
+using NORTAVEL.DMN;
 using NORTAVEL.Forms;
 using NORTAVEL.Forms.Controls;
 using NORTAVEL.SRV;
@@ -81,6 +82,73 @@ namespace NORTAVEL.Tests
             public bool Save()
             {
                 return DoSave();
+            }
+        }
+
+        /// <summary>user 在待办中打开标段 lot 的当前步骤</summary>
+        private static Base.Forms.FormEditExBase Step(string user, string lot)
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = user, UserName = user };
+            DataRow row = FormToDo.ToDo(user).Rows.Cast<DataRow>().Single(r => r["messageid"].ToString() == lot);
+            Base.Forms.FormEditExBase form = FormToDo.OpenStep(row["formname"].ToString(), row["dataid"].ToString(), lot);
+            form.AutoShowMessage = false;
+            return form;
+        }
+
+        private static void Press(Control form, string caption)
+        {
+            form.Controls.Find("pnlBottom", true)[0].Controls.OfType<Button>().Single(b => b.Text == caption && b.Visible).PerformClick();
+        }
+
+        private static string Zbwj(string column, string ggbh)
+        {
+            return CommonSrv.ExecuteScalarStr("select " + column + " from zbwj where ggbh = '" + ggbh + "' and bdbh = '02'");
+        }
+
+        [Fact]
+        public void ANewBidDocumentWithItsFileGoesThroughBothAuditsSignedByEachStep()
+        {
+            // 资格后审公告 GG-WS-2 的标段 02 还没有招标文件，为它发起招标文件流程
+            FBBLL.CreateFlow("BD-WS-2", FBBLL.GetWorkFlowTemplateId("14"), "admin");
+            string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
+            System.Reflection.FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object appConfiguration = configSystem.GetValue(null);
+            new ZTBLib.WSUpFile.WSUpFile().Dispose();
+            configSystem.SetValue(null, appConfiguration);
+            System.Net.HttpListener server = FileServer.Program.Start(new Uri(YSWJBLL.GetYSWJURL("BRLUpFile")).Port, root);
+            try
+            {
+                Workbench.Instance.Show();
+                Base.Forms.FormEditExBase form = Step("agent", "BD-WS-2");
+                string local = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ztb-zbwj.doc");
+                System.IO.File.WriteAllText(local, "招标文件");
+                form.Controls.Find("ucWjdz", true)[0].Text = local.Replace('/', '\\');
+                form.Controls.Find("ucKbs", true)[0].Text = "第一开标室";
+                form.Controls.Find("ucKbrq", true)[0].Text = "2026-03-20 00:00:00";
+                form.Controls.Find("ucKbsj", true)[0].Text = "9:30";
+                form.Controls.Find("ucDysj", true)[0].Text = "2026-03-05 10:00:00";
+                form.Controls.Find("ucYswjSj", true)[0].Text = "0";
+                Press(form, "经办人提交");
+                Assert.Equal("agent", Zbwj("dljbr", "GG-WS-2"));
+                Assert.Equal("招标文件", System.IO.File.ReadAllText(System.IO.Path.Combine(root, "Zbbtbwj", Zbwj("wjdz2", "GG-WS-2"))));
+
+                form = Step("cs", "BD-WS-2");
+                Assert.IsType<FormEditZBWJFirst2Audit>(form);
+                form.Controls.Find("ucYsCsyj", true)[0].Text = "同意";
+                Press(form, "初审通过");
+                Assert.Equal("cs", Zbwj("cs", "GG-WS-2"));
+
+                form = Step("fs", "BD-WS-2");
+                Press(form, "审核通过");
+                Assert.Equal("fs", Zbwj("fs", "GG-WS-2"));
+                Assert.Equal("1", Zbwj("state", "GG-WS-2"));
+                Assert.Equal("0", CommonSrv.ExecuteScalarStr("select count(*) from nodes where messageid = 'BD-WS-2' and status = 2"));
+            }
+            finally
+            {
+                server.Stop();
+                CommonSrv.ExecuteNonQuery("delete from zbwj where ggbh = 'GG-WS-2'");
+                ZBGGBLL.DeleteMessage("BD-WS-2");
             }
         }
 

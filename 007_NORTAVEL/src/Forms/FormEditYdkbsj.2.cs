@@ -323,7 +323,19 @@ namespace NORTAVEL.Forms
         /// <param name="pkBindMode">是否根据id绑定数据</param>
         protected override void LoadData(string id, string saction, bool pkBindMode)
         {
+            // 新增（YdkbsjNewCommand，FK 为所选的公告）：该公告要编制招标文件的标段，还没有招标文件时按公告编号、标段编号新建
+            if (!WorkModeIsWorkFlow && !string.IsNullOrEmpty(FK) && string.IsNullOrEmpty(NORTAVEL.DMN.BaseBLL.ExecuteScalarStr("zbwj", "id", "id", id)))
+            {
+                List<string> bd = NORTAVEL.DMN.BaseBLL.GetFlowinitDatePK("zbwj", ZBWJBLL.GetZbwjBdId(FK), "id");
+                if (bd.Count > 0)
+                {
+                    id = bd[0];
+                    this.uCEditYdkbsj1.FK = bd[1];
+                }
+            }
             base.LoadData(id, saction, pkBindMode);
+            if (!this.uCEditYdkbsj1.HasData)
+                this.uCEditYdkbsj1.Action = LZDataAction.Add;
             // The opening-arrangement group is shown after every load, whatever the action mode.
             this.uCEditYdkbsj1.grpKbap.Visible = true;
         }

@@ -160,10 +160,10 @@ namespace NORTAVEL.Forms {
         }
         
         /// <summary>
-        /// Returns true for every id.
+        /// 删除 ZBWJ 中的这一行（与 ZBWJ2ListDelCommand 相同）
         /// </summary>
         protected override bool DoDelete(string id) {
-            return true;
+            return CommonSrv.ExecuteNonQuery("delete from ZBWJ where Id = @id", new LZTools.Dal.Pair[] { new LZTools.Dal.Pair("@id", id ?? "") }) > 0;
         }
     }
     

@@ -57,11 +57,11 @@ namespace NORTAVEL.Forms
             return base.DoSave() && uCEditZBWJ1.SaveUploadFile() && uCEditZBWJ1.SaveJNBZJ();
         }
 
-        /// <summary>上传本地文件（含 \ 的路径），成功后换成远程地址；结果不是地址时放入 Message</summary>
+        /// <summary>上传本地文件（含 \ 的路径或本机上的文件），成功后换成远程地址；结果不是地址时放入 Message</summary>
         private bool Upload(UCDataItem item)
         {
             string localFile = item.Text.Trim();
-            if (localFile.IndexOf("\\") == -1)
+            if (localFile.IndexOf("\\") == -1 && !System.IO.File.Exists(localFile))
                 return true;
             string result = BaseBLL.UploadFile(localFile, "tbwj");
             if (result.LastIndexOf("_") != -1)
@@ -85,16 +85,45 @@ namespace NORTAVEL.Forms
             return base.DoAudit(obj);
         }
 
-        /// <summary>流程中打开时，招标文件为该流程未完成的记录</summary>
+        /// <summary>流程中打开时，招标文件为该流程（标段）未完成的记录</summary>
         protected override void InitLogicData(string messageId)
         {
             base.InitLogicData(messageId);
-            List<string> result = BaseBLL.GetFlowinitDatePK("zbwj", messageId, "id");
-            if (result != null)
+            SetBd(messageId);
+        }
+
+        /// <summary>标段 bdId 的招标文件：PK 为其编号，还没有时为公告编号，FK（编辑面板的也是）为标段编号，按此新建</summary>
+        private void SetBd(string bdId)
+        {
+            List<string> result = BaseBLL.GetFlowinitDatePK("zbwj", bdId, "id");
+            if (result.Count > 0)
             {
                 PK = result[0];
                 FK = result[1];
+                uCEditZBWJ1.FK = FK;
             }
+        }
+
+        /// <summary>
+        /// 新增（ZBWJ2NewCommand，FK 为所选的公告）时为该公告要编制招标文件的标段；
+        /// 流程模式（WorkFlow）下招标文件可直接编辑，标段还没有招标文件时为添加
+        /// </summary>
+        protected override void LoadData(string id, string saction, bool pkBindMode)
+        {
+            if (!WorkModeIsWorkFlow && !string.IsNullOrEmpty(FK) && string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbwj", "id", "id", id)))
+            {
+                SetBd(ZBWJBLL.GetZbwjBdId(FK));
+                id = PK;
+            }
+            base.LoadData(id, saction, pkBindMode);
+            if (WorkMode == AppWorkMode.WorkFlow || !uCEditZBWJ1.HasData)
+                uCEditZBWJ1.Action = uCEditZBWJ1.HasData ? LZDataAction.Edit : LZDataAction.Add;
+        }
+
+        /// <summary>办理人：登录用户</summary>
+        public string OperaterId
+        {
+            get { return RightInfo.UserId; }
         }
 
         /// <summary>暂存后的通知：与 FormEditYdkbsj 相同，不另发消息</summary>

@@ -59,10 +59,12 @@ namespace NORTAVEL.Forms
         }
 
         /// <summary>
-        /// Deletion is allowed only when the base check on audit state permits it.
+        /// 流程中的退回回到上一步骤（isDelete 时删除）；删除只删未审核的数据
         /// </summary>
         protected override bool DoDelete()
         {
+            if (WorkModeIsWorkFlow && !isDelete)
+                return BackHistory();
             //判断是否可以删除
             return base.IsAduitAndDeleteData();
         }        

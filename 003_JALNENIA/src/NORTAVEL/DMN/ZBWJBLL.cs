@@ -56,6 +56,16 @@ namespace NORTAVEL.DMN
             }
         }
         /// <summary>
+        /// 公告中要编制招标文件的标段：第一个还没有招标文件的标段（都有时为第一个标段），没有标段时为空
+        /// </summary>
+        public static string GetZbwjBdId(string ggbh)
+        {
+            DataTable dt = CommonSrv.ExecuteQuery("select top 1 d.id from zbgg_bd d left join zbwj w on w.ggbh = d.ggbh and w.bdbh = d.bdbh "
+                + "where d.ggbh = @ggbh order by case when w.id is null then 0 else 1 end, d.bdbh", new Pair[] { new Pair("@ggbh", ggbh ?? string.Empty) });
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : string.Empty;
+        }
+
+        /// <summary>
         /// 更改交纳标准金日期
         /// </summary>
         /// <param name="ggbh"></param>

@@ -1076,6 +1076,44 @@ namespace NORTAVEL.SRV
         }
 
         /// <summary>
+        /// 招标文件的代理经办人签署：记下办理人
+        /// </summary>
+        public static void SaveZwbjDljbr(string id, string operaterId)
+        {
+            SaveZbwjSign("dljbr", id, operaterId);
+        }
+
+        /// <summary>
+        /// 招标文件的代理负责人签署：记下办理人
+        /// </summary>
+        public static void SaveZwbjDlfzr(string id, string operaterId)
+        {
+            SaveZbwjSign("dlfzr", id, operaterId);
+        }
+
+        /// <summary>
+        /// 招标文件初稿审核（初审）：记下审核人
+        /// </summary>
+        public static void SaveZbwjCs(string id, string operaterId)
+        {
+            SaveZbwjSign("cs", id, operaterId);
+        }
+
+        /// <summary>
+        /// 招标文件定稿审核（复审）：记下审核人
+        /// </summary>
+        public static void SaveZbwjFs(string id, string operaterId)
+        {
+            SaveZbwjSign("fs", id, operaterId);
+        }
+
+        private static void SaveZbwjSign(string column, string id, string operaterId)
+        {
+            CommonSrv.ExecuteNonQuery("update zbwj set " + column + " = @operater where id = @id",
+                new LZTools.Dal.Pair[] { new LZTools.Dal.Pair("@operater", operaterId), new LZTools.Dal.Pair("@id", id) });
+        }
+
+        /// <summary>
         /// 根据开标人编号返回所有开标人
         /// </summary>
         /// <param name="kbrbh"></param>

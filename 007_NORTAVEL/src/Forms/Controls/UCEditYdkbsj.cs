@@ -1165,6 +1165,7 @@ namespace NORTAVEL.Forms.Controls
                 BindGGXX(PK, FK);
                 PK = "";
                 ucJzsj.Text = "15:00";
+                ucLastUpdateDateTime.Text = DateTime.Now.ToString();//新的招标文件没有更新时间，GetData 要读它
                 HasData = false;
             }
 
