@@ -79,7 +79,11 @@ namespace FileServer
 
         private static void Download(HttpListenerContext context, string root)
         {
-            string path = LocalPath(root, Uri.UnescapeDataString(context.Request.Url.AbsolutePath));
+            string relative = Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/');
+            string path = LocalPath(root, relative);
+            // upFile files folder X under ZbbX; the program's download addresses (such as DownFile + "tbwj/" + name) name X
+            if (!File.Exists(path))
+                path = LocalPath(root, "Zbb" + relative);
             if (!File.Exists(path))
             {
                 context.Response.StatusCode = 404;
