@@ -152,6 +152,87 @@ namespace NORTAVEL.Tests
             }
         }
 
+        private class OpeningTimeForm : FormEditYdkbsj
+        {
+            public bool Save()
+            {
+                return DoSave();
+            }
+        }
+
+        [Fact]
+        public void AnOpeningTimeIsSavedOnItsBidDocument()
+        {
+            Workbench.Instance.Show();
+            OpeningTimeForm form = new OpeningTimeForm();
+            form.AutoShowMessage = false;
+            form.ShowDoc();
+            form.LoadDataPK("ZW-GK-2", "view");
+            form.Controls.Find("ucKbrq", true)[0].Text = "2026-03-20 00:00:00";
+            form.Controls.Find("ucKbsj", true)[0].Text = "10:30";
+            Assert.True(form.Save(), form.Message);
+            form.Close();
+            Assert.Equal("2026-03-20 10:30", CommonSrv.ExecuteScalarStr("select to_char(kbrq, 'YYYY-MM-DD') || ' ' || kbsj from zbwj where id = 'ZW-GK-2'"));
+        }
+
+        private class DocumentDelete : ZBWJ2ListDelCommand
+        {
+            public bool Delete(string id)
+            {
+                return DoDelete(id);
+            }
+        }
+
+        private class OpeningTimeDelete : YdkbsjListDelCommand
+        {
+            public bool Delete(string id)
+            {
+                return DoDelete(id);
+            }
+        }
+
+        [Fact]
+        public void TheDocumentAndTheOpeningTimeListDeletesRemoveTheirRow()
+        {
+            string document = CommonSrv.GetID(), openingTime = CommonSrv.GetID();
+            CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, state) values ('" + document + "', 'GG-GK-2', '02', '0'), ('" + openingTime + "', 'GG-GK-2', '02', '0')");
+            Assert.True(new DocumentDelete().Delete(document));
+            Assert.True(new OpeningTimeDelete().Delete(openingTime));
+            Assert.Equal("0", CommonSrv.ExecuteScalarStr("select count(*) from zbwj where id in ('" + document + "', '" + openingTime + "')"));
+            Assert.False(new OpeningTimeDelete().Delete(openingTime));
+        }
+
+        private class AuditForm : FormEditZBWJ2Audit
+        {
+            public bool Delete()
+            {
+                return DoDelete();
+            }
+
+            public bool Save()
+            {
+                return DoSave();
+            }
+        }
+
+        [Fact]
+        public void ABidDocumentIsNotSavedWithoutItsPriceNorDeletedOnceAudited()
+        {
+            Workbench.Instance.Show();
+            AuditForm form = new AuditForm();
+            form.AutoShowMessage = false;
+            form.ShowDoc();
+            form.LoadDataPK("ZW-GK", "view");
+            Assert.False(form.Delete());
+            Assert.Equal("已审核的数据不能删除！", form.Message);
+            ((Base.Forms.UCEditBase)form.FirstEdit).Action = LZDataAction.Edit;
+            form.Controls.Find("ucYswjSj", true)[0].Text = "";
+            Assert.False(form.Save());
+            Assert.Contains("不能为空", form.Message);
+            form.Close();
+            Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from zbwj where id = 'ZW-GK'"));
+        }
+
         [Fact]
         public void BidDocumentKeepsItsPriceQuestionTimeAndReviewOpinion()
         {
