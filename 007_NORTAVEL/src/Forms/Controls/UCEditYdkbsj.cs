@@ -1165,8 +1165,9 @@ namespace NORTAVEL.Forms.Controls
                 BindGGXX(PK, FK);
                 PK = "";
                 ucJzsj.Text = "15:00";
-                ucLastUpdateDateTime.Text = DateTime.Now.ToString();//新的招标文件没有更新时间和答疑时间，GetData 要读它们
+                ucLastUpdateDateTime.Text = DateTime.Now.ToString();//新的招标文件没有更新时间、答疑时间和售价，GetData 要读它们
                 ucDysj.Text = SRV.CommFun.GetNotNUllTime(DateTime.MinValue).ToString();
+                ucZbwjSj.Text = "0";
                 HasData = false;
             }
 
