@@ -152,6 +152,26 @@ namespace NORTAVEL.Tests
             }
         }
 
+        [Fact]
+        public void ANewBidDocumentFromTheAnnouncementListIsForItsLotWithoutOne()
+        {
+            // ZBWJ2NewCommand：所选公告为 FK，新的编号为主键
+            DocumentForm form = new DocumentForm();
+            form.AutoShowMessage = false;
+            form.FK = "GG-WS-2";
+            form.LoadDataPK(CommonSrv.GetID(), "view");
+            try
+            {
+                Assert.Equal(LZDataAction.Add, ((Base.Forms.UCEditBase)form.FirstEdit).Action);
+                Assert.Equal("02", form.Controls.Find("ucBdbh", true)[0].Text);
+                Assert.Equal("人民医院门诊楼装修工程第2标段", form.Controls.Find("ucFbnr", true)[0].Text);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         private class OpeningTimeForm : FormEditYdkbsj
         {
             public bool Save()
