@@ -6,6 +6,7 @@ using Base;
 using JALNENIA;
 using JALNENIA.DMN;
 using LZTools.Dal;
+using NORTAVEL.DMN;
 using NORTAVEL.Forms;
 using NORTAVEL.Forms.Controls;
 using NORTAVEL.SRV;
@@ -82,6 +83,174 @@ namespace NORTAVEL.Tests
             {
                 return DoSave();
             }
+        }
+
+        /// <summary>user 在待办中打开标段 lot 的当前步骤</summary>
+        private static Base.Forms.FormEditExBase Step(string user, string lot)
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = user, UserName = user };
+            DataRow row = FormToDo.ToDo(user).Rows.Cast<DataRow>().Single(r => r["messageid"].ToString() == lot);
+            Base.Forms.FormEditExBase form = FormToDo.OpenStep(row["formname"].ToString(), row["dataid"].ToString(), lot);
+            form.AutoShowMessage = false;
+            return form;
+        }
+
+        private static void Press(Control form, string caption)
+        {
+            form.Controls.Find("pnlBottom", true)[0].Controls.OfType<Button>().Single(b => b.Text == caption && b.Visible).PerformClick();
+        }
+
+        private static string Zbwj(string column, string ggbh)
+        {
+            return CommonSrv.ExecuteScalarStr("select " + column + " from zbwj where ggbh = '" + ggbh + "' and bdbh = '02'");
+        }
+
+        [Fact]
+        public void ANewBidDocumentWithItsFileGoesThroughBothAuditsSignedByEachStep()
+        {
+            // 资格后审公告 GG-WS-2 的标段 02 还没有招标文件，为它发起招标文件流程
+            FBBLL.CreateFlow("BD-WS-2", FBBLL.GetWorkFlowTemplateId("14"), "admin");
+            string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
+            System.Reflection.FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object appConfiguration = configSystem.GetValue(null);
+            new ZTBLib.WSUpFile.WSUpFile().Dispose();
+            configSystem.SetValue(null, appConfiguration);
+            System.Net.HttpListener server = FileServer.Program.Start(new Uri(YSWJBLL.GetYSWJURL("BRLUpFile")).Port, root);
+            try
+            {
+                Workbench.Instance.Show();
+                Base.Forms.FormEditExBase form = Step("agent", "BD-WS-2");
+                string local = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ztb-zbwj.doc");
+                System.IO.File.WriteAllText(local, "招标文件");
+                form.Controls.Find("ucWjdz", true)[0].Text = local.Replace('/', '\\');
+                form.Controls.Find("ucKbs", true)[0].Text = "第一开标室";
+                form.Controls.Find("ucKbrq", true)[0].Text = "2026-03-20 00:00:00";
+                form.Controls.Find("ucKbsj", true)[0].Text = "9:30";
+                form.Controls.Find("ucDysj", true)[0].Text = "2026-03-05 10:00:00";
+                form.Controls.Find("ucYswjSj", true)[0].Text = "0";
+                Press(form, "经办人提交");
+                Assert.Equal("agent", Zbwj("dljbr", "GG-WS-2"));
+                Assert.Equal("招标文件", System.IO.File.ReadAllText(System.IO.Path.Combine(root, "Zbbtbwj", Zbwj("wjdz2", "GG-WS-2"))));
+
+                form = Step("cs", "BD-WS-2");
+                Assert.IsType<FormEditZBWJFirst2Audit>(form);
+                form.Controls.Find("ucYsCsyj", true)[0].Text = "同意";
+                Press(form, "初审通过");
+                Assert.Equal("cs", Zbwj("cs", "GG-WS-2"));
+
+                form = Step("fs", "BD-WS-2");
+                Press(form, "审核通过");
+                Assert.Equal("fs", Zbwj("fs", "GG-WS-2"));
+                Assert.Equal("1", Zbwj("state", "GG-WS-2"));
+                Assert.Equal("0", CommonSrv.ExecuteScalarStr("select count(*) from nodes where messageid = 'BD-WS-2' and status = 2"));
+            }
+            finally
+            {
+                server.Stop();
+                CommonSrv.ExecuteNonQuery("delete from zbwj where ggbh = 'GG-WS-2'");
+                ZBGGBLL.DeleteMessage("BD-WS-2");
+            }
+        }
+
+        [Fact]
+        public void ANewBidDocumentFromTheAnnouncementListIsForItsLotWithoutOne()
+        {
+            // ZBWJ2NewCommand：所选公告为 FK，新的编号为主键
+            DocumentForm form = new DocumentForm();
+            form.AutoShowMessage = false;
+            form.FK = "GG-WS-2";
+            form.LoadDataPK(CommonSrv.GetID(), "view");
+            try
+            {
+                Assert.Equal(LZDataAction.Add, ((Base.Forms.UCEditBase)form.FirstEdit).Action);
+                Assert.Equal("02", form.Controls.Find("ucBdbh", true)[0].Text);
+                Assert.Equal("人民医院门诊楼装修工程第2标段", form.Controls.Find("ucFbnr", true)[0].Text);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        private class OpeningTimeForm : FormEditYdkbsj
+        {
+            public bool Save()
+            {
+                return DoSave();
+            }
+        }
+
+        [Fact]
+        public void AnOpeningTimeIsSavedOnItsBidDocument()
+        {
+            Workbench.Instance.Show();
+            OpeningTimeForm form = new OpeningTimeForm();
+            form.AutoShowMessage = false;
+            form.ShowDoc();
+            form.LoadDataPK("ZW-GK-2", "view");
+            form.Controls.Find("ucKbrq", true)[0].Text = "2026-03-20 00:00:00";
+            form.Controls.Find("ucKbsj", true)[0].Text = "10:30";
+            Assert.True(form.Save(), form.Message);
+            form.Close();
+            Assert.Equal("2026-03-20 10:30", CommonSrv.ExecuteScalarStr("select to_char(kbrq, 'YYYY-MM-DD') || ' ' || kbsj from zbwj where id = 'ZW-GK-2'"));
+        }
+
+        private class DocumentDelete : ZBWJ2ListDelCommand
+        {
+            public bool Delete(string id)
+            {
+                return DoDelete(id);
+            }
+        }
+
+        private class OpeningTimeDelete : YdkbsjListDelCommand
+        {
+            public bool Delete(string id)
+            {
+                return DoDelete(id);
+            }
+        }
+
+        [Fact]
+        public void TheDocumentAndTheOpeningTimeListDeletesRemoveTheirRow()
+        {
+            string document = CommonSrv.GetID(), openingTime = CommonSrv.GetID();
+            CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, state) values ('" + document + "', 'GG-GK-2', '02', '0'), ('" + openingTime + "', 'GG-GK-2', '02', '0')");
+            Assert.True(new DocumentDelete().Delete(document));
+            Assert.True(new OpeningTimeDelete().Delete(openingTime));
+            Assert.Equal("0", CommonSrv.ExecuteScalarStr("select count(*) from zbwj where id in ('" + document + "', '" + openingTime + "')"));
+            Assert.False(new OpeningTimeDelete().Delete(openingTime));
+        }
+
+        private class AuditForm : FormEditZBWJ2Audit
+        {
+            public bool Delete()
+            {
+                return DoDelete();
+            }
+
+            public bool Save()
+            {
+                return DoSave();
+            }
+        }
+
+        [Fact]
+        public void ABidDocumentIsNotSavedWithoutItsPriceNorDeletedOnceAudited()
+        {
+            Workbench.Instance.Show();
+            AuditForm form = new AuditForm();
+            form.AutoShowMessage = false;
+            form.ShowDoc();
+            form.LoadDataPK("ZW-GK", "view");
+            Assert.False(form.Delete());
+            Assert.Equal("已审核的数据不能删除！", form.Message);
+            ((Base.Forms.UCEditBase)form.FirstEdit).Action = LZDataAction.Edit;
+            form.Controls.Find("ucYswjSj", true)[0].Text = "";
+            Assert.False(form.Save());
+            Assert.Contains("不能为空", form.Message);
+            form.Close();
+            Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from zbwj where id = 'ZW-GK'"));
         }
 
         [Fact]
