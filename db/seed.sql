@@ -114,7 +114,8 @@ insert into messages (id, istemplate, title, status) values
   ('WFT05', '5', '招标文件(竞争性招标)', 0),
   ('WFT07', '7', '招标文件(邀请招标)', 0),
   ('WFT14', '14', '招标文件(资格后审)', 0),
-  ('WFT16', '16', '招标文件(特殊工程招标)', 0);
+  ('WFT16', '16', '招标文件(特殊工程招标)', 0),
+  ('WFT17', '17', '民工工资保证金', 0);
 
 insert into nodes (id, messageid, code, name, type, status, handleraddress, sort)
 select t.id || '-' || n.code, t.id, n.code, n.name, n.type, 0, n.h, n.code::integer
@@ -145,7 +146,9 @@ from (values
   ('WFT15', '1', '编制招标公告', 1, 'FormEditZBGGTSGC:R02'),
   ('WFT15', '2', '分中心审核', 2, 'FormEditZBGGFZR:R03'),
   ('WFT15', '3', '初审', 2, 'FormEditZBGGFirstAudit:R04'),
-  ('WFT15', '4', '复审', 4, 'FormEditZBGGTSAudit:R05')
+  ('WFT15', '4', '复审', 4, 'FormEditZBGGTSAudit:R05'),
+  ('WFT17', '1', '登记民工工资保证金', 1, 'FormEditMGGZ:R02'),
+  ('WFT17', '2', '审核民工工资保证金', 4, 'FormAuditMGGZ:R04')
 ) n(tid, code, name, type, h) join messages t on t.id = n.tid
 union all
 -- the lot templates (bid documents 招标文件): agency drafts, first-draft audit, final audit

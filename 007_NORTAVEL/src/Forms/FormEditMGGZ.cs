@@ -89,6 +89,8 @@ namespace NORTAVEL.Forms
                             MessageBox.Show("民工工资保证金过高！保存失败！");
                             return false;
                         }
+                        // 新登记的保证金发起其审核流程，流程编号即保证金编号
+                        FBBLL.CreateFlow(mg.Id, FBBLL.GetWorkFlowTemplateId("17"), RightInfo.UserId);
                         // A failed insert of the list row (for example, a duplicate Id) falls back
                         // to updating it.
                         try

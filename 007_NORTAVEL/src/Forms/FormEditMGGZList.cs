@@ -51,7 +51,7 @@ namespace NORTAVEL.Forms
             
 
             String sql =String.Format( "select * from mggz_listback where id='{0}'",SqlText(ep.Id) );
-            int c = CommonSrv.ExecuteNonQuery(sql);
+            int c = CommonSrv.ExecuteQuery(sql).Rows.Count;
 
             if (c != 0)
             {

@@ -151,6 +151,7 @@ namespace NORTAVEL.Forms
             // pnlFind
             // 
             this.pnlFind.Controls.Add(this.ucFindMGGZ1);
+            this.pnlFind.Size = new System.Drawing.Size(808, 112);
             // 
             // ucFindMGGZ1
             // 

@@ -11,6 +11,30 @@ using NORTAVEL.SRV;
 namespace NORTAVEL.Forms
 {
     /// <summary>
+    /// 履约保证金：未退的和已退的履约保证金列表
+    /// </summary>
+    public class MGGZListALLCommands2 : MGGZListALLCommands
+    {
+        protected static FormFindMGGZInfo2 m_instance2 = null;
+
+        protected override DockContent Instance
+        {
+            get
+            {
+                if (m_instance2 == null || m_instance2.IsDisposed)
+                    m_instance2 = new FormFindMGGZInfo2();
+                if (m_instance2.ViewCommand as MGGZListViewcommand2 == null)
+                    m_instance2.ViewCommand = new MGGZListViewcommand2();
+                m_instance2.GridMenuPath = "/Workbench/MainPopMenu/FindMGGZInfo2";
+                m_instance2.AddWhereList.Clear();
+                m_instance2.FindName = "v_mggz_backinfo";
+                m_instance2.CommandId = GetType().FullName;
+                return m_instance2;
+            }
+        }
+    }
+
+    /// <summary>
     /// Command that opens FormEditMGGZList2 in add mode for a new record, after the permission
     /// check passes.
     /// </summary>
@@ -91,7 +115,7 @@ namespace NORTAVEL.Forms
         {
             // Single quotes in the id are doubled before it goes into the SQL literal, and a null
             // id becomes ''. Example: a'b becomes a''b.
-            string sSql = string.Format("delete from {0} where Id = '{1}'", "mggz_listback", (id ?? string.Empty).Replace("'", "''"));
+            string sSql = string.Format("delete from {0} where Id = '{1}'", "mggz_listbackly", (id ?? string.Empty).Replace("'", "''"));
             int iCount = CommonSrv.ExecuteNonQuery(sSql);
             // Returns true only when at least one row was removed. An id that matches no row gives
             // false.

@@ -34,6 +34,7 @@ namespace NORTAVEL.Forms
                 // always goes through MGGZListViewcommand.
                 if (m_instance.ViewCommand as MGGZListViewcommand == null)
                     m_instance.ViewCommand = new MGGZListViewcommand();
+                m_instance.GridMenuPath = "/Workbench/MainPopMenu/FindMGGZInfo";
                 // The filters are cleared on every access, so conditions added during an earlier
                 // search never carry into a new one.
                 m_instance.AddWhereList.Clear();
@@ -283,8 +284,8 @@ namespace NORTAVEL.Forms
             // The record id is forced to the form's PK, so the duplicate check and the insert use
             // the same key.
             bid.Id = FirstEdit.PK;
-            string sqlc1 = string.Format(@"select * from mggz_listback where id='{0}'", EscapeSql(bid.Id));
-            int count1 = NORTAVEL.SRV.CommonSrv.ExecuteNonQuery(sqlc1);
+            string sqlc1 = string.Format(@"select * from mggz_listbackly where id='{0}'", EscapeSql(bid.Id));
+            int count1 = NORTAVEL.SRV.CommonSrv.ExecuteQuery(sqlc1).Rows.Count;
             // Any nonzero result is treated as "already returned", and the save is refused before
             // the amount is checked.
             if (count1 != 0)

@@ -12,13 +12,14 @@ namespace Base.Forms
     /// <summary>
     /// 查询窗体：上面是查询面板（pnlFind 中的 UCFind），下面是结果表格；双击一行执行 ViewCommand
     /// </summary>
-    public class FormFindBase : FormDoc, IListBase, IFormFind
+    public class FormFindBase : FormDoc, IListBase, IFormFind, IListSelect
     {
         protected Panel pnlFind;
         protected Label lblResult;
         protected DataGridView dgResult;
         private readonly List<FindEntity> addWhereList = new List<FindEntity>();
         private string addWhere = "";
+        private string findName;
 
         public FormFindBase()
         {
@@ -83,7 +84,17 @@ namespace Base.Forms
             get { return UCGUIHelper.GetColumnByName(dgResult, "id"); }
         }
 
-        public string FindName { get; set; }
+        /// <summary>查询的视图名，设置时交给查询面板</summary>
+        public string FindName
+        {
+            get { return findName; }
+            set
+            {
+                findName = value;
+                if (UCFind != null)
+                    UCFind.FindName = value;
+            }
+        }
 
         public string CommandId { get; set; }
 

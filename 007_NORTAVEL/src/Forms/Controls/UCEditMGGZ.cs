@@ -66,6 +66,7 @@ namespace NORTAVEL.Forms.Controls
                 this.ucCreateuser.Text = lzDmnMGGZ.Createuser;
                 this.ucGgbh.Text = lzDmnMGGZ.Ggbh;
                 this.ucjnje.Text = lzDmnMGGZ.Jnje.ToString();
+                this.ucQybh.Text = lzDmnMGGZ.Qybh;
                 this.ucLybzj.Text = lzDmnMGGZ.Lybzj.ToString();
                 this.ucMggzbzj.Text = lzDmnMGGZ.Mggzbzj.ToString();
                 this.ucQymc.Text = lzDmnMGGZ.Qymc;

@@ -132,7 +132,9 @@ namespace NORTAVEL.Forms.Controls
 
         protected override void ChangedAction(bool readOnly)
         {
-
+            ucQymc.Enabled = !readOnly;
+            ucXmmc.Enabled = !readOnly;
+            ucMggzbzj.Enabled = !readOnly;
         }
 
         public string UserType

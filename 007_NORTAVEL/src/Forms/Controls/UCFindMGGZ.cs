@@ -59,16 +59,19 @@ namespace NORTAVEL.Forms.Controls
                 _Data.Add(new FindEntity("Xmmc", ucXmmc.Text));
             }
 
-            // The radio buttons change which view is queried: rdoNo (held) uses v_mggz_backinfo
-            // and rdoYes (returned) uses mggz_listback. With neither checked, FindName keeps its
-            // earlier value.
-            if (this.rdoNo.Checked == true)
+            // In the refund lists the radio buttons change which view is queried: rdoNo (held)
+            // uses v_mggz_backinfo and rdoYes (returned) uses mggz_listback. The deposit list
+            // (FindName MGGZ) keeps its table.
+            if (this.FindName != "MGGZ")
             {
-                this.FindName = "v_mggz_backinfo";
-            }
-            if (this.rdoYes.Checked == true)
-            {
-                this.FindName = "mggz_listback";
+                if (this.rdoNo.Checked == true)
+                {
+                    this.FindName = "v_mggz_backinfo";
+                }
+                if (this.rdoYes.Checked == true)
+                {
+                    this.FindName = "mggz_listback";
+                }
             }
 
             return _Data;
