@@ -18,7 +18,6 @@ namespace NORTAVEL.Forms
     public class FormEditYQZB : FormEditExBase
     {
         protected UCEditYQZB UCEditYQZB1;
-        private bool ucInited = false;
 
         public FormEditYQZB()
         {
@@ -41,11 +40,6 @@ namespace NORTAVEL.Forms
         /// <summary>id 为公告编号时浏览或编辑该公告；没有这条公告时 id 是报建编号，按添加打开</summary>
         protected override void LoadData(string id, string saction, bool pkBindMode)
         {
-            if (!ucInited)
-            {
-                UCEditYQZB1.InitData();
-                ucInited = true;
-            }
             bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
                 || string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbgg", "id", "id", id));
             if (add)

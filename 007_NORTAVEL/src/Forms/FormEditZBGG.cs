@@ -17,7 +17,6 @@ namespace NORTAVEL.Forms
     public class FormEditZBGG : FormEditExBase
     {
         protected UCEditZBGG ucEditZBGG1;
-        private bool ucInited = false;
 
         public FormEditZBGG()
         {
@@ -51,11 +50,6 @@ namespace NORTAVEL.Forms
         /// </summary>
         protected override void LoadData(string id, string saction, bool pkBindMode)
         {
-            if (!ucInited)
-            {
-                ucEditZBGG1.InitData();
-                ucInited = true;
-            }
             bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
                 || string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbgg", "id", "id", id));
             if (add)

@@ -16,7 +16,6 @@ namespace NORTAVEL.Forms
     public class FormEditZBGGWszb : FormEditExBase
     {
         protected BiddingNoticeEditor ucEditZBGG1;
-        private bool ucInited = false;
 
         public FormEditZBGGWszb()
         {
@@ -50,11 +49,6 @@ namespace NORTAVEL.Forms
         /// </summary>
         protected override void LoadData(string id, string saction, bool pkBindMode)
         {
-            if (!ucInited)
-            {
-                ucEditZBGG1.InitData();
-                ucInited = true;
-            }
             bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
                 || string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbgg", "id", "id", id));
             if (add)

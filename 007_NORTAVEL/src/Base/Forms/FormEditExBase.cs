@@ -24,6 +24,9 @@ namespace Base.Forms
         protected Button btnNew, btnEdit, btnSave, btnDel, btnAudit, btnReAdd, btnRollback, btnTempSave, btnCommit, btnGetBack, btnHistory, btnPrint, btnCancel;
         protected WorkFlowData _wfData;
         private readonly List<UCEditBase> editList = new List<UCEditBase>();
+        private bool editsInited;
+        /// <summary>由待办打开时所办步骤的流程消息编号</summary>
+        private string flowMessageId;
 
         public FormEditExBase()
         {
@@ -105,6 +108,20 @@ namespace Base.Forms
 
         #region 加载
 
+        /// <summary>初始化所有编辑面板（各面板的 InitData：下拉框、默认日期、附件类型），只做一次</summary>
+        public override void InitData()
+        {
+            if (editsInited)
+                return;
+            editsInited = true;
+            foreach (UCEditBase edit in editList)
+            {
+                MethodInfo m = edit.GetType().GetMethod("InitData", Type.EmptyTypes);
+                if (m != null)
+                    m.Invoke(edit, null);
+            }
+        }
+
         public void LoadDataPK(string id)
         {
             LoadDataPK(id, WorkMode == AppWorkMode.Add || WorkMode == AppWorkMode.New ? OperateTypeDefiniens.Add : OperateTypeDefiniens.View);
@@ -113,6 +130,7 @@ namespace Base.Forms
         /// <summary>按主键加载；mode 为 add/view（不分大小写）</summary>
         public void LoadDataPK(string id, string mode)
         {
+            InitData();
             LoadData(id, mode, true);
         }
 
@@ -127,7 +145,7 @@ namespace Base.Forms
                 FK = id;
             if (WorkModeIsWorkFlow)
             {
-                InitLogicData(GetWorkflowMsgId(id, pkBindMode));
+                InitLogicData(flowMessageId ?? GetWorkflowMsgId(id, pkBindMode));
                 AddFlowActions();
             }
             bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
@@ -216,13 +234,16 @@ namespace Base.Forms
 
         protected virtual void DoEditClick()
         {
-            if (editList.Count > 0)
-                editList[0].Action = LZDataAction.Edit;
+            foreach (UCEditBase edit in editList)
+                edit.Action = LZDataAction.Edit;
         }
 
+        /// <summary>保存成功后所有编辑面板回到浏览状态</summary>
         protected virtual void DoSaveClick()
         {
-            DoSaveCommand();
+            if (DoSaveCommand())
+                foreach (UCEditBase edit in editList)
+                    edit.Action = LZDataAction.View;
         }
 
         protected virtual void DoDelClick()
@@ -373,15 +394,16 @@ namespace Base.Forms
             return ok;
         }
 
+        /// <summary>保存：先校验所有编辑面板，通过后执行窗体的 DoSave</summary>
         public bool DoSaveCommand()
         {
-            return RunCommand(DoSave);
+            return RunCommand(() => DoValidate() && DoSave());
         }
 
         /// <summary>暂存：与保存相同，窗体用自己的标志区分</summary>
         public bool TemporarilySaveCommand()
         {
-            return RunCommand(DoSave);
+            return RunCommand(() => DoValidate() && DoSave());
         }
 
         public bool DoDeleteCommand()
@@ -441,6 +463,7 @@ namespace Base.Forms
         public void LoadFlowStep(string dataId, string messageId)
         {
             WorkMode = AppWorkMode.WorkFlow;
+            flowMessageId = messageId;
             LoadDataPK(dataId, OperateTypeDefiniens.View);
             InitLogicData(messageId);
         }
