@@ -95,6 +95,23 @@ namespace JALNENIA
     }
 
     /// <summary>
+    /// 流程节点数据：流程（消息）的状态（1 办理中，2 已办结）和当前节点
+    /// </summary>
+    public class WorkFlowNodeData
+    {
+        public int MessageStatus { get; set; }
+        public WorkFlowNode Current { get; set; }
+    }
+
+    /// <summary>
+    /// 流程节点：状态 0 未到、1 已办、2 当前
+    /// </summary>
+    public class WorkFlowNode
+    {
+        public int Status { get; set; }
+    }
+
+    /// <summary>
     /// 查询结果
     /// </summary>
     public class FoundEventArgs : EventArgs

@@ -143,7 +143,9 @@ namespace NORTAVEL.Forms
                 formEdit.InitData();
                 formEdit.CurrentModule = RightInfo;
                 formEdit.ShowDoc();
-                formEdit.LoadDataPK(id);
+                // 操作记录按流程编号：公告的流程编号是其 messageid，发包方案的流程编号即其编号
+                string messageId = NORTAVEL.DMN.BaseBLL.ExecuteScalarStr("zbgg", "messageid", "id", id);
+                formEdit.LoadDataPK(string.IsNullOrEmpty(messageId) ? id : messageId);
                 formEdit.UpdateData();
             }
             else

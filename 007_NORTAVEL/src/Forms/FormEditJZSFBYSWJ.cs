@@ -106,7 +106,7 @@ namespace NORTAVEL.Forms
         }
         protected override bool DoSave()
         {
-            return true;
+            return base.DoSave();
         }
         /// <summary>
         /// In workflow mode the toolbar follows the workflow node instead of the base rules: every

@@ -90,7 +90,7 @@ namespace NORTAVEL.Forms
                 IIdentifiedBase idea;
                 // Only a new entry is saved as an insert; any other action is treated as an
                 // update.
-                if (this.ucEditJZXFBMMGL1.Action == LZDataAction.New) //新增
+                if (this.ucEditJZXFBMMGL1.Action == LZDataAction.Add || this.ucEditJZXFBMMGL1.Action == LZDataAction.New) //新增
                 {
 
                     idea = this.ucEditJZXFBMMGL1.GetData();

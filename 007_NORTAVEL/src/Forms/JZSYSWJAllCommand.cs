@@ -34,7 +34,7 @@ namespace NORTAVEL.Forms
                  // Filters are cleared on every access; subclasses add their State filter after
                  // calling this, so filters never pile up between commands.
                  m_instance.AddWhereList.Clear();
-                 m_instance.GridMenuPath = "/Workbench/MainPopMenu/AddZBGG";
+                 m_instance.GridMenuPath = "/Workbench/MainPopMenu/JZSFBYSWJ";
                  m_instance.FindName = "JZSFBYSWJ";
                  m_instance.CommandId = this.GetType().FullName;
                  return m_instance;

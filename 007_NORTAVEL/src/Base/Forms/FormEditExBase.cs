@@ -23,6 +23,8 @@ namespace Base.Forms
         protected Panel pnlBottom;
         protected Button btnNew, btnEdit, btnSave, btnDel, btnAudit, btnReAdd, btnRollback, btnTempSave, btnCommit, btnGetBack, btnHistory, btnPrint, btnCancel;
         protected WorkFlowData _wfData;
+        /// <summary>流程的状态和当前节点（InitLogicData 取得）</summary>
+        protected WorkFlowNodeData _nodeData;
         private readonly List<UCEditBase> editList = new List<UCEditBase>();
         private bool editsInited;
         /// <summary>由待办打开时所办步骤的流程消息编号</summary>
@@ -189,6 +191,12 @@ namespace Base.Forms
             System.Data.DataTable node = CommonSrv.ExecuteQuery("select code from Nodes where messageid = @messageid and status = 2",
                 new Pair[] { new Pair("@messageid", messageId) });
             _wfData.NodeCode = node.Rows.Count > 0 ? node.Rows[0][0].ToString() : null;
+            System.Data.DataTable message = CommonSrv.ExecuteQuery("select status from Messages where id = @messageid",
+                new Pair[] { new Pair("@messageid", messageId) });
+            _nodeData = new WorkFlowNodeData();
+            _nodeData.MessageStatus = message.Rows.Count > 0 ? Convert.ToInt32(message.Rows[0][0]) : 0;
+            _nodeData.Current = new WorkFlowNode();
+            _nodeData.Current.Status = _wfData.NodeCode == null ? -1 : 2;
         }
 
         private static void Invoke(object target, string method, string arg)

@@ -607,11 +607,10 @@ namespace NORTAVEL.Forms.Controls
             // reused so an unedited password is not hashed a second time; any other text,
             // including an empty one, is trimmed and hashed.
             dmn.Szmm = (ucSzmm.Text == "UNCHANGED_PWD_PLACEHOLDER" && boundData != null) ? boundData.Szmm : DMN.BaseBLL.EncryptPwd(ucSzmm.Text.Trim());
-            // Both dates are parsed from control text, so an unparsable value throws here rather
-            // than being reported by validation.
-            dmn.Blrq = DateTime.Parse(ucBlrq.Text);
+            // 未勾选的日期框取当前时间（同日期框未勾选时的值）
+            dmn.Blrq = ucBlrq.Text == "" ? DateTime.Now : DateTime.Parse(ucBlrq.Text);
             dmn.State = State;
-            dmn.Createdate = DateTime.Parse(ucCreatDate.Text);
+            dmn.Createdate = ucCreatDate.Text == "" ? DateTime.Now : DateTime.Parse(ucCreatDate.Text);
 
             // Login fields and operator are filled last; on add the create date from the user info
             // overrides the one parsed from the control.
