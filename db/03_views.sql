@@ -188,12 +188,10 @@ left join zbgs z on z.ggbh = t.ggbh and z.bdbh = t.bdbh
 where t.state_zbjg = '1';
 -- deposits held, not yet refunded (UCFindMGGZ "未退")
 create view v_mggz_backinfo as
-select m.* from mggz_list m
-where not exists (select 1 from mggz_listback b where b.ggbh = m.ggbh and b.bdbh = m.bdbh and b.qybh = m.qybh);
+select m.* from mggz_list m where not exists (select 1 from mggz_listback b where b.id = m.id);
 -- performance bonds held, not yet refunded (UCFindMGGZ2 "未退")
 create view v_mggz_backinfoly as
-select m.* from mggz_list m
-where not exists (select 1 from mggz_listbackly b where b.ggbh = m.ggbh and b.bdbh = m.bdbh and b.qybh = m.qybh);
+select m.* from mggz_list m where not exists (select 1 from mggz_listbackly b where b.id = m.id);
 
 -- statistics (002) ----------------------------------------------------------------------------------
 -- winning bidders with lot, registration and plan data

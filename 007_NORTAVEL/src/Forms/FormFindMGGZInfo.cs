@@ -151,7 +151,7 @@ namespace NORTAVEL.Forms
             // pnlFind
             // 
             this.pnlFind.Controls.Add(this.ucFindMGGZ1);
-            this.pnlFind.Size = new System.Drawing.Size(808, 112);
+            this.pnlFind.Size = new System.Drawing.Size(808, 136);
             // 
             // ucFindMGGZ1
             // 
@@ -160,7 +160,7 @@ namespace NORTAVEL.Forms
             this.ucFindMGGZ1.FindName = "MGGZ";
             this.ucFindMGGZ1.Location = new System.Drawing.Point(21, 13);
             this.ucFindMGGZ1.Name = "ucFindMGGZ1";
-            this.ucFindMGGZ1.Size = new System.Drawing.Size(715, 93);
+            this.ucFindMGGZ1.Size = new System.Drawing.Size(715, 120);
             this.ucFindMGGZ1.TabIndex = 0;
             this.ucFindMGGZ1.OnFoundChanged += new JALNENIA.FoundChangedHandler(this.ucFindMGGZ1_OnFoundChanged);
             // 

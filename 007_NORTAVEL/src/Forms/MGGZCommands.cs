@@ -85,8 +85,9 @@ namespace NORTAVEL.Forms
                 // AutoAddMode and the mode string passed to LoadDataPK.
                 string sid = CommonSrv.GetID();
                 string selpk = (lstBase as IListSelect).SelectedPK;
-                // 新登记的保证金取所选保证金的中标信息（UCEditMGGZ.AddInit 读 "True|编号"）
-                formedit.FK = "True|" + selpk;
+                formedit.FK = lstBase.FK;
+                // 新登记的保证金取所选保证金的中标信息（UCEditMGGZ.AddInit 读其外键 "True|编号"）
+                ((UCEditBase)m_instance.FirstEdit).FK = "True|" + selpk;
 
                 formedit.PK = sid;//添加模式，设置各自PK同时作为主表的编号
                 (formedit as IFormDoc).InitData();

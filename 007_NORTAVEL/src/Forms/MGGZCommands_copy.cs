@@ -74,10 +74,9 @@ namespace NORTAVEL.Forms
             {
                 (formedit as IFormDoc).Owner = Owner as FormDoc;
                 m_instance.WorkMode = AppWorkMode.add;
-                // The fresh ID becomes the new record's PK and is also passed to LoadDataPK, so
-                // both refer to the same row.
-                string sid = CommonSrv.GetID();
+                // 退还记录以所退的保证金（所选未退行）的编号为编号，一笔保证金只退一次
                 string selpk = (lstBase as IListSelect).SelectedPK;
+                string sid = selpk;
                 formedit.FK = lstBase.FK;
 
                 formedit.PK = sid;//添加模式，设置各自PK同时作为主表的编号

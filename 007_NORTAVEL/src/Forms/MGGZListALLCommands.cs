@@ -85,11 +85,9 @@ namespace NORTAVEL.Forms
             {
                 form.Owner = Owner as Base.Forms.FormDoc;
                 m_instance.WorkMode = JALNENIA.AppWorkMode.单一工作模式;
-                // A fresh id is generated before loading, and the same value becomes the PK that
-                // is loaded in "add" mode. The record being added therefore already has its final
-                // key.
-                string id = NORTAVEL.SRV.CommonSrv.GetID();
+                // 退还记录以所退的保证金（所选未退行）的编号为编号，一笔保证金只退一次
                 string fk = list.SelectedPK;
+                string id = fk;
                 form.FK = list.FK;
                 form.PK = id;
                 form.InitData();
