@@ -48,7 +48,7 @@ namespace NORTAVEL.Forms
             // pnlFind
             // 
             this.pnlFind.Controls.Add(this.ucFindMGGZ21);
-            this.pnlFind.Size = new System.Drawing.Size(787, 124);
+            this.pnlFind.Size = new System.Drawing.Size(787, 136);
             // 
             // lblResult
             // 
@@ -61,7 +61,7 @@ namespace NORTAVEL.Forms
             this.ucFindMGGZ21.FindName = "MGGZ";
             this.ucFindMGGZ21.Location = new System.Drawing.Point(31, 13);
             this.ucFindMGGZ21.Name = "ucFindMGGZ21";
-            this.ucFindMGGZ21.Size = new System.Drawing.Size(697, 102);
+            this.ucFindMGGZ21.Size = new System.Drawing.Size(697, 120);
             this.ucFindMGGZ21.TabIndex = 0;
             this.ucFindMGGZ21.OnFoundChanged += new JALNENIA.FoundChangedHandler(this.ucFindMGGZ21_OnFoundChanged);
             // 
