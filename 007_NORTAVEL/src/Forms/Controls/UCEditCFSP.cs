@@ -76,13 +76,13 @@ namespace NORTAVEL.Forms.Controls
                 ucBdbh.Text = DMN.Bdbh;
                 ucCbdw.Text = DMN.Cbdw;
                 ucCjr.Text = DMN.Cjr;
-                ucCjsj.Text = DMN.Cjsj;
-                ucfgsj.Text = DMN.Fgsj;
+                SetDate(ucCjsj, DMN.Cjsj);
+                SetDate(ucfgsj, DMN.Fgsj);
                 ucfgzryj.Text = DMN.Fgzryj;
                 ucGgbh.Text = DMN.Ggbh;
                 ucHtJk.Text = DMN.Htjk;
                 ucJbr.Text = DMN.Jbr;
-                ucjbsj.Text = DMN.Jbsj;
+                SetDate(ucjbsj, DMN.Jbsj);
                 ucJsdw.Text = DMN.Jsdw;
                 ucJsgm.Text = DMN.Jsgm;
                 ucQybh.Text = DMN.Qybh;
@@ -91,7 +91,7 @@ namespace NORTAVEL.Forms.Controls
                 ucwfjbqk.Text = DMN.Wfjbqk;
                 ucxmfzr.Text = DMN.Xmfzr;
                 ucXmmc.Text = DMN.Xmmc;
-                ucZrsj.Text = DMN.Zrsj;
+                SetDate(ucZrsj, DMN.Zrsj);
                 uczryj.Text = DMN.Zryj;
                 ucZyjb.Text = DMN.Zyjb;
             }
@@ -101,6 +101,16 @@ namespace NORTAVEL.Forms.Controls
             }
         }
         
+        /// <summary>
+        /// 日期框显示以文字保存的日期（按日期解析，空或无法解析时不变）
+        /// </summary>
+        private static void SetDate(DateTimePicker picker, string text)
+        {
+            DateTime date;
+            if (DateTime.TryParse(text, out date))
+                picker.Value = date;
+        }
+
         /// <summary>
         /// 得到当前界面的实体
         /// </summary>
@@ -207,9 +217,8 @@ namespace NORTAVEL.Forms.Controls
             NORTAVEL.ZBTB.Froms.UserLog ul = new NORTAVEL.ZBTB.Froms.UserLog();
             NORTAVEL.DMN.IDMNUserBase user = ul.GetUserInfo();
             this.ucCjr.Text = user.Loginid;
-            // The creation time is stored as text in 24-hour form with seconds, for example
-            // "yyyy-MM-dd 14:05:09". Any code parsing it must use this same format.
-            this.ucCjsj.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            // The creation time is the moment the record is added.
+            this.ucCjsj.Value = DateTime.Now;
         }
         /// <summary>
         /// 选择项目名称
