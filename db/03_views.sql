@@ -164,10 +164,12 @@ create view v_yswjdown_no as
 select d.id, d.ggbh, g.ggbh as 公告编号, d.bdbh, (g.xmmc || ' ' || d.bdbh)::citext as title, g.zbrmc, g.bjbh,
        g.xmmc, g.pzwh, g.gcdd, g.childfbfs, g.createdate
 from zbgg_bd d join zbgg g on g.id = d.ggbh and g.state = '1';
--- competitive lots with no bid file registered yet
+-- competitive lots with the bid files registered for them (FormFindJZSFBYSWJ: the lot's ggbh and bdbh open
+-- its file; the list commands filter on the file's State)
 create view v_jzxfbyswj_no as
-select * from v_yswjdown_no v
-where v.childfbfs = '竞争性招标' and not exists (select 1 from jzsfbyswj j where j.ggbh = v.ggbh and j.bdbh = v.bdbh);
+select v.*, j.qymc, j.state from v_yswjdown_no v
+left join jzsfbyswj j on j.ggbh = v.ggbh and j.bdbh = v.bdbh
+where v.childfbfs = '竞争性招标';
 
 -- migrant-wage deposits 民工工资 -------------------------------------------------------------------------
 -- awarded bidders with their deposits (UCEditMGGZ: where id = tbbm_list.id; MGGZListInfo)

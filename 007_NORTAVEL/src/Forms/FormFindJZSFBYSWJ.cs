@@ -38,9 +38,9 @@ namespace NORTAVEL.Forms
         /// </summary>
         public override void InitData()
         {
-            // Runs a search as soon as the form is shown, so the grid is filled without the user
-            // pressing Find.
-            this.ucFindJZSFBYSWJ1.DoSearch();
+            // Runs a search with the list command's fixed conditions as soon as the form is shown,
+            // so the grid is filled without the user pressing Find.
+            base.InitData();
         }
 
         private void dgResult_DoubleClick(object sender, EventArgs e)

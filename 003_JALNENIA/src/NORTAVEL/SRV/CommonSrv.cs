@@ -157,7 +157,7 @@ namespace NORTAVEL.SRV
             for (int i = 0; i < list.Count; i++)
             {
                 FindEntity fe = list[i];
-                if (!System.Text.RegularExpressions.Regex.IsMatch(fe.Name ?? "", @"^[A-Za-z_]\w*$"))
+                if (!System.Text.RegularExpressions.Regex.IsMatch(fe.Name ?? "", @"^[\p{L}_]\w*$"))
                     throw new ArgumentException("无效的查询字段：" + fe.Name);
                 sql += string.Format(before == fe.Relation ? "{3} {0} {1} @{0}_{2} " : ") {3} ({0} {1} @{0}_{2} ",
                     fe.Name, FindEntityTool.ToString(fe.Action), i, FindEntityTool.ToString(fe.Relation));

@@ -29,7 +29,7 @@ namespace NORTAVEL.Forms.Controls
         {
             string strSql = string.Format("select  * from WorkflowHistory  where MessageId='{0}' ", (Id ?? "").Replace("'", "''"));
             DataTable ds = CommonSrv.ExecuteQuery(strSql);
-            label1.Text = label1.Text + "(共" + ds.Rows.Count.ToString() + "条记录)";
+            label1.Text = "操作记录(共" + ds.Rows.Count.ToString() + "条记录)";
             dgvFlow.DataSource = ds;
             // Columns are generated when the table is bound, so this loop must run after
             // DataSource is set. Column names compare without case. Only the five listed columns stay visible, read-only and get
