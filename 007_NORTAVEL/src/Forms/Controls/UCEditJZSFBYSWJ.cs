@@ -143,9 +143,10 @@ namespace NORTAVEL.Forms.Controls
                 c.Enabled = !readOnly;
         }
 
-        private UCDataItem AddItem(string label, int column, int row, bool need)
+        private UCDataItem AddItem(string name, string label, int column, int row, bool need)
         {
             UCDataItem item = new UCDataItem();
+            item.Name = name;
             item.LabelText = label;
             item.LabelWidth = 78;
             item.Need = need;
@@ -163,16 +164,17 @@ namespace NORTAVEL.Forms.Controls
             this.gbYswj.Name = "gbYswj";
             this.gbYswj.Size = new System.Drawing.Size(620, 200);
             this.gbYswj.Text = "竞争性发包预审文件(投标文件)";
-            this.ucGgbh = AddItem("公告编号", 0, 0, true);
-            this.ucBdbh = AddItem("标段编号", 1, 0, true);
-            this.ucBjbh = AddItem("报建编号", 0, 1, false);
-            this.ucQybh = AddItem("企业编号", 1, 1, false);
-            this.ucQymc = AddItem("企业名称", 0, 2, true);
-            this.ucBj = AddItem("报价", 1, 2, false);
-            this.ucScqwjmc = AddItem("上传前文件名", 0, 3, false);
-            this.ucSchwjmc = AddItem("上传后文件名", 1, 3, false);
-            this.ucMm = AddItem("密码", 0, 4, false);
+            this.ucGgbh = AddItem("ucGgbh", "公告编号", 0, 0, true);
+            this.ucBdbh = AddItem("ucBdbh", "标段编号", 1, 0, true);
+            this.ucBjbh = AddItem("ucBjbh", "报建编号", 0, 1, false);
+            this.ucQybh = AddItem("ucQybh", "企业编号", 1, 1, false);
+            this.ucQymc = AddItem("ucQymc", "企业名称", 0, 2, true);
+            this.ucBj = AddItem("ucBj", "报价", 1, 2, false);
+            this.ucScqwjmc = AddItem("ucScqwjmc", "上传前文件名", 0, 3, false);
+            this.ucSchwjmc = AddItem("ucSchwjmc", "上传后文件名", 1, 3, false);
+            this.ucMm = AddItem("ucMm", "密码", 0, 4, false);
             this.ucScsj = new UCDataDateTime();
+            this.ucScsj.Name = "ucScsj";
             this.ucScsj.LabelText = "上传时间";
             this.ucScsj.LabelWidth = 78;
             this.ucScsj.Location = new System.Drawing.Point(316, 152);

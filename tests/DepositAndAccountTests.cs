@@ -1,0 +1,290 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Base;
+using Base.Forms;
+using LZTools.Dal;
+using LZTools.Forms;
+using NORTAVEL.DMN;
+using NORTAVEL.Forms;
+using NORTAVEL.Forms.Controls;
+using NORTAVEL.SRV;
+using Xunit;
+
+namespace NORTAVEL.Tests
+{
+    /// <summary>
+    /// 保证金、竞争性发包账户和投标文件、处罚审批、流程记录：从列表到编辑窗体（需要 db/create.sh 建好的数据库，在 Xvfb 下运行）
+    /// </summary>
+    [Collection("ui")]
+    public class DepositAndAccountTests
+    {
+        public DepositAndAccountTests()
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };
+            Workbench.Instance.Show();
+        }
+
+        private class DepositList : MGGZALLCommands
+        {
+            public FromFindMGGZ Form { get { return (FromFindMGGZ)Instance; } }
+        }
+
+        private class AddDeposit : MGGZAddCommand
+        {
+            public FormEditMGGZ Form { get { return (FormEditMGGZ)Instance; } }
+        }
+
+        private class RefundList : MGGZListALLCommands
+        {
+            public FormFindMGGZInfo Form { get { return (FormFindMGGZInfo)Instance; } }
+        }
+
+        private class BondList : MGGZListALLCommands2
+        {
+            public FormFindBase Form { get { return (FormFindBase)Instance; } }
+        }
+
+        private class AddRefund : MGGZListAddCommand
+        {
+            public FormEditMGGZList Form { get { return (FormEditMGGZList)Instance; } }
+        }
+
+        private class PenaltyList : CFSPAllCommand
+        {
+            public FormFindCFSP Form { get { return (FormFindCFSP)Instance; } }
+        }
+
+        private class FlowHistory : FlowViewCommand
+        {
+            public FormEditFlow Form { get { return (FormEditFlow)Instance; } }
+        }
+
+        /// <summary>列表窗体显示并查询后，选中 column 列为 value 的行</summary>
+        private static T Open<T>(T list, string column, string value) where T : FormFindBase
+        {
+            list.ShowDoc();
+            list.InitData();
+            DataGridView grid = (DataGridView)list.Controls.Find("dgResult", true)[0];
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return list;
+        }
+
+        /// <summary>运行 action，期间弹出的对话框（消息框、开标密码确认）按“确定”关闭；返回关闭的个数</summary>
+        private static int Confirm(Action action)
+        {
+            int count = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    count++;
+                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Contains("OK"));
+                    if (ok != null)
+                        ok.PerformClick();
+                    else
+                        f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return count;
+        }
+
+        private static void Fill(Control form, string name, string text)
+        {
+            form.Controls.Find(name, true)[0].Text = text;
+        }
+
+        private static string Scalar(string sql, string id)
+        {
+            return CommonSrv.ExecuteQuery(sql, new Pair[] { new Pair("@id", id) }).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).FirstOrDefault();
+        }
+
+        [Fact]
+        public void DepositAddedFromItsListTakesTheSelectedAwardAndStartsItsWorkflow()
+        {
+            FromFindMGGZ list = Open(new DepositList().Form, "id", "MG-GK");
+            AddDeposit add = new AddDeposit { Owner = list };
+            add.Run();
+            FormEditMGGZ form = add.Form;
+            form.AutoShowMessage = false;
+            string id = form.FirstEdit.PK;
+            try
+            {
+                Assert.True(form.DoSaveCommand(), form.Message);
+                Assert.Equal("QY001", Scalar("select qybh from mggz_list where id = @id", id));
+                Assert.Equal("FormEditMGGZ:R02", Scalar("select handleraddress from nodes where messageid = @id and status = 2", id));
+            }
+            finally
+            {
+                form.Close();
+                list.Close();
+                CommonSrv.ExecuteNonQuery("delete from mggz where id = @id", new Pair[] { new Pair("@id", id) });
+                CommonSrv.ExecuteNonQuery("delete from mggz_list where id = @id", new Pair[] { new Pair("@id", id) });
+                ZBGGBLL.DeleteMessage(id);
+            }
+        }
+
+        [Fact]
+        public void RefundIsKeyedByTheSelectedDepositAndRefusedOnceMade()
+        {
+            FormFindMGGZInfo list = Open(new RefundList().Form, "id", "ML-GK");
+            AddRefund add = new AddRefund { Owner = list };
+            add.Run();
+            FormEditMGGZList form = add.Form;
+            form.AutoShowMessage = false;
+            try
+            {
+                Fill(form, "ucQymc", "宏达建设集团有限公司");
+                Fill(form, "ucQybh", "QY001");
+                Fill(form, "ucXmmc", Scalar("select xmmc from mggz_list where id = @id", "ML-GK"));
+                Fill(form, "ucZbj", "100");
+                Fill(form, "ucMggzbzj", "60");
+                Assert.True(form.DoSaveCommand(), form.Message);
+                Assert.Equal("60", Scalar("select mggzbzj from mggz_listback where id = @id", "ML-GK"));
+                bool again = true;
+                Assert.Equal(1, Confirm(() => again = form.DoSaveCommand()));
+                Assert.False(again);
+            }
+            finally
+            {
+                form.Close();
+                list.Close();
+                CommonSrv.ExecuteNonQuery("delete from mggz_listback where id = 'ML-GK'");
+            }
+        }
+
+        [Fact]
+        public void BondListShowsTheBondsNotYetRefunded()
+        {
+            FormFindBase list = new BondList().Form;
+            list.ShowDoc();
+            list.InitData();
+            Assert.Equal("v_mggz_backinfoly", list.UCFind.FindName);
+            Assert.Equal("ML-GK", list.SelectedPK);
+            list.Close();
+        }
+
+        [Fact]
+        public void NewAccountIsInsertedAndRefusedWhilePasswordsDiffer()
+        {
+            FormEditJZXFBMMGL form = new FormEditJZXFBMMGL();
+            form.AutoShowMessage = false;
+            form.InitData();
+            form.LoadDataPK(CommonSrv.GetID(), "add");
+            string id = form.FirstEdit.PK;
+            try
+            {
+                ((UCDataComboBox)form.Controls.Find("ucYhlx", true)[0]).CBData.SelectedIndex = 1;
+                ((UCDataComboBox)form.Controls.Find("ucSzdw", true)[0]).CBData.SelectedIndex = 1;
+                Fill(form, "ucYhxm", "测试");
+                Fill(form, "ucSfzhm", "340100199101010011");
+                Fill(form, "ucSzmm", "Abc123");
+                Fill(form, "ucSzmm2", "Abc124");
+                Assert.False(form.DoSaveCommand());
+                Assert.Contains("不一致", form.Message);
+
+                Fill(form, "ucSzmm", "Abc123");
+                Fill(form, "ucSzmm2", "Abc123");
+                bool saved = false;
+                Assert.Equal(2, Confirm(() => saved = form.DoSaveCommand()));
+                Assert.True(saved, form.Message);
+                Assert.Equal("测试", Scalar("select yhxm from jzxfbmmgl where id = @id", id));
+            }
+            finally
+            {
+                form.Close();
+                CommonSrv.ExecuteNonQuery("delete from jzxfbmmgl where id = @id", new Pair[] { new Pair("@id", id) });
+            }
+        }
+
+        [Fact]
+        public void PenaltyListSearchesTheTableItsCommandNames()
+        {
+            FormFindCFSP list = Open(new PenaltyList().Form, "id", "CF2");
+            Assert.Equal("CFSP", list.UCFind.FindName);
+            Assert.Equal("CF2", list.SelectedPK);
+            list.Close();
+        }
+
+        [Fact]
+        public void FlowHistoryOfAnAnnouncementIsTheHistoryOfItsMessage()
+        {
+            Control list = new FormFindFlow();
+            FlowHistory view = new FlowHistory { Owner = Open((FormFindFlow)list, "id", "GG-GK-1") };
+            view.Run();
+            Assert.Equal("操作记录(共" + Scalar("select count(*) from workflowhistory where messageid = @id", "MSG-GK-1") + "条记录)",
+                view.Form.Controls.Find("label1", true)[0].Text);
+            view.Form.Close();
+            ((Form)list).Close();
+        }
+
+        private class BidFileForm : FormEditJZSFBYSWJ
+        {
+            public BidFileForm()
+            {
+                AutoShowMessage = false;
+            }
+
+            public bool Audit()
+            {
+                return DoAudit();
+            }
+        }
+
+        [Fact]
+        public void BidFileIsRegisteredOnItsAnnouncementApprovedAndRefusedWithoutItsLot()
+        {
+            BidFileForm form = new BidFileForm();
+            form.FK = "GG-JZ-1";
+            form.LoadDataPK(CommonSrv.GetID(), "add");
+            string id = form.FirstEdit.PK;
+            try
+            {
+                Fill(form, "ucQymc", "恒基市政工程有限公司");
+                Assert.False(form.DoSaveCommand());
+                Assert.Contains("标段编号", form.Message);
+
+                Fill(form, "ucBdbh", "01");
+                Assert.True(form.DoSaveCommand(), form.Message);
+                Assert.Equal(Scalar("select bjbh from zbgg where id = @id", "GG-JZ-1"), Scalar("select bjbh from jzsfbyswj where id = @id", id));
+                Assert.True(form.Audit(), form.Message);
+                Assert.Equal("1", Scalar("select state from jzsfbyswj where id = @id", id));
+            }
+            finally
+            {
+                form.Close();
+                CommonSrv.ExecuteNonQuery("delete from jzsfbyswj where id = @id", new Pair[] { new Pair("@id", id) });
+            }
+        }
+
+        [Fact]
+        public void StepMayBeTakenBackUntilTheNextStepActs()
+        {
+            string message = CommonSrv.GetID();
+            FBBLL.CreateFlow(message, FBBLL.GetWorkFlowTemplateId("17"), "agent");
+            try
+            {
+                CommonSrv.ExecuteQuery("select wf_commit(@id, '1', 'agent', '')", new Pair[] { new Pair("@id", message) });
+                Assert.True(JALNENIA.SRV.SRVWorkflow.AllowGetBack(message, "2", "agent"));
+                Assert.False(JALNENIA.SRV.SRVWorkflow.AllowGetBack(message, "2", "cs"));
+                CommonSrv.ExecuteQuery("select wf_commit(@id, '2', 'cs', '')", new Pair[] { new Pair("@id", message) });
+                Assert.False(JALNENIA.SRV.SRVWorkflow.AllowGetBack(message, "", "agent"));
+            }
+            finally
+            {
+                ZBGGBLL.DeleteMessage(message);
+            }
+        }
+    }
+}
