@@ -157,7 +157,7 @@ namespace NORTAVEL.Forms
             // 
             this.ucFindMGGZ1.CommandId = "";
             this.ucFindMGGZ1.FindFields = "*";
-            this.ucFindMGGZ1.FindName = "MGGZ";
+            this.ucFindMGGZ1.FindName = "v_mggz_backinfo";
             this.ucFindMGGZ1.Location = new System.Drawing.Point(21, 13);
             this.ucFindMGGZ1.Name = "ucFindMGGZ1";
             this.ucFindMGGZ1.Size = new System.Drawing.Size(715, 120);

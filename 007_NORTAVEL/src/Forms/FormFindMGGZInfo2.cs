@@ -58,7 +58,7 @@ namespace NORTAVEL.Forms
             // 
             this.ucFindMGGZ21.CommandId = "";
             this.ucFindMGGZ21.FindFields = "*";
-            this.ucFindMGGZ21.FindName = "MGGZ";
+            this.ucFindMGGZ21.FindName = "v_mggz_backinfo";
             this.ucFindMGGZ21.Location = new System.Drawing.Point(31, 13);
             this.ucFindMGGZ21.Name = "ucFindMGGZ21";
             this.ucFindMGGZ21.Size = new System.Drawing.Size(697, 120);
