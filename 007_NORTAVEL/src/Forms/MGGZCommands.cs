@@ -86,6 +86,8 @@ namespace NORTAVEL.Forms
                 string sid = CommonSrv.GetID();
                 string selpk = (lstBase as IListSelect).SelectedPK;
                 formedit.FK = lstBase.FK;
+                // 新登记的保证金取所选保证金的中标信息（UCEditMGGZ.AddInit 读其外键 "True|编号"）
+                ((UCEditBase)m_instance.FirstEdit).FK = "True|" + selpk;
 
                 formedit.PK = sid;//添加模式，设置各自PK同时作为主表的编号
                 (formedit as IFormDoc).InitData();

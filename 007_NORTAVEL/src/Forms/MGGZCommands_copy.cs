@@ -11,6 +11,30 @@ using NORTAVEL.SRV;
 namespace NORTAVEL.Forms
 {
     /// <summary>
+    /// 履约保证金：未退的和已退的履约保证金列表
+    /// </summary>
+    public class MGGZListALLCommands2 : MGGZListALLCommands
+    {
+        protected static FormFindMGGZInfo2 m_instance2 = null;
+
+        protected override DockContent Instance
+        {
+            get
+            {
+                if (m_instance2 == null || m_instance2.IsDisposed)
+                    m_instance2 = new FormFindMGGZInfo2();
+                if (m_instance2.ViewCommand as MGGZListViewcommand2 == null)
+                    m_instance2.ViewCommand = new MGGZListViewcommand2();
+                m_instance2.GridMenuPath = "/Workbench/MainPopMenu/FindMGGZInfo2";
+                m_instance2.AddWhereList.Clear();
+                m_instance2.FindName = "v_mggz_backinfo";
+                m_instance2.CommandId = GetType().FullName;
+                return m_instance2;
+            }
+        }
+    }
+
+    /// <summary>
     /// Command that opens FormEditMGGZList2 in add mode for a new record, after the permission
     /// check passes.
     /// </summary>
@@ -50,10 +74,9 @@ namespace NORTAVEL.Forms
             {
                 (formedit as IFormDoc).Owner = Owner as FormDoc;
                 m_instance.WorkMode = AppWorkMode.add;
-                // The fresh ID becomes the new record's PK and is also passed to LoadDataPK, so
-                // both refer to the same row.
-                string sid = CommonSrv.GetID();
+                // 退还记录以所退的保证金（所选未退行）的编号为编号，一笔保证金只退一次
                 string selpk = (lstBase as IListSelect).SelectedPK;
+                string sid = selpk;
                 formedit.FK = lstBase.FK;
 
                 formedit.PK = sid;//添加模式，设置各自PK同时作为主表的编号
@@ -91,7 +114,7 @@ namespace NORTAVEL.Forms
         {
             // Single quotes in the id are doubled before it goes into the SQL literal, and a null
             // id becomes ''. Example: a'b becomes a''b.
-            string sSql = string.Format("delete from {0} where Id = '{1}'", "mggz_listback", (id ?? string.Empty).Replace("'", "''"));
+            string sSql = string.Format("delete from {0} where Id = '{1}'", "mggz_listbackly", (id ?? string.Empty).Replace("'", "''"));
             int iCount = CommonSrv.ExecuteNonQuery(sSql);
             // Returns true only when at least one row was removed. An id that matches no row gives
             // false.

@@ -34,6 +34,7 @@ namespace NORTAVEL.Forms
                 // always goes through MGGZListViewcommand.
                 if (m_instance.ViewCommand as MGGZListViewcommand == null)
                     m_instance.ViewCommand = new MGGZListViewcommand();
+                m_instance.GridMenuPath = "/Workbench/MainPopMenu/FindMGGZInfo";
                 // The filters are cleared on every access, so conditions added during an earlier
                 // search never carry into a new one.
                 m_instance.AddWhereList.Clear();
@@ -84,11 +85,9 @@ namespace NORTAVEL.Forms
             {
                 form.Owner = Owner as Base.Forms.FormDoc;
                 m_instance.WorkMode = JALNENIA.AppWorkMode.单一工作模式;
-                // A fresh id is generated before loading, and the same value becomes the PK that
-                // is loaded in "add" mode. The record being added therefore already has its final
-                // key.
-                string id = NORTAVEL.SRV.CommonSrv.GetID();
+                // 退还记录以所退的保证金（所选未退行）的编号为编号，一笔保证金只退一次
                 string fk = list.SelectedPK;
+                string id = fk;
                 form.FK = list.FK;
                 form.PK = id;
                 form.InitData();
@@ -283,8 +282,8 @@ namespace NORTAVEL.Forms
             // The record id is forced to the form's PK, so the duplicate check and the insert use
             // the same key.
             bid.Id = FirstEdit.PK;
-            string sqlc1 = string.Format(@"select * from mggz_listback where id='{0}'", EscapeSql(bid.Id));
-            int count1 = NORTAVEL.SRV.CommonSrv.ExecuteNonQuery(sqlc1);
+            string sqlc1 = string.Format(@"select * from mggz_listbackly where id='{0}'", EscapeSql(bid.Id));
+            int count1 = NORTAVEL.SRV.CommonSrv.ExecuteQuery(sqlc1).Rows.Count;
             // Any nonzero result is treated as "already returned", and the save is refused before
             // the amount is checked.
             if (count1 != 0)
