@@ -128,3 +128,11 @@ begin
   return new;
 end $$;
 create trigger zbgg_fill before insert or update on zbgg for each row execute function zbgg_fill();
+
+-- an announcement's lots go with it (the lists delete an announcement by its id alone)
+create function zbgg_delete_bd() returns trigger language plpgsql as $$
+begin
+  delete from zbgg_bd where ggbh = old.id;
+  return old;
+end $$;
+create trigger zbgg_delete_bd after delete on zbgg for each row execute function zbgg_delete_bd();

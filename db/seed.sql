@@ -236,7 +236,8 @@ select 'FL-NEW-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0007', 'FBFA-NEW
 -- announcements: <t>-1 audited with its number, <t>-2 submitted and waiting at the branch-centre review
 insert into zbgg (id, ggbh, messageid, bjbh, pzwh, xmmc, zbrmc, zbdljg, dljgbh, sqlxdw, gcdd, childfbfs, fbfs, iswszb, zjly,
                   zzlbzx, zxzzdj, xmjlzzdj, bmksrq, bmkssj, bmjsrq, bmjssj, wjksrq, wjjsrq, hqdd, zblxr, zblxdh, dldz, dllxr,
-                  dllxdh, blrq, state, operater, loginid, loginname, createdate, createuser)
+                  dllxdh, blrq, state, operater, loginid, loginname, createdate, createuser, xxxm, dljgbbr, dljgbbrbh, xmfzrtbyq,
+                  isyxcbs, isyjyq, zdbds)
 select 'GG-' || t || '-' || k, case when k = 1 then gg || to_char(localtimestamp, 'YYYYMM') || '-00' || n else '' end,
        'MSG-' || t || '-' || k, 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'),
        '发改投资[' || to_char(localtimestamp, 'YYYY') || ']' || (10 + n) || '号', xmmc, sqlxdw, '华信招标代理有限公司', 'DL001',
@@ -245,7 +246,7 @@ select 'GG-' || t || '-' || k, case when k = 1 then gg || to_char(localtimestamp
        localtimestamp(0) - interval '40 days' + k * interval '20 days', localtimestamp(0) - interval '33 days' + k * interval '20 days',
        '市建设工程交易中心', '联系人' || n, '0551-6300000', '城东区建设路1号', '李明', '0551-6000001',
        localtimestamp(0) - interval '45 days' + k * interval '20 days', case when k = 1 then '1' else '0' end,
-       'agent', 'agent', '张代理', localtimestamp(0) - interval '45 days' + k * interval '20 days', 'agent'
+       'agent', 'agent', '张代理', localtimestamp(0) - interval '45 days' + k * interval '20 days', 'agent', '0', '', '', '', '', '', '1'
 from st cross join generate_series(1, 2) k;
 
 insert into zbgg_bd (id, ggbh, bjbh, bdbh, bdbm, fbnr, gm, jzmj, zbje, jnje, bzjjsrq, jhkgrq, jhjgrq, state, sfzf,

@@ -95,6 +95,11 @@ namespace NORTAVEL.Tests
                 Assert.Equal(bjbh + "|" + messageId, CommonSrv.ExecuteScalarStr("select bjbh || '|' || messageid from zbgg where id = '" + id + "'"));
                 Assert.Equal("01", CommonSrv.ExecuteScalarStr("select string_agg(bdbh, ',') from zbgg_bd where ggbh = '" + id + "'"));
                 Assert.Equal("2", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
+                // 代理机构在下一步办理前撤回，再提交
+                Click(form, "撤回");
+                Assert.Equal("1", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
+                Click(form, "保存并提交");
+                Assert.Equal("2", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
                 form.Close();
 
                 // 分中心审核（R03）在待办中找到它，在其步骤窗体中退回
@@ -307,10 +312,11 @@ namespace NORTAVEL.Tests
                 Assert.Contains("无企业被邀请", edit.Message);
 
                 editor.Tbbm_list.Add(new JALNENIA.DMN.DMNTBBM_List { Id = CommonSrv.GetID(), Qybh = "QY001", Qymc = "被邀请企业", Xmjlxm = "\\" });
+                editor.Tbbm_list.Add(new JALNENIA.DMN.DMNTBBM_List { Id = CommonSrv.GetID(), Qybh = "QY002", Qymc = "被邀请企业二", Xmjlxm = "\\" });
                 Assert.True(edit.DoSaveCommand(), edit.Message);
                 id = edit.PK;
                 Assert.Equal("邀请招标|" + messageId, CommonSrv.ExecuteScalarStr("select childfbfs || '|' || messageid from zbgg where id = '" + id + "'"));
-                Assert.Equal("被邀请企业|01", CommonSrv.ExecuteScalarStr("select qymc || '|' || bdbh from tbbm_list where ggbh = '" + id + "'"));
+                Assert.Equal("被邀请企业|01,被邀请企业二|01", CommonSrv.ExecuteScalarStr("select string_agg(qymc || '|' || bdbh, ',' order by qybh) from tbbm_list where ggbh = '" + id + "'"));
                 edit.Close();
                 form.Close();
             }
@@ -319,6 +325,128 @@ namespace NORTAVEL.Tests
                 CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id, @messageid", new Pair[] { new Pair("@id", id ?? ""), new Pair("@messageid", messageId ?? "") });
                 DeleteProject(bjbh);
             }
+        }
+        private class OpenUnaudited : ZBGGWshCommand
+        {
+            public FormFindZBGG Form
+            {
+                get { return (FormFindZBGG)Instance; }
+            }
+        }
+
+        private class InvitedUnaudited : YQZBWshCommand
+        {
+            public FormFindZBGG Form
+            {
+                get { return (FormFindZBGG)Instance; }
+            }
+        }
+
+        [Fact]
+        public void UnauditedListsShowOnlyTheUnauditedAnnouncementsOfTheirKind()
+        {
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };
+            Workbench.Instance.Show();
+            OpenUnaudited open = new OpenUnaudited();
+            InvitedUnaudited invited = new InvitedUnaudited();
+            foreach (Tuple<BaseFormRightDisplayCommand, FormFindZBGG, string> list in new[] { Tuple.Create<BaseFormRightDisplayCommand, FormFindZBGG, string>(open, open.Form, "公开招标"), Tuple.Create<BaseFormRightDisplayCommand, FormFindZBGG, string>(invited, invited.Form, "邀请招标") })
+            {
+                list.Item1.Run();
+                Item<RadioButton>(list.Item2, "rdoAll").Checked = true;     // 所有
+                list.Item2.UCFind.DoSearch();
+                Assert.Equal("招标公告(" + list.Item3 + ")", list.Item2.Title);
+                DataGridView grid = Item<DataGridView>(list.Item2, "dgResult");
+                Assert.NotEmpty(grid.Rows.Cast<DataGridViewRow>());
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("0|" + list.Item3, r.Cells["state"].Value + "|" + r.Cells["childfbfs"].Value));
+                list.Item2.Close();
+            }
+        }
+
+        /// <summary>样例公告（未审的 GG-GK-2，按种子中的值）复制为 id，带它的标段 id-1</summary>
+        private static void CopyAnnouncement(string id, string from)
+        {
+            Pair[] p = { new Pair("@id", id), new Pair("@from", from) };
+            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text))).* from zbgg z where id = @from", p);
+            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text))).* from zbgg_bd d where ggbh = @from", p);
+        }
+
+        [Fact]
+        public void ASeededAnnouncementSavesAndItsLotTakesItsFileInTheLotDialog()
+        {
+            string id = "B-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            CopyAnnouncement(id, "GG-GK-2");
+            string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ztb-files-" + id);
+            string local = System.IO.Path.Combine(System.IO.Path.GetTempPath(), id + ".doc");
+            System.IO.File.WriteAllText(local, "预审文件");
+            // 与 FileServiceTests 相同：先建一个 Web 服务客户端，再放回本测试的配置
+            System.Reflection.FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object appConfiguration = configSystem.GetValue(null);
+            new ZTBLib.WSUpFile.WSUpFile().Dispose();
+            configSystem.SetValue(null, appConfiguration);
+            System.Net.HttpListener server = FileServer.Program.Start(new Uri(System.Configuration.ConfigurationManager.AppSettings["BRLUpFile"]).Port, root);
+            try
+            {
+                // 流程中打开（可编辑），原样保存
+                Form form = new Form();
+                form.AutoShowMessage = false;
+                form.WorkMode = AppWorkMode.WorkFlow;
+                form.LoadDataPK(id, "view");
+                Assert.Equal(LZDataAction.Edit, form.Editor.Action);
+                Assert.True(form.DoSaveCommand(), form.Message);
+
+                // 已有公告的标段在标段对话框中打开；这类标段隐藏的截至时间、开标时间等不必填
+                Assert.Equal(new[] { false }, form.Editor.isUploadYswj.ToArray());
+                FormEditBD dialog = new FormEditBD(form.Editor.BDlist[0]);
+                dialog.Show();
+                UCEditZBGGBD lot = dialog.Controls.OfType<UCEditZBGGBD>().Single();
+                Assert.False(Item<Control>(lot, "ucJzsj").Visible);
+                lot.FileAddressBox.Text = local.Replace('/', '\\');
+                typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dialog.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "确定"), new object[] { EventArgs.Empty });
+                Assert.True(dialog.isSave);
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from yswj where id = '" + id + "02' and wjdz <> ''"));
+                dialog.Close();
+                form.Close();
+            }
+            finally
+            {
+                server.Stop();
+                CommonSrv.ExecuteNonQuery("delete from yswj where ggbh = @id", new Pair[] { new Pair("@id", id) });
+                CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id", new Pair[] { new Pair("@id", id) });
+            }
+        }
+
+        private class DeleteById : YQZBListDelCommand
+        {
+            public bool Delete(string id)
+            {
+                return DoDelete(id);
+            }
+        }
+
+        private class DeleteByNumber : YQZBListByGGBHDelCommand
+        {
+            public bool Delete(string ggbh)
+            {
+                return DoDelete(ggbh);
+            }
+        }
+
+        [Fact]
+        public void TheInvitedTenderListsPopupsDeleteAnAnnouncementWithItsLotsByIdAndByNumber()
+        {
+            Workbench.Instance.Show();
+            InvitedList list = new InvitedList();
+            list.Run();
+            Assert.Equal(new[] { "删除招标公告", "按公告编号删除" }, Workbench.PopupMenu(list.Form.GridMenuPath, list.Form).Items.Cast<ToolStripItem>().Select(i => i.Text).Intersect(new[] { "删除招标公告", "按公告编号删除" }));
+            Assert.Contains("按公告编号删除邀请招标", Workbench.PopupMenu("/Workbench/MainPopMenu/ZBGGAudit", list.Form).Items.Cast<ToolStripItem>().Select(i => i.Text));
+            list.Form.Close();
+            string id = "D-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            foreach (string key in new[] { id + "a", id + "b" })
+                CopyAnnouncement(key, "GG-YQ-2");
+            Assert.True(new DeleteById().Delete(id + "a"));
+            Assert.True(new DeleteByNumber().Delete(id + "b"));
+            Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from zbgg_bd where ggbh like '" + id + "%'") + CommonSrv.ExecuteScalarInt("select count(*) from zbgg where id like '" + id + "%'"));
         }
     }
 }

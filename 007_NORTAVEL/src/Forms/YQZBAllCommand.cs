@@ -34,6 +34,7 @@ namespace NORTAVEL.Forms
                 // Cleared on every open so that filters added by subclass getters do not pile up
                 // across opens.
                 m_instance.AddWhereList.Clear();
+                m_instance.GridMenuPath = "/Workbench/MainPopMenu/AddYQZB";
                 m_instance.ZbggType = "邀请招标";
                 m_instance.Childfbfs = "邀请招标";
                 m_instance.CompanyCode = Base.RightManager.RightInfo.Data.CompanyCode;

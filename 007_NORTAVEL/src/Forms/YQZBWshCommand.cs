@@ -6,7 +6,7 @@ namespace NORTAVEL.Forms
     /// <summary>
     /// 招标公告查询未审核对话框，只对一个RightInfo开启。
     /// </summary>
-    public class YQZBWshCommand : ZBGGAllCommand
+    public class YQZBWshCommand : YQZBAllCommand
     {
         protected override WeifenLuo.WinFormsUI.Docking.DockContent Instance
         {

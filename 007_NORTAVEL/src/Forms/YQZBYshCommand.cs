@@ -6,7 +6,7 @@ namespace NORTAVEL.Forms
     /// <summary>
     /// 招标公告查询已审核对话框，只对一个RightInfo开启。
     /// </summary>
-    public class YQZBYshCommand : ZBGGAllCommand
+    public class YQZBYshCommand : YQZBAllCommand
     {
 
         protected override WeifenLuo.WinFormsUI.Docking.DockContent Instance

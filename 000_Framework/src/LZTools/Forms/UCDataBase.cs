@@ -86,6 +86,16 @@ namespace LZTools.Forms
             }
         }
 
+        /// <summary>代码把本控件设为不可见（Visible = false），与所在窗体是否已显示无关</summary>
+        [Browsable(false)]
+        public bool Hidden { get; private set; }
+
+        protected override void SetVisibleCore(bool value)
+        {
+            Hidden = !value;
+            base.SetVisibleCore(value);
+        }
+
         /// <summary>是否允许为空</summary>
         public bool Empty { get; set; }
 

@@ -34,10 +34,18 @@ namespace LZTools.Forms
             get { return cbData.Items; }
         }
 
+        /// <summary>绑定的数据源；绑定后选中第一项（没有选中项时）</summary>
         public override object DataSource
         {
             get { return cbData.DataSource; }
-            set { cbData.DataSource = value; }
+            set
+            {
+                cbData.DataSource = value;
+                if (value != null && cbData.SelectedIndex < 0 && cbData.Items.Count > 0)
+                {
+                    cbData.SelectedIndex = 0;
+                }
+            }
         }
 
         public string DisplayMember

@@ -468,8 +468,13 @@ namespace Base.Forms
                 {
                     command.Data = this;
                     command.Run();
-                    if (pass && true.Equals(command.Data) && CommitFlowStep() && AutoShowMessage)
+                    if (!pass || !true.Equals(command.Data))
+                        return;
+                    bool committed = CommitFlowStep();
+                    if (AutoShowMessage && committed)
                         UCGUIHelper.MessageToUser(Message);
+                    else if (AutoShowMessage)
+                        UCGUIHelper.MessageToUserError(Message);
                 });
                 b.Location = new Point(8 + i * 80, 8);
                 btnCancel.Location = new Point(8 + (i + 1) * 80, 8);

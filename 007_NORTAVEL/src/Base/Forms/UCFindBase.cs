@@ -61,10 +61,11 @@ namespace Base.Forms
             get { return addWhere; }
         }
 
-        /// <summary>界面上的全部条件：附加条件加上子类从控件取得的条件</summary>
+        /// <summary>界面上的全部条件：附加条件（在查询窗体中时为窗体的 AddWhereList，列表命令加入的条件）加上子类从控件取得的条件</summary>
         protected virtual List<FindEntity> GetData()
         {
-            return new List<FindEntity>(addWhere);
+            FormFindBase host = ParentForm as FormFindBase;
+            return new List<FindEntity>(host == null ? addWhere : host.AddWhereList);
         }
 
         public virtual void InitData()

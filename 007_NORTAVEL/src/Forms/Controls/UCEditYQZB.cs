@@ -1944,6 +1944,7 @@ namespace NORTAVEL.Forms.Controls
         {
             lvBDList.Items.Clear();
             BDlist.Clear();
+            isUploadYswj.Clear();
             ListViewItem item = null;
             if (bdlist.Rows.Count > 0)
             {
@@ -2000,8 +2001,8 @@ namespace NORTAVEL.Forms.Controls
                         else
                             tmp.Bdbm = ucggbh.Text;
                     }
-                    // BindLvbdEditList adds no isUploadYswj entry; getSelectUploadYswj is only
-                    // called from Validate when adding, so the edit path never reads that list.
+                    // 已有标段的预审文件：已保存文件地址的为已上传
+                    isUploadYswj.Add(!string.IsNullOrEmpty(tmp.Wjdz));
                     BDlist.Add(tmp);
                 }
             }

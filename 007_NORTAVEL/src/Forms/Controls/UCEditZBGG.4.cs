@@ -189,6 +189,7 @@ namespace NORTAVEL.Forms.Controls
         {
             lvBDList.Items.Clear();
             BDlist.Clear();
+            isUploadYswj.Clear();
             ListViewItem lv = null;
             if (bdlist.Rows.Count > 0)
             {
@@ -259,6 +260,8 @@ namespace NORTAVEL.Forms.Controls
 
                     #endregion
 
+                    // 已有标段的预审文件：已保存文件地址的为已上传
+                    isUploadYswj.Add(!string.IsNullOrEmpty(bd.Wjdz));
                     BDlist.Add(bd);
 
                 }

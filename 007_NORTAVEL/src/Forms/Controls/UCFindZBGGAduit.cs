@@ -24,15 +24,14 @@ namespace NORTAVEL.Forms.Controls
             Controls.Add(ucBjbh);
         }
 
-        /// <summary>查询的视图固定为 v_zbgg_base（窗体设计器中的 FindName 是别处的遗留）；附加条件取所在查询窗体的 AddWhereList</summary>
+        /// <summary>查询的视图固定为 v_zbgg_base（窗体设计器中的 FindName 是别处的遗留）</summary>
         protected override List<FindEntity> GetData()
         {
             FindName = "v_zbgg_base";
             FormFindBase host = ParentForm as FormFindBase;
-            List<FindEntity> al = host == null ? base.GetData() : new List<FindEntity>(host.AddWhereList);
             if (host != null)
                 host.FindName = FindName;
-            return BaseBLL.Find(ucBjbh.Text.Trim(), al);
+            return BaseBLL.Find(ucBjbh.Text.Trim(), base.GetData());
         }
     }
 }
