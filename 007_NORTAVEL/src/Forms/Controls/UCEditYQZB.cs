@@ -1910,6 +1910,8 @@ namespace NORTAVEL.Forms.Controls
                     tmp.Fbnr = r["fbnr"].ToString();
                     tmp.Gm = r["gcgm"].ToString();
                     tmp.Bjbh = r["bjbh"].ToString();
+                    // 保存时标段的公告编号即公告的主键；标段对话框按它存取预审文件
+                    tmp.Ggbh = PK;
                     tmp.Id = CommonSrv.GetID();
                     tmp.Jhkgrq = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     tmp.Jhjgrq = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));

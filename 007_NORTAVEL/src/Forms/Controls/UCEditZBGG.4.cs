@@ -148,6 +148,8 @@ namespace NORTAVEL.Forms.Controls
                     bd.Fbnr = dr["fbnr"].ToString();
                     bd.Gm = dr["gcgm"].ToString();
                     bd.Bjbh = dr["bjbh"].ToString();
+                    // 保存时标段的公告编号即公告的主键；标段对话框按它存取预审文件
+                    bd.Ggbh = PK;
                     // New sections get fresh ids here. The edit path keeps the stored id instead.
                     bd.Id = CommonSrv.GetID();
                     bd.Jhkgrq = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
