@@ -187,13 +187,15 @@ namespace NORTAVEL.Tests
         }
 
         [Fact]
-        public void EditorValidateReportsARequiredEmptyItem()
+        public void EditorValidateReportsARequiredEmptyItemUnlessTheCodeHidesIt()
         {
             UCEditMGGZList editor = new UCEditMGGZList();
-            UCDataItem ggbhItem = (UCDataItem)editor.Controls.Find("ucGgbh", true)[0];
+            UCDataItem ggbhItem = (UCDataItem)editor.Controls.Find("ucGgbh", true)[0];     // 设计器中隐藏
             ggbhItem.Need = true;
             Fill(editor, "ucXmmc", "项目");
             Fill(editor, "ucQymc", "企业");
+            Assert.True(editor.Validate());
+            ggbhItem.Visible = true;
             Assert.False(editor.Validate());
             ggbhItem.Text = ggbh;
             Assert.True(editor.Validate());
