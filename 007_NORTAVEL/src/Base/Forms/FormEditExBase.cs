@@ -505,12 +505,14 @@ namespace Base.Forms
                     WorkFlowData step = _wfData;
                     command.Data = this;
                     command.Run();
-                    if (pass && true.Equals(command.Data))
-                    {
-                        _wfData = step;
-                        if (CommitFlowStep() && AutoShowMessage)
-                            UCGUIHelper.MessageToUser(Message);
-                    }
+                    if (!pass || !true.Equals(command.Data))
+                        return;
+                    _wfData = step;
+                    bool committed = CommitFlowStep();
+                    if (AutoShowMessage && committed)
+                        UCGUIHelper.MessageToUser(Message);
+                    else if (AutoShowMessage)
+                        UCGUIHelper.MessageToUserError(Message);
                 });
                 b.Location = new Point(8 + i * 80, 8);
                 btnCancel.Location = new Point(8 + (i + 1) * 80, 8);

@@ -1910,6 +1910,8 @@ namespace NORTAVEL.Forms.Controls
                     tmp.Fbnr = r["fbnr"].ToString();
                     tmp.Gm = r["gcgm"].ToString();
                     tmp.Bjbh = r["bjbh"].ToString();
+                    // 保存时标段的公告编号即公告的主键；标段对话框按它存取预审文件
+                    tmp.Ggbh = PK;
                     tmp.Id = CommonSrv.GetID();
                     tmp.Jhkgrq = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     tmp.Jhjgrq = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -1944,6 +1946,7 @@ namespace NORTAVEL.Forms.Controls
         {
             lvBDList.Items.Clear();
             BDlist.Clear();
+            isUploadYswj.Clear();
             ListViewItem item = null;
             if (bdlist.Rows.Count > 0)
             {
@@ -2000,8 +2003,8 @@ namespace NORTAVEL.Forms.Controls
                         else
                             tmp.Bdbm = ucggbh.Text;
                     }
-                    // BindLvbdEditList adds no isUploadYswj entry; getSelectUploadYswj is only
-                    // called from Validate when adding, so the edit path never reads that list.
+                    // 已有标段的预审文件：已保存文件地址的为已上传
+                    isUploadYswj.Add(!string.IsNullOrEmpty(tmp.Wjdz));
                     BDlist.Add(tmp);
                 }
             }
