@@ -17,9 +17,10 @@ namespace NORTAVEL.Forms
 
         public override void Run()
         {
-            // Accepts any FormEditExBase; Data becomes the result of the retake.
+            // Accepts any FormEditExBase; Data becomes the result of its retake command, which tells
+            // the user whether the step was taken back.
             if (this.Data == null) return;
-            this.Data = (this.Data as FormEditExBase).RetaKe();
+            this.Data = (this.Data as FormEditExBase).DoRetakeCommand();
         }
     }
 }

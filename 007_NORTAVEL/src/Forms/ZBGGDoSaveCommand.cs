@@ -452,12 +452,13 @@ namespace NORTAVEL.Forms
 
         }
         /// <summary>
-        /// Data must be a FormEditExBase. It is replaced by the result of RetaKe.
+        /// Data must be a FormEditExBase. It is replaced by the result of its retake command, which
+        /// tells the user whether the step was taken back.
         /// </summary>
         public override void Run()
         {
             if (Data == null) return;
-            Data = (Data as FormEditExBase).RetaKe();
+            Data = (Data as FormEditExBase).DoRetakeCommand();
            
         }
     }
