@@ -290,6 +290,8 @@ namespace NORTAVEL.Tests
             CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1'))).* from zbgg z where id = 'GG-' || @kind || '-2'", p);
             CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-' || @kind || '-2'", p);
             CommonSrv.ExecuteNonQuery("insert into tbbm_list (id, ggbh, bdbh, qybh, qymc, xmjlbh, xmjlxm) select @id::text, @id::text, '02', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国' where @kind = 'YQ'", p);
+            // 资格后审公告的开标时间和开标室在招标文件表中（复审时必填）
+            CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, kbs, kbrq, kbsj) select @id::text, @id::text, bdbh, '第一开标室', current_date + 10, '09:30' from zbgg_bd where id = @id || '-1' and @kind = 'WS'", p);
             CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, (select templateid from messages where id = 'MSG-' || @kind || '-2'), 'agent'), wf_commit(@id, '1', 'agent'), wf_commit(@id, '2', 'fzx')", p);
             try
             {
