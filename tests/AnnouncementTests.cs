@@ -30,11 +30,6 @@ namespace NORTAVEL.Tests
             {
                 get { return ucEditZBGG1; }
             }
-
-            public bool Save()
-            {
-                return DoSave();
-            }
         }
 
         /// <summary>一个报建、已审的发包方案和它的一个标段（01）</summary>

@@ -67,8 +67,6 @@ namespace NORTAVEL.Forms
         /// <summary>保存公告和标段（新公告保存选中的标段，流程为列表发起的流程 FK），然后保存邀请的企业</summary>
         protected override bool DoSave()
         {
-            if (!DoValidate())
-                return false;
             DMNZBGG zbgg = (DMNZBGG)UCEditYQZB1.GetData();
             if (string.IsNullOrEmpty(zbgg.MessageId))
                 zbgg.MessageId = _wfData != null ? _wfData.MessageId : FK;

@@ -76,8 +76,6 @@ namespace NORTAVEL.Forms
         /// <summary>保存公告和标段：新公告保存选中的标段，已有公告更新全部标段；然后保存附件</summary>
         protected override bool DoSave()
         {
-            if (!DoValidate())
-                return false;
             DMNZBGG zbgg = (DMNZBGG)ucEditZBGG1.GetData();
             if (string.IsNullOrEmpty(zbgg.MessageId) && _wfData != null)
                 zbgg.MessageId = _wfData.MessageId;
