@@ -15,7 +15,7 @@ namespace NORTAVEL.Forms
     /// 招标公告（邀请招标）：UCEditYQZB 加上底部工具栏。添加、保存、删除与 FormEditZBGG 相同，
     /// 另外保存邀请的企业（tbbm_list）；列表按 Modify 打开时可直接编辑。
     /// </summary>
-    public class FormEditYQZB : FormEditExBase
+    public class FormEditYQZB : FormEditZBGGBase
     {
         protected UCEditYQZB UCEditYQZB1;
 
@@ -51,17 +51,6 @@ namespace NORTAVEL.Forms
             base.LoadData(id, add ? OperateTypeDefiniens.Add : saction, pkBindMode);
             if (!add && (WorkMode == AppWorkMode.WorkFlow || WorkMode == AppWorkMode.Modify))
                 UCEditYQZB1.Action = LZDataAction.Edit;
-        }
-
-        /// <summary>公告的流程编号；新公告用列表为它发起的流程（列表的 FK）</summary>
-        protected override string GetWorkflowMsgId(string id, bool pkBindMode)
-        {
-            string messageId = BaseBLL.ExecuteScalarStr("zbgg", "messageid", "id", id);
-            if (!string.IsNullOrEmpty(messageId))
-                return messageId;
-            if (string.IsNullOrEmpty(FK) && Owner is IListBase)
-                FK = ((IListBase)Owner).FK;
-            return FK;
         }
 
         /// <summary>保存公告和标段（新公告保存选中的标段，流程为列表发起的流程 FK），然后保存邀请的企业</summary>
@@ -102,29 +91,6 @@ namespace NORTAVEL.Forms
                 else
                     CommonSrv.Save(info);
             }
-        }
-
-        /// <summary>删除未审核的公告及其标段和流程（dt_zbgg_del2）</summary>
-        protected override bool DoDelete()
-        {
-            if (!UCEditYQZB1.HasData)
-            {
-                Message = "没有可删除的数据！";
-                return false;
-            }
-            if (BaseBLL.ExecuteScalarStr("zbgg", "State", "id", PK) == "1")
-            {
-                Message = "已审的数据不能删除！";
-                return false;
-            }
-            if (!ZBGGBLL.DeleteZBGG(PK, _wfData == null ? "" : _wfData.MessageId))
-            {
-                Message = "删除失败！";
-                return false;
-            }
-            UCEditYQZB1.HasData = false;
-            Message = "删除成功！";
-            return true;
         }
     }
 }

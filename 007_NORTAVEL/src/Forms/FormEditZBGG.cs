@@ -14,7 +14,7 @@ namespace NORTAVEL.Forms
     /// 没有公告的报建（列表中无公告编号的行）按添加打开，公告与选中的标段一起保存（ZBGGBLL.SaveZBGG），
     /// 流程编号取列表为它发起的流程；已有公告连同标段更新（ZBGGBLL.UpdaateZBGG）。
     /// </summary>
-    public class FormEditZBGG : FormEditExBase
+    public class FormEditZBGG : FormEditZBGGBase
     {
         protected UCEditZBGG ucEditZBGG1;
 
@@ -63,17 +63,6 @@ namespace NORTAVEL.Forms
                 ucEditZBGG1.Action = LZDataAction.Edit;
         }
 
-        /// <summary>公告的流程编号；新公告用列表为它发起的流程（列表的 FK）</summary>
-        protected override string GetWorkflowMsgId(string id, bool pkBindMode)
-        {
-            string messageId = BaseBLL.ExecuteScalarStr("zbgg", "messageid", "id", id);
-            if (!string.IsNullOrEmpty(messageId))
-                return messageId;
-            if (string.IsNullOrEmpty(FK) && Owner is IListBase)
-                FK = ((IListBase)Owner).FK;
-            return FK;
-        }
-
         /// <summary>保存公告和标段：新公告保存选中的标段，已有公告更新全部标段；然后保存附件</summary>
         protected override bool DoSave()
         {
@@ -94,29 +83,6 @@ namespace NORTAVEL.Forms
             ucEditZBGG1.Action = LZDataAction.View;
             ChangeToolbarStates(ucEditZBGG1.Action);
             Message = "保存成功！";
-            return true;
-        }
-
-        /// <summary>删除未审核的公告及其标段和流程（dt_zbgg_del2）</summary>
-        protected override bool DoDelete()
-        {
-            if (!ucEditZBGG1.HasData)
-            {
-                Message = "没有可删除的数据！";
-                return false;
-            }
-            if (BaseBLL.ExecuteScalarStr("zbgg", "State", "id", PK) == "1")
-            {
-                Message = "已审的数据不能删除！";
-                return false;
-            }
-            if (!ZBGGBLL.DeleteZBGG(PK, _wfData == null ? "" : _wfData.MessageId))
-            {
-                Message = "删除失败！";
-                return false;
-            }
-            ucEditZBGG1.HasData = false;
-            Message = "删除成功！";
             return true;
         }
     }

@@ -13,7 +13,7 @@ namespace NORTAVEL.Forms
     /// 招标公告（资格后审）：BiddingNoticeEditor（公告标记 IsWszb=1，用 _Wszb 视图和 FormEditBDWszb）加上底部工具栏。
     /// 添加、保存、删除与 FormEditZBGG 相同。
     /// </summary>
-    public class FormEditZBGGWszb : FormEditExBase
+    public class FormEditZBGGWszb : FormEditZBGGBase
     {
         protected BiddingNoticeEditor ucEditZBGG1;
 
@@ -62,17 +62,6 @@ namespace NORTAVEL.Forms
                 ucEditZBGG1.Action = LZDataAction.Edit;
         }
 
-        /// <summary>公告的流程编号；新公告用列表为它发起的流程（列表的 FK）</summary>
-        protected override string GetWorkflowMsgId(string id, bool pkBindMode)
-        {
-            string messageId = BaseBLL.ExecuteScalarStr("zbgg", "messageid", "id", id);
-            if (!string.IsNullOrEmpty(messageId))
-                return messageId;
-            if (string.IsNullOrEmpty(FK) && Owner is IListBase)
-                FK = ((IListBase)Owner).FK;
-            return FK;
-        }
-
         /// <summary>保存公告和标段：新公告保存选中的标段，已有公告更新全部标段；然后保存附件</summary>
         protected override bool DoSave()
         {
@@ -93,29 +82,6 @@ namespace NORTAVEL.Forms
             ucEditZBGG1.Action = LZDataAction.View;
             ChangeToolbarStates(ucEditZBGG1.Action);
             Message = "保存成功！";
-            return true;
-        }
-
-        /// <summary>删除未审核的公告及其标段和流程（dt_zbgg_del2）</summary>
-        protected override bool DoDelete()
-        {
-            if (!ucEditZBGG1.HasData)
-            {
-                Message = "没有可删除的数据！";
-                return false;
-            }
-            if (BaseBLL.ExecuteScalarStr("zbgg", "State", "id", PK) == "1")
-            {
-                Message = "已审的数据不能删除！";
-                return false;
-            }
-            if (!ZBGGBLL.DeleteZBGG(PK, _wfData == null ? "" : _wfData.MessageId))
-            {
-                Message = "删除失败！";
-                return false;
-            }
-            ucEditZBGG1.HasData = false;
-            Message = "删除成功！";
             return true;
         }
     }
