@@ -50,7 +50,9 @@ namespace NORTAVEL.Forms
             Controls.Add(ucEditZBGGBD1);
             Controls.Add(pnlBottom);
             CancelButton = btnCancel;
-            ClientSize = new Size(562, 628);
+            // 标段面板按字体缩放（设计时 6×12），对话框随之放大，右侧预审文件的浏览、查看按钮才在框内
+            SizeF scale = ucEditZBGGBD1.CurrentAutoScaleDimensions;
+            ClientSize = new Size((int)(562 * scale.Width / 6F), (int)(588 * scale.Height / 12F) + 40);
             StartPosition = FormStartPosition.CenterParent;
             Text = "招标公告（标段信息）";
         }
