@@ -71,35 +71,6 @@ namespace NORTAVEL.Tests
             return list;
         }
 
-        /// <summary>运行 action，期间弹出的对话框（消息框、开标密码确认）按“确定”关闭；返回关闭的个数</summary>
-        private static int Confirm(Action action)
-        {
-            int count = 0;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    count++;
-                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Contains("OK"));
-                    if (ok != null)
-                        ok.PerformClick();
-                    else
-                        f.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-            }
-            return count;
-        }
-
         private static void Fill(Control form, string name, string text)
         {
             form.Controls.Find(name, true)[0].Text = text;
@@ -153,7 +124,7 @@ namespace NORTAVEL.Tests
                 Assert.True(form.DoSaveCommand(), form.Message);
                 Assert.Equal("60", Scalar("select mggzbzj from mggz_listback where id = @id", "ML-GK"));
                 bool again = true;
-                Assert.Equal(1, Confirm(() => again = form.DoSaveCommand()));
+                Assert.Equal(1, UiFrameworkTests.AnswerDialogs(() => again = form.DoSaveCommand()));
                 Assert.False(again);
             }
             finally
@@ -197,7 +168,7 @@ namespace NORTAVEL.Tests
                 Fill(form, "ucSzmm", "Abc123");
                 Fill(form, "ucSzmm2", "Abc123");
                 bool saved = false;
-                Assert.Equal(2, Confirm(() => saved = form.DoSaveCommand()));
+                Assert.Equal(2, UiFrameworkTests.AnswerDialogs(() => saved = form.DoSaveCommand()));
                 Assert.True(saved, form.Message);
                 Assert.Equal("测试", Scalar("select yhxm from jzxfbmmgl where id = @id", id));
             }

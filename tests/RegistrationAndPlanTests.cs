@@ -155,7 +155,7 @@ namespace NORTAVEL.Tests
             rows.CurrentCell = rows.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["bjbh"].ToString() == bjbh)
                 .Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             command.Owner = list;
-            Assert.Equal(1, UiFrameworkTests.AnswerMessageBoxes(command.Run));
+            Assert.Equal(1, UiFrameworkTests.AnswerDialogs(command.Run));
             list.Close();
         }
 

@@ -42,17 +42,15 @@ namespace NORTAVEL.Tests
                 new Pair[] { new Pair("@user", user), new Pair("@module", module), new Pair("@rights", rights) });
         }
 
-        /// <summary>运行 action，期间出现的消息框按“确定”关闭；返回出现的消息框个数</summary>
-        internal static int AnswerMessageBoxes(Action action)
+        /// <summary>运行 action，期间弹出的对话框（消息框、开标密码确认等）按“确定”关闭；返回关闭的个数</summary>
+        internal static int AnswerDialogs(Action action)
         {
             int count = 0;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    if (!f.Modal || !f.GetType().Name.Contains("MessageBox"))
-                        continue;
                     count++;
                     Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Contains("OK"));
                     if (ok != null)
@@ -107,11 +105,11 @@ namespace NORTAVEL.Tests
             MGGZListAll command = new MGGZListAll();
             Workbench.Instance.Show();
             FormFindMGGZInfo form = command.Form;
-            Assert.Equal(1, AnswerMessageBoxes(command.Run));
+            Assert.Equal(1, AnswerDialogs(command.Run));
             Assert.Null(form.DockPanel);
 
             Grant("招投标管理_民工工资", 1);
-            Assert.Equal(0, AnswerMessageBoxes(command.Run));
+            Assert.Equal(0, AnswerDialogs(command.Run));
             Assert.Same(Workbench.Instance.DockPanel, command.Form.DockPanel);
             Assert.Equal("安监备案_专项方案", command.Form.CurrentModule.ModuleName);
             command.Form.Close();
@@ -135,7 +133,7 @@ namespace NORTAVEL.Tests
             FormFindMGGZInfo form = ListWithOneRow(out id);
             MGGZListDelCommand command = new MGGZListDelCommand();
             command.Owner = form;
-            Assert.Equal(1, AnswerMessageBoxes(command.Run));
+            Assert.Equal(1, AnswerDialogs(command.Run));
             Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from mggz_listback where id = '" + id + "'"));
             Assert.Equal(0, Grid(form).Rows.Count);
             form.Close();
