@@ -137,9 +137,9 @@ namespace NORTAVEL.Forms
         public bool UploadWJNRFile()
         {
             string localFile = this.uCEditYdkbsj1.ucWjdz.Text.Trim();
-            // A value without a backslash is not a local path, for example an address already
-            // replaced by an earlier upload, so nothing is uploaded.
-            if (localFile.IndexOf("\\") == -1) //没有要上传的文件
+            // A value that is not a local file (BaseBLL.IsLocalFile), for example an address already
+            // replaced by an earlier upload, is not uploaded.
+            if (!NORTAVEL.DMN.BaseBLL.IsLocalFile(localFile)) //没有要上传的文件
             {
                 return true;
             }

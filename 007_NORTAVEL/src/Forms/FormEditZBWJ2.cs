@@ -61,7 +61,7 @@ namespace NORTAVEL.Forms
         private bool Upload(UCDataItem item)
         {
             string localFile = item.Text.Trim();
-            if (localFile.IndexOf("\\") == -1 && !System.IO.File.Exists(localFile))
+            if (!BaseBLL.IsLocalFile(localFile))
                 return true;
             string result = BaseBLL.UploadFile(localFile, "tbwj");
             if (result.LastIndexOf("_") != -1)

@@ -451,7 +451,7 @@ namespace NORTAVEL.DMN
             string strKzm = filePath.Substring(filePath.LastIndexOf("."), 4);
             string newname = time1 + strKzm;
 
-            if (filePath.IndexOf(@"\") != -1 || filePath.IndexOf(Path.DirectorySeparatorChar) != -1)
+            if (IsLocalFile(filePath))
             {
                 if (!System.IO.File.Exists(filePath))
                 {
@@ -499,6 +499,12 @@ namespace NORTAVEL.DMN
                 }
             }
             return "_";
+        }
+
+        /// <summary>要上传的本地文件：Windows 路径（含 \）或本机上的文件；其余（上传后的地址）不再上传</summary>
+        public static bool IsLocalFile(string filePath)
+        {
+            return filePath.IndexOf(@"\") != -1 || File.Exists(filePath);
         }
 
         public static string UploadCMPFile(string filePath, string setpath)
