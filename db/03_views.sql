@@ -165,9 +165,9 @@ select d.id, d.ggbh, g.ggbh as 公告编号, d.bdbh, (g.xmmc || ' ' || d.bdbh)::
        g.xmmc, g.pzwh, g.gcdd, g.childfbfs, g.createdate
 from zbgg_bd d join zbgg g on g.id = d.ggbh and g.state = '1';
 -- competitive lots with the bid files registered for them (FormFindJZSFBYSWJ: the lot's ggbh and bdbh open
--- its file; the list commands filter on the file's State)
+-- its file, wjbh is the file that JZSFBYSWJListDelCommand deletes; the list commands filter on the file's State)
 create view v_jzxfbyswj_no as
-select v.*, j.qymc, j.state from v_yswjdown_no v
+select v.*, j.id as wjbh, j.qymc, j.state from v_yswjdown_no v
 left join jzsfbyswj j on j.ggbh = v.ggbh and j.bdbh = v.bdbh
 where v.childfbfs = '竞争性招标';
 

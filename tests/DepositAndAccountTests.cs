@@ -211,10 +211,20 @@ namespace NORTAVEL.Tests
             {
                 return DoAudit();
             }
+
+            public Button AuditButton
+            {
+                get { return btnAudit; }
+            }
+        }
+
+        private class BidFileList : JZSFBYSWJAllCommand
+        {
+            public FormFindJZSFBYSWJ Form { get { return (FormFindJZSFBYSWJ)Instance; } }
         }
 
         [Fact]
-        public void BidFileIsRegisteredOnItsAnnouncementApprovedAndRefusedWithoutItsLot()
+        public void BidFileIsRegisteredOnItsAnnouncementApprovedUnapprovedAndDeletedFromItsListAndRefusedWithoutItsLot()
         {
             BidFileForm form = new BidFileForm();
             form.FK = "GG-JZ-1";
@@ -231,6 +241,16 @@ namespace NORTAVEL.Tests
                 Assert.Equal(Scalar("select bjbh from zbgg where id = @id", "GG-JZ-1"), Scalar("select bjbh from jzsfbyswj where id = @id", id));
                 Assert.True(form.Audit(), form.Message);
                 Assert.Equal("1", Scalar("select state from jzsfbyswj where id = @id", id));
+                Assert.Equal("解审", form.AuditButton.Text);
+                form.Show();
+                form.AuditButton.PerformClick();
+                Assert.Equal("0", Scalar("select state from jzsfbyswj where id = @id", id));
+                Assert.Equal("审定", form.AuditButton.Text);
+
+                FormFindJZSFBYSWJ list = Open(new BidFileList().Form, "wjbh", id);
+                Assert.Equal(1, UiFrameworkTests.AnswerDialogs(new JZSFBYSWJListDelCommand { Owner = list }.Run));
+                Assert.Equal("0", Scalar("select count(*) from jzsfbyswj where id = @id", id));
+                list.Close();
             }
             finally
             {

@@ -228,10 +228,10 @@ namespace NORTAVEL.Forms
             get { return rightInfo; }
         }
 
-        protected override bool DoDelete(string id)
+        protected override bool DoDelete(string wjbh)
         {
-            // The ID is quoted with ' doubled; a null ID becomes empty and matches no row.
-            string sql = string.Format("delete from {0} where Id = '{1}'", "JZSFBYSWJ", (id ?? string.Empty).Replace("'", "''"));
+            // The list row's file ID (its wjbh column) is quoted with ' doubled; a null ID becomes empty and matches no row.
+            string sql = string.Format("delete from {0} where Id = '{1}'", "JZSFBYSWJ", (wjbh ?? string.Empty).Replace("'", "''"));
             List<string> lstsql = new List<string>();
             lstsql.Add(sql);
             int count = CommonSrv.ExecuteNonQuery(lstsql);

@@ -40,7 +40,7 @@ namespace Base.Forms
             btnEdit = AddButton("btnEdit", "编辑", delegate { DoEditClick(); });
             btnSave = AddButton("btnSave", "保存", delegate { DoSaveClick(); });
             btnDel = AddButton("btnDel", "删除", delegate { DoDelClick(); });
-            btnAudit = AddButton("btnAudit", "审核", delegate { DoAuditClick(); });
+            btnAudit = AddButton("btnAudit", "审定", delegate { DoAuditClick(); });
             btnReAdd = AddButton("btnReAdd", "继续添加", delegate { DoNewClick(); });
             btnRollback = AddButton("btnRollback", "退回", delegate { RunCommand(BackHistory); });
             btnTempSave = AddButton("btnTempSave", "暂存", delegate { TemporarilySaveCommand(); });
@@ -215,7 +215,7 @@ namespace Base.Forms
             ChangeToolbarStates(action);
         }
 
-        /// <summary>按编辑动作设置按钮：编辑中只能保存，浏览时可编辑、删除、审核（未审核时）</summary>
+        /// <summary>按编辑动作设置按钮：编辑中只能保存，浏览时可编辑、删除、审定（已审定时为解审）</summary>
         protected virtual void ChangeToolbarStates(LZDataAction action)
         {
             bool editing = action == LZDataAction.Add || action == LZDataAction.Edit || action == LZDataAction.New;
@@ -224,7 +224,8 @@ namespace Base.Forms
             btnSave.Enabled = editing;
             btnEdit.Enabled = !editing && hasData;
             btnDel.Enabled = !editing && hasData;
-            btnAudit.Enabled = !editing && hasData && State != "1";
+            btnAudit.Enabled = !editing && hasData;
+            btnAudit.Text = string.IsNullOrEmpty(State) || State == "0" ? "审定" : "解审";
             btnPrint.Enabled = hasData;
         }
 
@@ -260,9 +261,13 @@ namespace Base.Forms
                 Close();
         }
 
+        /// <summary>审定；按钮为"解审"时撤销审定，状态回到"0"</summary>
         protected virtual void DoAuditClick()
         {
-            DoAuditCommand();
+            if (btnAudit.Text == "解审")
+                RunCommand(() => SetAuditState(FirstEdit.GetData(), "0", "解审"));
+            else
+                DoAuditCommand();
         }
 
         protected virtual void DoPrintClick()
@@ -324,21 +329,26 @@ namespace Base.Forms
         /// <summary>审核：状态置为"1"后更新</summary>
         protected virtual bool DoAudit(IIdentifiedBase dmn)
         {
+            return SetAuditState(dmn, "1", "审核");
+        }
+
+        private bool SetAuditState(IIdentifiedBase dmn, string state, string action)
+        {
             if (dmn is IDMNBase)
-                ((IDMNBase)dmn).State = "1";
+                ((IDMNBase)dmn).State = state;
             else if (dmn is IDMNAudit)
-                ((IDMNAudit)dmn).State = "1";
+                ((IDMNAudit)dmn).State = state;
             if (!BaseBLL.Update(dmn))
             {
-                Message = "审核失败！";
+                Message = action + "失败！";
                 return false;
             }
             if (editList.Count > 0)
             {
-                editList[0].State = "1";
+                editList[0].State = state;
                 ChangeToolbarStates(editList[0].Action);
             }
-            Message = "审核成功！";
+            Message = action + "成功！";
             return true;
         }
 
