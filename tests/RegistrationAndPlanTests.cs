@@ -231,6 +231,7 @@ namespace NORTAVEL.Tests
                 FormEditExBase confirm = FormToDo.OpenStep("FormWorkFlowFBFAWszb", gg, message);
                 confirm.AutoShowMessage = false;
                 Assert.Equal(plan, confirm.PK);
+                Assert.True(confirm.Controls.Find("btnEditBD", true)[0].Enabled);
                 AnnouncementTests.Click(confirm, "提交");
                 Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + message + "'"));
                 confirm.Close();

@@ -57,8 +57,8 @@ namespace NORTAVEL
             if (toolbar != null)
                 form.CurrentModule = new BaseRightInfo((string)toolbar.Attribute("module"), (string)toolbar.Attribute("modulename"), "1", "查看");
             form.InitData();
-            form.LoadFlowStep(dataId, messageId);
             form.ShowDoc();
+            form.LoadFlowStep(dataId, messageId);
             return form;
         }
 

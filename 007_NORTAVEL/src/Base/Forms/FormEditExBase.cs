@@ -525,6 +525,9 @@ namespace Base.Forms
                         UCGUIHelper.MessageToUserError(Message);
                 });
                 b.Location = new Point(8 + i * 80, 8);
+                // 步骤的提交按钮（窗体按它是否可用设置其余按钮）
+                if (pass)
+                    btnCommit = b;
                 btnCancel.Location = new Point(8 + (i + 1) * 80, 8);
             }
         }
