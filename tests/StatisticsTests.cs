@@ -36,41 +36,6 @@ namespace NORTAVEL.Tests
             ((DateTimePicker)pickers[0]).Value = DateTime.Parse(end);
         }
 
-        /// <summary>运行 action：“另存为”对话框填入 file 后保存，消息框按确定关闭</summary>
-        private static void SaveAs(string file, Action action)
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    List<Control> all = All(f).ToList();
-                    ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (name != null)
-                        name.Text = file;
-                    Button ok = all.OfType<Button>().FirstOrDefault(b => name != null ? b.Text.Contains("Save") : b.DialogResult == DialogResult.OK || b.Text.Contains("OK"));
-                    if (ok != null)
-                        ok.PerformClick();
-                    else
-                        f.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-            }
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
         /// <summary>读回导出的工作簿：第一页各行的文字</summary>
         private static List<string> Rows(string file)
         {
@@ -133,7 +98,7 @@ namespace NORTAVEL.Tests
             try
             {
                 UCZBXMHZFindBase panel = AwardSummary("", "");
-                SaveAs(file, () => panel.DoExportExcel(panel.Found));
+                UiFrameworkTests.AnswerDialogs(() => panel.DoExportExcel(panel.Found), file);
                 List<string> rows = Rows(file);
                 Assert.Equal("中标项目汇总表", rows[0]);
                 Assert.StartsWith("项目名称|标段编号|建设单位|中标单位", rows[3]);
@@ -193,7 +158,7 @@ namespace NORTAVEL.Tests
                 Control panel = form.Controls.Find("ucFindKbtjAll1", true)[0];
                 SetDates(panel, "2001-05-01", "2001-05-31");
                 form.InitData();
-                SaveAs(file, () => ((Button)panel.Controls.Find("btnExcel", false)[0]).PerformClick());
+                UiFrameworkTests.AnswerDialogs(() => ((Button)panel.Controls.Find("btnExcel", false)[0]).PerformClick(), file);
                 List<string> rows = Rows(file);
                 string[] heads = rows[0].Split('|');
                 string[] values = rows[1].Split('|');

@@ -42,8 +42,11 @@ namespace NORTAVEL.Tests
                 new Pair[] { new Pair("@user", user), new Pair("@module", module), new Pair("@rights", rights) });
         }
 
-        /// <summary>运行 action，期间弹出的对话框（消息框、开标密码确认等）按“确定”关闭；返回关闭的个数</summary>
-        internal static int AnswerDialogs(Action action)
+        /// <summary>
+        /// 运行 action，期间弹出的对话框（消息框、开标密码确认等）按“确定”关闭，给了 fileName 时“另存为”对话框填入它后保存；
+        /// 返回关闭的个数
+        /// </summary>
+        internal static int AnswerDialogs(Action action, string fileName = null)
         {
             int count = 0;
             Timer timer = new Timer { Interval = 100 };
@@ -52,7 +55,11 @@ namespace NORTAVEL.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     count++;
-                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Contains("OK"));
+                    ComboBox name = fileName == null ? null : All(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                        name.Text = fileName;
+                    Button ok = name != null ? All(f).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Save"))
+                        : f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Contains("OK"));
                     if (ok != null)
                         ok.PerformClick();
                     else
@@ -69,6 +76,11 @@ namespace NORTAVEL.Tests
                 timer.Stop();
             }
             return count;
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         private class MGGZListAll : MGGZListALLCommands
