@@ -53,23 +53,23 @@ create view v_zbgg_yqzb_yes as select * from v_zbgg_base where childfbfs = '邀�
 create view v_zbgg_yqzb_ok as select * from v_zbgg_base where childfbfs = '邀请招标' and state = '1';
 create view v_zbgg_yqzb_no_bd as select * from v_zbgg_nobd_base where childfbfs = '邀请招标';
 -- 竞争性招标
-create view v_zbgg_jzxzb_all as select * from v_zbgg_all_base where childfbfs = '竞争性招标';
-create view v_zbgg_jzxfb_no as select * from v_zbgg_nobase where childfbfs = '竞争性招标';
-create view v_zbgg_jzxzb_yes as select * from v_zbgg_base where childfbfs = '竞争性招标' and state = '0';
-create view v_zbgg_jzxzb_ok as select * from v_zbgg_base where childfbfs = '竞争性招标' and state = '1';
-create view v_zbgg_jzxfb_no_bd as select * from v_zbgg_nobd_base where childfbfs = '竞争性招标';
+create view v_zbgg_jzxzb_all as select * from v_zbgg_all_base where childfbfs = '竞争性发包';
+create view v_zbgg_jzxfb_no as select * from v_zbgg_nobase where childfbfs = '竞争性发包';
+create view v_zbgg_jzxzb_yes as select * from v_zbgg_base where childfbfs = '竞争性发包' and state = '0';
+create view v_zbgg_jzxzb_ok as select * from v_zbgg_base where childfbfs = '竞争性发包' and state = '1';
+create view v_zbgg_jzxfb_no_bd as select * from v_zbgg_nobd_base where childfbfs = '竞争性发包';
 -- 土方工程招标
-create view v_zbgg_tfzb_all as select * from v_zbgg_all_base where childfbfs = '土方工程招标';
-create view v_zbgg_tfzb_no as select * from v_zbgg_nobase where childfbfs = '土方工程招标';
-create view v_zbgg_tfzb_yes as select * from v_zbgg_base where childfbfs = '土方工程招标' and state = '0';
-create view v_zbgg_tfzb_ok as select * from v_zbgg_base where childfbfs = '土方工程招标' and state = '1';
-create view v_zbgg_tfzb_no_bd as select * from v_zbgg_nobd_base where childfbfs = '土方工程招标';
+create view v_zbgg_tfzb_all as select * from v_zbgg_all_base where childfbfs = '公开招标(土方)';
+create view v_zbgg_tfzb_no as select * from v_zbgg_nobase where childfbfs = '公开招标(土方)';
+create view v_zbgg_tfzb_yes as select * from v_zbgg_base where childfbfs = '公开招标(土方)' and state = '0';
+create view v_zbgg_tfzb_ok as select * from v_zbgg_base where childfbfs = '公开招标(土方)' and state = '1';
+create view v_zbgg_tfzb_no_bd as select * from v_zbgg_nobd_base where childfbfs = '公开招标(土方)';
 -- 特殊工程招标
-create view v_zbgg_tsgc_all as select * from v_zbgg_all_base where childfbfs = '特殊工程招标';
-create view v_zbgg_tsgc_no as select * from v_zbgg_nobase where childfbfs = '特殊工程招标';
-create view v_zbgg_tsgc_yes as select * from v_zbgg_base where childfbfs = '特殊工程招标' and state = '0';
-create view v_zbgg_tsgc_ok as select * from v_zbgg_base where childfbfs = '特殊工程招标' and state = '1';
-create view v_zbgg_tsgc_no_bd as select * from v_zbgg_nobd_base where childfbfs = '特殊工程招标';
+create view v_zbgg_tsgc_all as select * from v_zbgg_all_base where childfbfs = '公开招标(特殊)';
+create view v_zbgg_tsgc_no as select * from v_zbgg_nobase where childfbfs = '公开招标(特殊)';
+create view v_zbgg_tsgc_yes as select * from v_zbgg_base where childfbfs = '公开招标(特殊)' and state = '0';
+create view v_zbgg_tsgc_ok as select * from v_zbgg_base where childfbfs = '公开招标(特殊)' and state = '1';
+create view v_zbgg_tsgc_no_bd as select * from v_zbgg_nobd_base where childfbfs = '公开招标(特殊)';
 
 -- lots of an announcement (BindBdxx("v_zbgg_bd", "ggbh", zbgg.id))
 create view v_zbgg_bd as select * from zbgg_bd;
@@ -169,7 +169,7 @@ from zbgg_bd d join zbgg g on g.id = d.ggbh and g.state = '1';
 create view v_jzxfbyswj_no as
 select v.*, j.id as wjbh, j.qymc, j.state from v_yswjdown_no v
 left join jzsfbyswj j on j.ggbh = v.ggbh and j.bdbh = v.bdbh
-where v.childfbfs = '竞争性招标';
+where v.childfbfs = '竞争性发包';
 
 -- migrant-wage deposits 民工工资 -------------------------------------------------------------------------
 -- awarded bidders with their deposits (UCEditMGGZ: where id = tbbm_list.id; MGGZListInfo)
