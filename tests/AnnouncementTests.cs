@@ -375,39 +375,28 @@ namespace NORTAVEL.Tests
                 DeleteProject(bjbh);
             }
         }
-        private class OpenUnaudited : ZBGGWshCommand
-        {
-            public FormFindZBGG Form
-            {
-                get { return (FormFindZBGG)Instance; }
-            }
-        }
-
-        private class InvitedUnaudited : YQZBWshCommand
-        {
-            public FormFindZBGG Form
-            {
-                get { return (FormFindZBGG)Instance; }
-            }
-        }
-
         [Fact]
         public void UnauditedListsShowOnlyTheUnauditedAnnouncementsOfTheirKind()
         {
             Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };
             Workbench.Instance.Show();
-            OpenUnaudited open = new OpenUnaudited();
-            InvitedUnaudited invited = new InvitedUnaudited();
-            foreach (Tuple<BaseFormRightDisplayCommand, FormFindZBGG, string> list in new[] { Tuple.Create<BaseFormRightDisplayCommand, FormFindZBGG, string>(open, open.Form, "公开招标"), Tuple.Create<BaseFormRightDisplayCommand, FormFindZBGG, string>(invited, invited.Form, "邀请招标") })
+            // 列表（标题中的类别）和它列出的公告：发包方式为该类编辑窗体写入的 childfbfs
+            foreach (Tuple<BaseFormRightDisplayCommand, string, string> list in new[] {
+                Tuple.Create<BaseFormRightDisplayCommand, string, string>(new ZBGGWshCommand(), "公开招标", "公开招标"),
+                Tuple.Create<BaseFormRightDisplayCommand, string, string>(new YQZBWshCommand(), "邀请招标", "邀请招标"),
+                Tuple.Create<BaseFormRightDisplayCommand, string, string>(new CompetitiveTenderNoticeUnreviewedCommand(), "竞争性招标", "竞争性发包"),
+                Tuple.Create<BaseFormRightDisplayCommand, string, string>(new TFZBGGWshCommand(), "土方工程招标", "公开招标(土方)"),
+                Tuple.Create<BaseFormRightDisplayCommand, string, string>(new TSZBGGWshCommand(), "特殊工程招标", "公开招标(特殊)") })
             {
                 list.Item1.Run();
-                Item<RadioButton>(list.Item2, "rdoAll").Checked = true;     // 所有
-                list.Item2.UCFind.DoSearch();
-                Assert.Equal("招标公告(" + list.Item3 + ")", list.Item2.Title);
-                DataGridView grid = Item<DataGridView>(list.Item2, "dgResult");
+                FormFindZBGG form = (FormFindZBGG)typeof(BaseFormRightDisplayCommand).GetProperty("Instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list.Item1, null);
+                Item<RadioButton>(form, "rdoAll").Checked = true;     // 所有
+                form.UCFind.DoSearch();
+                Assert.Equal("招标公告(" + list.Item2 + ")", form.Title);
+                DataGridView grid = Item<DataGridView>(form, "dgResult");
                 Assert.NotEmpty(grid.Rows.Cast<DataGridViewRow>());
                 Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("0|" + list.Item3, r.Cells["state"].Value + "|" + r.Cells["childfbfs"].Value));
-                list.Item2.Close();
+                form.Close();
             }
         }
 
