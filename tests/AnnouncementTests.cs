@@ -434,16 +434,21 @@ namespace NORTAVEL.Tests
 
                 // 已有公告的标段在标段对话框中打开；这类标段隐藏的截至时间、开标时间等不必填
                 Assert.Equal(new[] { false }, form.Editor.isUploadYswj.ToArray());
-                FormEditBD dialog = new FormEditBD(form.Editor.BDlist[0]);
-                dialog.Show();
-                UCEditZBGGBD lot = dialog.Controls.OfType<UCEditZBGGBD>().Single();
-                Assert.False(Item<Control>(lot, "ucJzsj").Visible);
-                lot.FileAddressBox.Text = local.Replace('/', '\\');
-                typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dialog.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "确定"), new object[] { EventArgs.Empty });
-                Assert.True(dialog.isSave);
-                Assert.Equal(DialogResult.OK, dialog.DialogResult);
-                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from yswj where id = '" + id + "02' and wjdz <> ''"));
-                dialog.Close();
+                // 第一次不选文件确定（预审文件记录无地址），再次打开选文件确定：更新这条记录并上传文件
+                foreach (string file in new[] { "", local.Replace('/', '\\') })
+                {
+                    FormEditBD dialog = new FormEditBD(form.Editor.BDlist[0]);
+                    dialog.Show();
+                    UCEditZBGGBD lot = dialog.Controls.OfType<UCEditZBGGBD>().Single();
+                    Assert.False(Item<Control>(lot, "ucJzsj").Visible);
+                    lot.FileAddressBox.Text = file;
+                    typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dialog.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "确定"), new object[] { EventArgs.Empty });
+                    Assert.True(dialog.isSave);
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                    Assert.Equal(file == "" ? 0 : 1, CommonSrv.ExecuteScalarInt("select count(*) from yswj where id = '" + id + "02' and wjdz <> ''"));
+                    dialog.Close();
+                }
+                Assert.Single(System.IO.Directory.GetFiles(root, "*", System.IO.SearchOption.AllDirectories));
                 form.Close();
             }
             finally

@@ -92,7 +92,7 @@ namespace NORTAVEL.Forms
                 }
                 if (!ucEditZBGGBD1.GetUploadFile())
                     return;
-                bool insert = ucEditZBGGBD1.isSave;
+                bool insert = string.IsNullOrEmpty(ucEditZBGGBD1.yswjID);
                 IIdentifiedBase yswj = ucEditZBGGBD1.GetYSWJ();
                 if (!(insert ? BaseBLL.Save(yswj) : BaseBLL.Update(yswj)))
                 {
