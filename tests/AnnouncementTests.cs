@@ -87,6 +87,7 @@ namespace NORTAVEL.Tests
                 Click(form, "保存并提交");
 
                 id = form.PK;
+                Assert.NotEqual(bjbh, id);      // 公告有自己的主键：同一报建的另一标段可另发公告
                 Assert.Equal(bjbh + "|" + messageId, CommonSrv.ExecuteScalarStr("select bjbh || '|' || messageid from zbgg where id = '" + id + "'"));
                 Assert.Equal("01", CommonSrv.ExecuteScalarStr("select string_agg(bdbh, ',') from zbgg_bd where ggbh = '" + id + "'"));
                 Assert.Equal("2", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));

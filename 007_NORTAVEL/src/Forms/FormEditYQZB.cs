@@ -47,6 +47,7 @@ namespace NORTAVEL.Forms
                 UCEditYQZB1.PK = id;
                 UCEditYQZB1.isUploadYswj.Clear();
                 UCEditYQZB1.BindDataNull();
+                id = CommonSrv.GetID();     // 报建编号只带出项目，新公告有自己的主键
             }
             base.LoadData(id, add ? OperateTypeDefiniens.Add : saction, pkBindMode);
             if (!add && (WorkMode == AppWorkMode.WorkFlow || WorkMode == AppWorkMode.Modify))

@@ -57,6 +57,7 @@ namespace NORTAVEL.Forms
                 ucEditZBGG1.PK = id;
                 ucEditZBGG1.isUploadYswj.Clear();
                 ucEditZBGG1.BindDataNull();
+                id = SRV.CommonSrv.GetID();     // 报建编号只带出项目，新公告有自己的主键
             }
             base.LoadData(id, add ? OperateTypeDefiniens.Add : saction, pkBindMode);
             if (!add && WorkMode == AppWorkMode.WorkFlow)
