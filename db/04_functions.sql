@@ -43,8 +43,8 @@ $$;
 -- ZBGGBLL.GetGGBH2 (re-examination): next announcement number of a tendering method
 create function f_getzbggbh2(type text, d timestamp) returns text language sql stable as $$
   select next_no(array(select ggbh::text from zbgg),
-    (case type when '公开招标' then 'GK' when '邀请招标' then 'YQ' when '竞争性招标' then 'JZ'
-               when '土方工程招标' then 'TF' when '特殊工程招标' then 'TS' else 'ZB' end) || to_char(d, 'YYYYMM') || '-', 3)
+    (case type when '公开招标' then 'GK' when '邀请招标' then 'YQ' when '竞争性发包' then 'JZ'
+               when '公开招标(土方)' then 'TF' when '公开招标(特殊)' then 'TS' else 'ZB' end) || to_char(d, 'YYYYMM') || '-', 3)
 $$;
 
 -- ZBGGBLL.GetBDBM: code of lot n of an announcement: number-0n

@@ -301,7 +301,7 @@ namespace NORTAVEL.Tests
                 // 复审（fs）按一次通过：给编号，写登记表（邀请招标连同项目负责人锁定），发起标段的招标文件流程，办结本步骤
                 FormEditExBase review = OpenToDo("fs", id);
                 Click(review, pass);
-                Assert.Matches("^1\\|.+", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
+                Assert.Matches("^1\\|" + (kind == "WS" ? "GK" : kind) + "[0-9]{6}-", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
                 Assert.NotEqual("", CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
                 Assert.Equal(registrations, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where ggbh = '" + id + "'"));
                 Assert.Equal(kind == "YQ" ? 1 : 0, CommonSrv.ExecuteScalarInt("select count(*) from lock_xmjl where ggbh = '" + id + "' and state = '1'"));
