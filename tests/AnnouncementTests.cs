@@ -272,8 +272,8 @@ namespace NORTAVEL.Tests
         }
 
         [Theory]
-        [InlineData("GK", "复审通过", "WFT04", 0)]
-        [InlineData("WS", "复审通过", "WFT14", 0)]
+        [InlineData("GK", "复审通过", "WFT04", 1)]
+        [InlineData("WS", "复审通过", "WFT14", 1)]
         [InlineData("JZ", "审核通过", "WFT05", 1)]
         [InlineData("TS", "审核通过", "WFT16", 1)]
         [InlineData("YQ", "审核通过", "WFT07", 1)]

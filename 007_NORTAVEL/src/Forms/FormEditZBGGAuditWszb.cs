@@ -222,6 +222,7 @@ namespace NORTAVEL.Forms
                         {
                             // A lot's message title is updated only after its own workflow was
                             // created.
+                            TBBM_Click(bd.Ggbh, bd.Bdbh, dmn.Xmmc, bd.Id, bd.Bjbh);
                             ZBGGBLL.UpdateMessageTitle(bd.Id, bd.Ggbh, bd.Bdbm);
                         }
                         else

@@ -235,6 +235,7 @@ namespace NORTAVEL.Forms
                         // started workflows.
                         if (message > 0)
                         {
+                            TBBM_Click(bd.Ggbh, bd.Bdbh, model.Xmmc, bd.Id, bd.Bjbh);
                             ZBGGBLL.UpdateMessageTitle( bd.Id, bd.Ggbh, bd.Bdbm);
 
                         }
