@@ -239,18 +239,16 @@ namespace NORTAVEL.Tests
                 edit.AutoShowMessage = false;
                 UCEditZBGG editor = (UCEditZBGG)edit.Controls.Find("ucEditZBGG1", true)[0];
                 Assert.True(editor.HasData);
-                Assert.Equal(LZDataAction.View, editor.Action);
+                Assert.Equal(LZDataAction.Edit, editor.Action);
                 Assert.Equal(CommonSrv.ExecuteScalarStr("select xmmc from zbgg where id = 'GG-GK-2'"), Item<Control>(editor, "ucXmmc").Text);
 
-                // 审核：保存（给公告编号）后发布，标段按招标文件模板发起流程并生成报名登记表
-                ZBGGAuditDoAuditCommand audit = new ZBGGAuditDoAuditCommand();
-                audit.Data = edit;
-                audit.Run();
-                Assert.True(true.Equals(audit.Data), edit.Message);
+                // 工具栏的审核：保存（给公告编号）后发布，标段按招标文件模板发起流程（标题带编号）并生成报名登记表
+                Click(edit, "审核");
+                Assert.Equal("审核成功！", edit.Message);
                 string ggbh = CommonSrv.ExecuteScalarStr("select ggbh from zbgg where id = '" + id + "' and state = '1'");
                 Assert.StartsWith("GK", ggbh);
                 Assert.Equal(ggbh, CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
-                Assert.Equal("WFT04", CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + id + "-1'"));
+                Assert.Equal("WFT04|" + ggbh, CommonSrv.ExecuteScalarStr("select templateid || '|' || split_part(title, ' ', 2) from messages where id = '" + id + "-1'"));
                 Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where id = '" + id + "02'"));
                 edit.Close();
                 form.Close();

@@ -40,6 +40,7 @@ namespace NORTAVEL.Forms
             string hasRight = dlg.RightInfo.HasRight(RightInfo.ModuleCode, RightInfo.ModuleName);
             if ("" == hasRight)
             {
+                m_instance.WorkMode = AppWorkMode.WorkFlow;//设置为 可以编辑，显示审核的工具栏
                 dlg.Owner = this.Owner as FormDoc;
                 string findPK = ui.SelectedPK;
                 dlg.InitData();
