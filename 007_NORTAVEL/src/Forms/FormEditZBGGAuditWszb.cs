@@ -140,6 +140,7 @@ namespace NORTAVEL.Forms
                     this.DialogResult = DialogResult.OK;
                     this.ucEditZBGG1.HasData = true;
                     this.ucEditZBGG1.PK = dmn.Id;
+                    this.SaveKbsj(dmn, this.ucEditZBGG1.BDlist);
                     this.Message = "保存成功！";
                     return true;
                 }

@@ -4,8 +4,10 @@ using Base;
 using Base.Forms;
 using JALNENIA;
 using JALNENIA.DMN;
+using LZTools.Dal;
 using NORTAVEL.DMN;
 using NORTAVEL.Forms.Controls;
+using NORTAVEL.SRV;
 
 namespace NORTAVEL.Forms
 {
@@ -78,11 +80,35 @@ namespace NORTAVEL.Forms
             ucEditZBGG1.PK = zbgg.Id;
             ucEditZBGG1.HasData = true;
             PK = zbgg.Id;
+            SaveKbsj(zbgg, bds);
             ucEditZBGG1.SaveUploadFile();
             ucEditZBGG1.Action = LZDataAction.View;
             ChangeToolbarStates(ucEditZBGG1.Action);
             Message = "保存成功！";
             return true;
+        }
+
+        /// <summary>开标日期、时间和开标室存入公告各标段的招标文件（zbwj，标段还没有时新建），以后各步骤由此读回</summary>
+        protected void SaveKbsj(DMNZBGG zbgg, IList<DMNZBGG_BD> bds)
+        {
+            DateTime kbrq;
+            DateTime.TryParse(ucEditZBGG1.Kbrq, out kbrq);
+            foreach (DMNZBGG_BD bd in bds)
+            {
+                Pair[] p = { new Pair("@ggbh", zbgg.Id), new Pair("@bdbh", bd.Bdbh), new Pair("@kbrq", kbrq), new Pair("@kbsj", ucEditZBGG1.Kbsj), new Pair("@kbs", ucEditZBGG1.Kbs) };
+                if (CommonSrv.ExecuteNonQuery("update zbwj set kbrq = @kbrq, kbsj = @kbsj, kbs = @kbs where ggbh = @ggbh and bdbh = @bdbh", p) > 0)
+                    continue;
+                DMNZBWJ zbwj = new DMNZBWJ();
+                zbwj.Id = CommonSrv.GetID();
+                zbwj.Ggbh = zbgg.Id;
+                zbwj.Bdbh = bd.Bdbh;
+                zbwj.Bjbh = bd.Bjbh;
+                zbwj.Xmmc = zbgg.Xmmc;
+                zbwj.Kbrq = kbrq;
+                zbwj.Kbsj = ucEditZBGG1.Kbsj;
+                zbwj.Kbs = ucEditZBGG1.Kbs;
+                BaseBLL.Save(zbwj);
+            }
         }
     }
 }
