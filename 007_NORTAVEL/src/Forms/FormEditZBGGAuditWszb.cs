@@ -140,6 +140,7 @@ namespace NORTAVEL.Forms
                     this.DialogResult = DialogResult.OK;
                     this.ucEditZBGG1.HasData = true;
                     this.ucEditZBGG1.PK = dmn.Id;
+                    this.SaveKbsj(dmn, this.ucEditZBGG1.BDlist);
                     this.Message = "保存成功！";
                     return true;
                 }
@@ -222,6 +223,7 @@ namespace NORTAVEL.Forms
                         {
                             // A lot's message title is updated only after its own workflow was
                             // created.
+                            TBBM_Click(bd.Ggbh, bd.Bdbh, dmn.Xmmc, bd.Id, bd.Bjbh);
                             ZBGGBLL.UpdateMessageTitle(bd.Id, bd.Ggbh, bd.Bdbm);
                         }
                         else
