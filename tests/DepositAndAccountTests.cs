@@ -223,13 +223,31 @@ namespace NORTAVEL.Tests
             public FormFindJZSFBYSWJ Form { get { return (FormFindJZSFBYSWJ)Instance; } }
         }
 
+        private class UnapprovedBidFiles : JZSFBYSWJWshCommand
+        {
+            public FormFindJZSFBYSWJ Form { get { return (FormFindJZSFBYSWJ)Instance; } }
+        }
+
+        private class ApprovedBidFiles : JZSFBYSWJYshCommand
+        {
+            public FormFindJZSFBYSWJ Form { get { return (FormFindJZSFBYSWJ)Instance; } }
+        }
+
+        /// <summary>列表含 id 的文件，且只列 state 状态的文件</summary>
+        private static void AssertListsOnly(FormFindJZSFBYSWJ list, string state, string id)
+        {
+            DataGridView grid = (DataGridView)Open(list, "wjbh", id).Controls.Find("dgResult", true)[0];
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(state, r.Cells["state"].Value.ToString()));
+            list.Close();
+        }
+
         [Fact]
         public void BidFileIsRegisteredOnItsAnnouncementApprovedUnapprovedAndDeletedFromItsListAndRefusedWithoutItsLot()
         {
             BidFileForm form = new BidFileForm();
             form.FK = "GG-JZ-1";
             form.LoadDataPK(CommonSrv.GetID(), "add");
-            string id = form.FirstEdit.PK;
+            string id = form.FirstEdit.PK, id2 = null;
             try
             {
                 Fill(form, "ucQymc", "恒基市政工程有限公司");
@@ -247,6 +265,16 @@ namespace NORTAVEL.Tests
                 Assert.Equal("0", Scalar("select state from jzsfbyswj where id = @id", id));
                 Assert.Equal("审定", form.AuditButton.Text);
 
+                Assert.True(form.Audit(), form.Message);
+                ((Button)form.Controls.Find("btnNew", true)[0]).PerformClick();
+                id2 = form.FirstEdit.PK;
+                Fill(form, "ucQymc", "远航建筑工程有限公司");
+                Assert.True(form.DoSaveCommand(), form.Message);
+                Assert.Equal("0", Scalar("select state from jzsfbyswj where id = @id", id2));
+                Assert.Equal("审定", form.AuditButton.Text);
+                AssertListsOnly(new UnapprovedBidFiles().Form, "0", id2);
+                AssertListsOnly(new ApprovedBidFiles().Form, "1", id);
+
                 FormFindJZSFBYSWJ list = Open(new BidFileList().Form, "wjbh", id);
                 Assert.Equal(1, UiFrameworkTests.AnswerDialogs(new JZSFBYSWJListDelCommand { Owner = list }.Run));
                 Assert.Equal("0", Scalar("select count(*) from jzsfbyswj where id = @id", id));
@@ -255,7 +283,7 @@ namespace NORTAVEL.Tests
             finally
             {
                 form.Close();
-                CommonSrv.ExecuteNonQuery("delete from jzsfbyswj where id = @id", new Pair[] { new Pair("@id", id) });
+                CommonSrv.ExecuteNonQuery("delete from jzsfbyswj where id in (@id, @id2)", new Pair[] { new Pair("@id", id), new Pair("@id2", id2 ?? "") });
             }
         }
 

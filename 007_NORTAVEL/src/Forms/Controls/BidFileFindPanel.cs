@@ -467,13 +467,13 @@ namespace NORTAVEL.Forms.Controls
             else
             {
                 FindName = "v_jzxfbyswj_no";
-               
-                    // These conditions are added even when the text is empty; with Like matching,
-                    // empty text matches every row.
+                // Blank text adds no conditions, so the list command's State filter alone decides.
+                if (ucFind.Text.Trim() != "")
+                {
                     searchWhere.Add(new FindEntity("title", this.ucFind.Text, FindEntityAction.Like, FindRelation.And));
                     searchWhere.Add(new FindEntity("公告编号", this.ucFind.Text, FindEntityAction.Like, FindRelation.Or));
                     searchWhere.Add(new FindEntity("ggbh", this.ucFind.Text, FindEntityAction.Like, FindRelation.Or));
-               
+                }
             }
 
 

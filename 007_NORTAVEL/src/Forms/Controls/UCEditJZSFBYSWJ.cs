@@ -31,11 +31,12 @@ namespace NORTAVEL.Forms.Controls
         }
 
         /// <summary>
-        /// 添加：窗体的外键是所选标段的公告时，带出公告编号和报建编号
+        /// 添加：未审定；窗体的外键是所选标段的公告时，带出公告编号和报建编号
         /// </summary>
         public override void AddInit()
         {
             base.AddInit();
+            State = "0";
             Base.IFormEdit host = ParentForm as Base.IFormEdit;
             DataTable gg = CommonSrv.ExecuteQuery("select id, bjbh from zbgg where id = @id", new Pair[] { new Pair("@id", host == null ? "" : host.FK) });
             if (gg.Rows.Count > 0)
