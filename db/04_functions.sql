@@ -30,9 +30,10 @@ create function f_getbmbh(d timestamp) returns text language sql stable as $$
   select next_no(array(select bmbh::text from tbbm_list), 'BM' || to_char(d, 'YYYYMMDD'), 4)
 $$;
 
--- JZXFBGLBLL.GetYhbh: next account number of a user type (dictionary 用户类型: F agency opener, Z tender office)
+-- JZXFBGLBLL.GetYhbh: next account number of a user type (dictionary 用户类型: F agency opener, Z tender office),
+-- after the accounts' numbers and the logins (lz_users.id) a deleted account leaves
 create function f_getyhbh(type text, d timestamp) returns text language sql stable as $$
-  select next_no(array(select yhbh::text from jzxfbmmgl), coalesce(type, '') || to_char(d, 'YYYYMMDD'), 3)
+  select next_no(array(select yhbh::text from jzxfbmmgl union select id::text from lz_users), coalesce(type, '') || to_char(d, 'YYYYMMDD'), 3)
 $$;
 
 -- ZBGGBLL.GetGGBH: next announcement number

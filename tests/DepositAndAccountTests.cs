@@ -153,7 +153,7 @@ namespace NORTAVEL.Tests
             form.AutoShowMessage = false;
             form.InitData();
             form.LoadDataPK(CommonSrv.GetID(), "add");
-            string id = form.FirstEdit.PK;
+            string id = form.FirstEdit.PK, yhbh = null;
             try
             {
                 ((UCDataComboBox)form.Controls.Find("ucYhlx", true)[0]).CBData.SelectedIndex = 1;
@@ -171,11 +171,17 @@ namespace NORTAVEL.Tests
                 Assert.Equal(2, UiFrameworkTests.AnswerDialogs(() => saved = form.DoSaveCommand()));
                 Assert.True(saved, form.Message);
                 Assert.Equal("测试", Scalar("select yhxm from jzxfbmmgl where id = @id", id));
+                yhbh = Scalar("select yhbh from jzxfbmmgl where id = @id", id);
+                Assert.Equal("测试", Scalar("select name from lz_users where id = @id", yhbh));
+
+                CommonSrv.ExecuteNonQuery("delete from jzxfbmmgl where id = @id", new Pair[] { new Pair("@id", id) });
+                Assert.NotEqual(yhbh, JZXFBGLBLL.GetYhbh(yhbh.Substring(0, 1)));   // 删除后账户的登录名仍在
             }
             finally
             {
                 form.Close();
                 CommonSrv.ExecuteNonQuery("delete from jzxfbmmgl where id = @id", new Pair[] { new Pair("@id", id) });
+                CommonSrv.ExecuteNonQuery("delete from lz_users where id = @id", new Pair[] { new Pair("@id", yhbh ?? "") });
             }
         }
 
