@@ -185,12 +185,24 @@ namespace NORTAVEL.Tests
             }
         }
 
+        private class PenaltyView : CFSPViewcommand
+        {
+            public FormEditCFSP Form { get { return (FormEditCFSP)Instance; } }
+        }
+
         [Fact]
-        public void PenaltyListSearchesTheTableItsCommandNames()
+        public void PenaltyListSearchesTheTableItsCommandNamesAndItsRecordsHaveNoAudit()
         {
             FormFindCFSP list = Open(new PenaltyList().Form, "id", "CF2");
             Assert.Equal("CFSP", list.UCFind.FindName);
             Assert.Equal("CF2", list.SelectedPK);
+            PenaltyView view = new PenaltyView { Owner = list };
+            view.Run();
+            view.Form.AutoShowMessage = false;
+            Assert.True(view.Form.DoAuditCommand());
+            Assert.Equal("本模块没有审核功能！", view.Form.Message);
+            Assert.Equal("审定", view.Form.Controls.Find("btnAudit", true)[0].Text);
+            view.Form.Close();
             list.Close();
         }
 

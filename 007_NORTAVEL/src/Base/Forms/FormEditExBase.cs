@@ -338,6 +338,12 @@ namespace Base.Forms
                 ((IDMNBase)dmn).State = state;
             else if (dmn is IDMNAudit)
                 ((IDMNAudit)dmn).State = state;
+            // 记录不保存状态（如 DMNCfsp）时没有审核功能，什么也不改（FormEditMGGZ.DoAudit）
+            if (state != (dmn is IDMNBase ? ((IDMNBase)dmn).State : dmn is IDMNAudit ? ((IDMNAudit)dmn).State : null))
+            {
+                Message = "本模块没有审核功能！";
+                return true;
+            }
             if (!BaseBLL.Update(dmn))
             {
                 Message = action + "失败！";
