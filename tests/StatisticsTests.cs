@@ -144,6 +144,23 @@ namespace NORTAVEL.Tests
         }
 
         [Fact]
+        public void MonthlyComparisonExportIsTitledWithTheYearOfItsFigures()
+        {
+            string file = Path.Combine(Path.GetTempPath(), key + ".xls");
+            try
+            {
+                BiddingStatisticsControl panel = new BiddingStatisticsControl();
+                panel.DoSearch();
+                UiFrameworkTests.AnswerDialogs(() => panel.DoExportExcel(panel.Found), file);
+                Assert.StartsWith(DateTime.Now.Year + " 年建设工程招投标情况逐月对比表", Rows(file)[0]);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void OpeningStatisticsExportHoldsTheGridsRowsUnderTheirHeaders()
         {
             Run("insert into zbgg (id, ggbh, xmmc, zbrmc, fbfs, childfbfs) values (@key::text, @key::text, '测试开标项目', '测试建设单位', '公开招标', '公开招标')", key);

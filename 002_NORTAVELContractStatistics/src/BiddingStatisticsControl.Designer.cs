@@ -227,7 +227,7 @@ namespace NORTAVEL.ContractStatistics
                     objWB = excelApp.Workbooks[1];
                     objWS = (Excel._Worksheet)objWB.Worksheets[1];
                     FormWait.StartWait();
-                    excelApp.Cells[1, 1] = string.Format("{0} 年建设工程招投标情况逐月对比表({1})", this.startT.Year, this.typeComboBox.Text);
+                    excelApp.Cells[1, 1] = string.Format("{0} 年建设工程招投标情况逐月对比表({1})", this.endT.Year, this.typeComboBox.Text);
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         DataRow curRow = dt.Rows[i];
