@@ -153,7 +153,7 @@ namespace NORTAVEL.Tests
             form.AutoShowMessage = false;
             form.InitData();
             form.LoadDataPK(CommonSrv.GetID(), "add");
-            string id = form.FirstEdit.PK;
+            string id = form.FirstEdit.PK, yhbh = null;
             try
             {
                 ((UCDataComboBox)form.Controls.Find("ucYhlx", true)[0]).CBData.SelectedIndex = 1;
@@ -171,20 +171,38 @@ namespace NORTAVEL.Tests
                 Assert.Equal(2, UiFrameworkTests.AnswerDialogs(() => saved = form.DoSaveCommand()));
                 Assert.True(saved, form.Message);
                 Assert.Equal("测试", Scalar("select yhxm from jzxfbmmgl where id = @id", id));
+                yhbh = Scalar("select yhbh from jzxfbmmgl where id = @id", id);
+                Assert.Equal("测试", Scalar("select name from lz_users where id = @id", yhbh));
+
+                CommonSrv.ExecuteNonQuery("delete from jzxfbmmgl where id = @id", new Pair[] { new Pair("@id", id) });
+                Assert.NotEqual(yhbh, JZXFBGLBLL.GetYhbh(yhbh.Substring(0, 1)));   // 删除后账户的登录名仍在
             }
             finally
             {
                 form.Close();
                 CommonSrv.ExecuteNonQuery("delete from jzxfbmmgl where id = @id", new Pair[] { new Pair("@id", id) });
+                CommonSrv.ExecuteNonQuery("delete from lz_users where id = @id", new Pair[] { new Pair("@id", yhbh ?? "") });
             }
         }
 
+        private class PenaltyView : CFSPViewcommand
+        {
+            public FormEditCFSP Form { get { return (FormEditCFSP)Instance; } }
+        }
+
         [Fact]
-        public void PenaltyListSearchesTheTableItsCommandNames()
+        public void PenaltyListSearchesTheTableItsCommandNamesAndItsRecordsHaveNoAudit()
         {
             FormFindCFSP list = Open(new PenaltyList().Form, "id", "CF2");
             Assert.Equal("CFSP", list.UCFind.FindName);
             Assert.Equal("CF2", list.SelectedPK);
+            PenaltyView view = new PenaltyView { Owner = list };
+            view.Run();
+            view.Form.AutoShowMessage = false;
+            Assert.True(view.Form.DoAuditCommand());
+            Assert.Equal("本模块没有审核功能！", view.Form.Message);
+            Assert.Equal("审定", view.Form.Controls.Find("btnAudit", true)[0].Text);
+            view.Form.Close();
             list.Close();
         }
 
@@ -223,13 +241,31 @@ namespace NORTAVEL.Tests
             public FormFindJZSFBYSWJ Form { get { return (FormFindJZSFBYSWJ)Instance; } }
         }
 
+        private class UnapprovedBidFiles : JZSFBYSWJWshCommand
+        {
+            public FormFindJZSFBYSWJ Form { get { return (FormFindJZSFBYSWJ)Instance; } }
+        }
+
+        private class ApprovedBidFiles : JZSFBYSWJYshCommand
+        {
+            public FormFindJZSFBYSWJ Form { get { return (FormFindJZSFBYSWJ)Instance; } }
+        }
+
+        /// <summary>列表含 id 的文件，且只列 state 状态的文件</summary>
+        private static void AssertListsOnly(FormFindJZSFBYSWJ list, string state, string id)
+        {
+            DataGridView grid = (DataGridView)Open(list, "wjbh", id).Controls.Find("dgResult", true)[0];
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(state, r.Cells["state"].Value.ToString()));
+            list.Close();
+        }
+
         [Fact]
         public void BidFileIsRegisteredOnItsAnnouncementApprovedUnapprovedAndDeletedFromItsListAndRefusedWithoutItsLot()
         {
             BidFileForm form = new BidFileForm();
             form.FK = "GG-JZ-1";
             form.LoadDataPK(CommonSrv.GetID(), "add");
-            string id = form.FirstEdit.PK;
+            string id = form.FirstEdit.PK, id2 = null;
             try
             {
                 Fill(form, "ucQymc", "恒基市政工程有限公司");
@@ -247,6 +283,16 @@ namespace NORTAVEL.Tests
                 Assert.Equal("0", Scalar("select state from jzsfbyswj where id = @id", id));
                 Assert.Equal("审定", form.AuditButton.Text);
 
+                Assert.True(form.Audit(), form.Message);
+                ((Button)form.Controls.Find("btnNew", true)[0]).PerformClick();
+                id2 = form.FirstEdit.PK;
+                Fill(form, "ucQymc", "远航建筑工程有限公司");
+                Assert.True(form.DoSaveCommand(), form.Message);
+                Assert.Equal("0", Scalar("select state from jzsfbyswj where id = @id", id2));
+                Assert.Equal("审定", form.AuditButton.Text);
+                AssertListsOnly(new UnapprovedBidFiles().Form, "0", id2);
+                AssertListsOnly(new ApprovedBidFiles().Form, "1", id);
+
                 FormFindJZSFBYSWJ list = Open(new BidFileList().Form, "wjbh", id);
                 Assert.Equal(1, UiFrameworkTests.AnswerDialogs(new JZSFBYSWJListDelCommand { Owner = list }.Run));
                 Assert.Equal("0", Scalar("select count(*) from jzsfbyswj where id = @id", id));
@@ -255,7 +301,7 @@ namespace NORTAVEL.Tests
             finally
             {
                 form.Close();
-                CommonSrv.ExecuteNonQuery("delete from jzsfbyswj where id = @id", new Pair[] { new Pair("@id", id) });
+                CommonSrv.ExecuteNonQuery("delete from jzsfbyswj where id in (@id, @id2)", new Pair[] { new Pair("@id", id), new Pair("@id2", id2 ?? "") });
             }
         }
 
