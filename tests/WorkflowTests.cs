@@ -68,6 +68,9 @@ namespace NORTAVEL.Tests
             StepForm agent = Open("agent");
             Assert.True(agent.CommitFlowStep());
             Assert.Equal("2", CurrentNode());
+            // 窗体只办打开它的步骤：再按一次不会办下一步骤
+            Assert.False(agent.CommitFlowStep());
+            Assert.Equal("2", CurrentNode());
             Assert.False(InToDo("agent"));
             Assert.True(InToDo(reviewer));
             Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from WorkflowHistory where messageid = '" + message + "' and nodecode = '1' and handledby = 'agent' and action = '提交'"));

@@ -472,7 +472,10 @@ namespace Base.Forms
             bool done = Convert.ToInt32(CommonSrv.ExecuteQuery(sql, new Pair[] { new Pair("@messageid", _wfData.MessageId),
                 new Pair("@nodecode", _wfData.NodeCode ?? ""), new Pair("@userid", RightInfo.UserId) }).Rows[0][0]) > 0;
             Message = done ? action + "成功！" : "没有可" + action + "的步骤！";
+            // 窗体只办打开它的步骤：提交、退回后该步骤已办，不能再提交；撤回使本人办过的步骤重新可以提交
             if (done)
+                btnCommit.Enabled = action == "撤回";
+            if (done && action == "撤回")
                 InitLogicData(_wfData.MessageId);
             return done;
         }
