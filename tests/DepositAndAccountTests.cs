@@ -95,6 +95,12 @@ namespace NORTAVEL.Tests
                 Assert.True(form.DoSaveCommand(), form.Message);
                 Assert.Equal("QY001", Scalar("select qybh from mggz_list where id = @id", id));
                 Assert.Equal("FormEditMGGZ:R02", Scalar("select handleraddress from nodes where messageid = @id and status = 2", id));
+                // 在登记步骤中删除，流程随之删除
+                FormEditExBase step = FormToDo.OpenStep("FormEditMGGZ", id, id);
+                step.AutoShowMessage = false;
+                Assert.True(step.DoDeleteCommand(), step.Message);
+                step.Close();
+                Assert.Equal("0", Scalar("select count(*) from messages where id = @id", id));
             }
             finally
             {

@@ -366,6 +366,9 @@ namespace Base.Forms
                 return false;
             }
             editList[0].HasData = false;
+            // 在待办打开的步骤中删除的记录，其流程随之删除
+            if (flowMessageId != null)
+                ZBGGBLL.DeleteMessage(flowMessageId);
             Message = "删除成功！";
             return true;
         }
