@@ -46,7 +46,7 @@ namespace Base.Forms
             btnTempSave = AddButton("btnTempSave", "暂存", delegate { TemporarilySaveCommand(); });
             btnCommit = AddButton("btnCommit", "提交", delegate { DoSaveCommand(); });
             btnGetBack = AddButton("btnGetBack", "撤回", delegate { DoRetakeCommand(); });
-            btnHistory = AddButton("btnHistory", "历史", delegate { });
+            btnHistory = AddButton("btnHistory", "历史", delegate { DoHistoryClick(); });
             btnPrint = AddButton("btnPrint", "打印", delegate { DoPrintClick(); });
             btnCancel = AddButton("btnCancel", "关闭", delegate { Close(); });
             foreach (Button b in new Button[] { btnReAdd, btnRollback, btnTempSave, btnCommit, btnGetBack, btnHistory })
@@ -272,6 +272,15 @@ namespace Base.Forms
 
         protected virtual void DoPrintClick()
         {
+        }
+
+        /// <summary>历史：本记录流程的操作记录，与 流程 → 查看流程 同一窗体</summary>
+        protected virtual void DoHistoryClick()
+        {
+            FormEditFlow history = new FormEditFlow();
+            history.InitData();
+            history.ShowDoc();
+            history.LoadDataPK(_wfData == null ? PK : _wfData.MessageId);
         }
 
         #endregion
