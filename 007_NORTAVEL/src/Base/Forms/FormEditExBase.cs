@@ -46,7 +46,7 @@ namespace Base.Forms
             btnTempSave = AddButton("btnTempSave", "暂存", delegate { TemporarilySaveCommand(); });
             btnCommit = AddButton("btnCommit", "提交", delegate { DoSaveCommand(); });
             btnGetBack = AddButton("btnGetBack", "撤回", delegate { DoRetakeCommand(); });
-            btnHistory = AddButton("btnHistory", "历史", delegate { });
+            btnHistory = AddButton("btnHistory", "历史", delegate { DoHistoryClick(); });
             btnPrint = AddButton("btnPrint", "打印", delegate { DoPrintClick(); });
             btnCancel = AddButton("btnCancel", "关闭", delegate { Close(); });
             foreach (Button b in new Button[] { btnReAdd, btnRollback, btnTempSave, btnCommit, btnGetBack, btnHistory })
@@ -274,6 +274,15 @@ namespace Base.Forms
         {
         }
 
+        /// <summary>历史：本记录流程的操作记录，与 流程 → 查看流程 同一窗体</summary>
+        protected virtual void DoHistoryClick()
+        {
+            FormEditFlow history = new FormEditFlow();
+            history.InitData();
+            history.ShowDoc();
+            history.LoadDataPK(_wfData == null ? PK : _wfData.MessageId);
+        }
+
         #endregion
 
         #region 保存、删除、审核
@@ -372,6 +381,9 @@ namespace Base.Forms
                 return false;
             }
             editList[0].HasData = false;
+            // 在待办打开的步骤中删除的记录，其流程随之删除
+            if (flowMessageId != null)
+                ZBGGBLL.DeleteMessage(flowMessageId);
             Message = "删除成功！";
             return true;
         }
@@ -478,7 +490,10 @@ namespace Base.Forms
             bool done = Convert.ToInt32(CommonSrv.ExecuteQuery(sql, new Pair[] { new Pair("@messageid", _wfData.MessageId),
                 new Pair("@nodecode", _wfData.NodeCode ?? ""), new Pair("@userid", RightInfo.UserId) }).Rows[0][0]) > 0;
             Message = done ? action + "成功！" : "没有可" + action + "的步骤！";
+            // 窗体只办打开它的步骤：提交、退回后该步骤已办，不能再提交；撤回使本人办过的步骤重新可以提交
             if (done)
+                btnCommit.Enabled = action == "撤回";
+            if (done && action == "撤回")
                 InitLogicData(_wfData.MessageId);
             return done;
         }
