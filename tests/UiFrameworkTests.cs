@@ -206,6 +206,9 @@ namespace NORTAVEL.Tests
             Fill(editor, "ucQymc", "企业");
             Assert.True(editor.Validate());
             ggbhItem.Visible = true;
+            ggbhItem.Parent.Visible = false;    // 代码隐藏所在的组
+            Assert.True(editor.Validate());
+            ggbhItem.Parent.Visible = true;
             Assert.False(editor.Validate());
             ggbhItem.Text = ggbh;
             Assert.True(editor.Validate());

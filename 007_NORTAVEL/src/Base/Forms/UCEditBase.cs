@@ -84,7 +84,7 @@ namespace Base.Forms
         }
 
         /// <summary>
-        /// 校验所有可用可写、代码未隐藏的 UCData* 控件：必填（Need）不能为空，非空时须符合 RegexText；提示记入 validateMsg
+        /// 校验所有可用可写、代码未隐藏（本身或所在的容器）的 UCData* 控件：必填（Need）不能为空，非空时须符合 RegexText；提示记入 validateMsg
         /// </summary>
         public new virtual bool Validate()
         {
@@ -92,7 +92,8 @@ namespace Base.Forms
             foreach (UCDataBase item in DataItems(this))
             {
                 string text = (item.Text ?? "").Trim();
-                if (!item.Enabled || item.ReadOnly || item.Hidden)
+                // 本编辑控件可见而控件所在的容器不可见：容器被代码隐藏
+                if (!item.Enabled || item.ReadOnly || item.Hidden || (Visible && !item.Parent.Visible))
                     continue;
                 if (item.Need && text.Length == 0)
                     validateMsg.AppendLine(item.LabelText + "不能为空！");
