@@ -130,7 +130,7 @@ namespace NORTAVEL.Tests
             }
         }
 
-        private class PlanList : FBFAAllCommand
+        private class PlanList : FBFAWshCommand
         {
             public DockContent Form
             {
@@ -138,7 +138,7 @@ namespace NORTAVEL.Tests
             }
         }
 
-        private class RegistrationList : BJAllCommand
+        private class RegistrationList : BJWshCommand
         {
             public DockContent Form
             {
@@ -146,12 +146,13 @@ namespace NORTAVEL.Tests
             }
         }
 
-        /// <summary>在列表中选中报建编号为 bjbh 的行，执行删除命令并确认</summary>
+        /// <summary>在未审列表（只列 state 0）中选中报建编号为 bjbh 的行，执行删除命令并确认</summary>
         private static void DeleteSelected(DockContent list, string grid, string bjbh, AbstractCommand command)
         {
             ((FormDoc)list).ShowDoc();
             ((FormDoc)list).InitData();
             DataGridView rows = Item<DataGridView>(list, grid);
+            Assert.All(((DataTable)rows.DataSource).Rows.Cast<DataRow>(), r => Assert.Equal("0", r["state"].ToString()));
             rows.CurrentCell = rows.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["bjbh"].ToString() == bjbh)
                 .Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             command.Owner = list;

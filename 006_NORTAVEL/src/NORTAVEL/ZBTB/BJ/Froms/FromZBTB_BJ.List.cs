@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Base;
@@ -8,7 +9,7 @@ namespace NORTAVEL.ZBTB.BJ.Froms
 {
     /// <summary>
     /// 报建列表作为列表窗体（BJAllCommand 打开它）：当前行的主键，双击行执行 ViewCommand，表格的弹出菜单为 GridMenuPath。
-    /// 本窗体按自己的单选按钮（所有/已审/未审）查询，不用 AddWhereList
+    /// 本窗体按自己的单选按钮（所有/已审/未审）查询；列表命令放进 AddWhereList 的 State 条件选中对应的单选按钮
     /// </summary>
     public partial class FromZBTB_BJ : IListBase
     {
@@ -41,11 +42,14 @@ namespace NORTAVEL.ZBTB.BJ.Froms
             get { return dgvBJ.CurrentRow == null ? "" : dgvBJ.CurrentRow.Cells[0].Value.ToString(); }
         }
 
-        /// <summary>删除命令刷新列表：按当前的查询重新绑定（窗体加载前还没有查询）</summary>
+        /// <summary>打开列表的命令、删除命令刷新列表：按命令的 State 条件（未审 0、已审 1，没有为所有）和查询框查询</summary>
         public override void InitData()
         {
-            if (sql != "")
-                DataBind();
+            FindEntity state = AddWhereList.Find(w => w.Name == "State");
+            rdows.Checked = state != null && state.Value == "0";
+            rdoys.Checked = state != null && state.Value == "1";
+            rdosy.Checked = state == null;
+            button1_Click(this, EventArgs.Empty);
         }
     }
 }
