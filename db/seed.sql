@@ -202,7 +202,7 @@ insert into bj (id, bjbh, xmmc, sqlxdw, gclb, gcdd, pzwh, pzrq, spbm, dwxz, lxdz
 select 'BJ-' || t, 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), xmmc, sqlxdw, gclb, gcdd,
        '发改投资[' || to_char(localtimestamp, 'YYYY') || ']' || (10 + n) || '号', localtimestamp(0) - interval '90 days',
        '市发改委', '事业单位', gcdd, '0551-6200000', '市建设局', '总建筑面积' || (5000 * n) || '平方米',
-       1000 * n, 5000 * n, 80, 20, 0, 0, localtimestamp(0) + interval '30 days', localtimestamp(0) + interval '400 days',
+       2000 * n, 5000 * n, 80, 20, 0, 0, localtimestamp(0) + interval '30 days', localtimestamp(0) + interval '400 days',
        '负责人' || n, '经办人' || n, localtimestamp(0) - interval '80 days', localtimestamp(0) - interval '75 days', '1',
        'admin', 'admin', '系统管理员', localtimestamp(0) - interval '80 days', '城东区'
 from st;

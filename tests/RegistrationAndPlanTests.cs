@@ -222,6 +222,7 @@ namespace NORTAVEL.Tests
                 Assert.Equal("1", CommonSrv.ExecuteScalarStr("select state from fbfa where id = '" + plan + "'"));
                 Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + plan + "'"));
                 review.Close();
+                ZBGGBLL.DeleteMessage(plan);    // 已审的方案没有发包方案流程，如种子数据的方案
 
                 // 发包方案确认（资格后审公告流程的第 5 步）：按公告的流程消息打开公告的发包方案
                 CommonSrv.ExecuteNonQuery("insert into zbgg (id, messageid, bjbh) values (@gg, @message, @bjbh)", p);
@@ -235,6 +236,7 @@ namespace NORTAVEL.Tests
                 Assert.True(confirm.Controls.Find("btnEditBD", true)[0].Enabled);
                 AnnouncementTests.Click(confirm, "提交");
                 Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + message + "'"));
+                Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from messages where id = '" + plan + "'"));
                 confirm.Close();
             }
             finally

@@ -293,8 +293,9 @@ namespace NORTAVEL.Forms
                 // (bd) and the removed ones (delbd).
                 if (FBBLL.SaveFBFA(ucEditBJ1.GetData() as DMNBJ, fbfa, ucEditFBFA1.bd, ucEditFBFA1.delbd))
                 {
-                    // 新的发包方案进入发包方案流程（模板 1），流程消息编号即方案编号；已有流程的方案不变
-                    FBBLL.CreateFlow(fbfa.Id, FBBLL.GetWorkFlowTemplateId("1"), RightInfo.UserId);
+                    // 未审的发包方案进入发包方案流程（模板 1），流程消息编号即方案编号；已有流程的方案、已审的方案不变
+                    if (fbfa.State != "1")
+                        FBBLL.CreateFlow(fbfa.Id, FBBLL.GetWorkFlowTemplateId("1"), RightInfo.UserId);
                     DialogResult = System.Windows.Forms.DialogResult.OK;
                     ucEditFBFA1.HasData = true;
                     this.isComit = true;
