@@ -60,8 +60,9 @@ from (values
   (1, '小型项目', '否', '0'), (2, '小型项目', '是', '1'),
   (1, '发包方式', '公开招标', null), (2, '发包方式', '邀请招标', null), (3, '发包方式', '竞争性招标', null),
   (4, '发包方式', '土方工程招标', null), (5, '发包方式', '特殊工程招标', null),
-  (1, '实际发包方式', '公开招标', null), (2, '实际发包方式', '邀请招标', null), (3, '实际发包方式', '竞争性招标', null),
-  (4, '实际发包方式', '土方工程招标', null), (5, '实际发包方式', '特殊工程招标', null),
+  -- 工程类别 and 实际发包方式 codes make a lot number (UCEditFBFAList.bindBD): category code + 01 + method code, e.g. F01G
+  (1, '实际发包方式', '公开招标', 'G'), (2, '实际发包方式', '邀请招标', 'Y'), (3, '实际发包方式', '竞争性招标', 'J'),
+  (4, '实际发包方式', '土方工程招标', 'T'), (5, '实际发包方式', '特殊工程招标', 'S'),
   (1, '应发包方式', '公开招标', null), (2, '应发包方式', '邀请招标', null), (3, '应发包方式', '直接发包', null),
   (1, '招标方式', '公开招标', null), (2, '招标方式', '邀请招标', null),
   (1, '项目经理资质等级', '一级', null), (2, '项目经理资质等级', '二级', null), (3, '项目经理资质等级', '三级', null),
@@ -78,8 +79,8 @@ from (values
   (1, '报建管理部门', '市建设局', null), (2, '报建管理部门', '区建设局', null),
   (1, '批准文号', '发改投资', null), (2, '批准文号', '发改审批', null),
   (1, '所在地区', '城东区', null), (2, '所在地区', '城西区', null), (3, '所在地区', '城南区', null),
-  (1, '工程类别', '房屋建筑', null), (2, '工程类别', '市政工程', null), (3, '工程类别', '园林绿化', null),
-  (4, '工程类别', '装饰装修', null), (5, '工程类别', '其他', null),
+  (1, '工程类别', '房屋建筑', 'F'), (2, '工程类别', '市政工程', 'S'), (3, '工程类别', '园林绿化', 'Y'),
+  (4, '工程类别', '装饰装修', 'Z'), (5, '工程类别', '其他', 'Q'),
   (1, '审批部门', '市发改委', null), (2, '审批部门', '区发改局', null),
   (1, '单位性质', '事业单位', null), (2, '单位性质', '国有企业', null), (3, '单位性质', '民营企业', null),
   (1, '用户类型', '代理机构开标人', 'F'), (2, '用户类型', '招标办开标人', 'Z'),
@@ -186,16 +187,16 @@ insert into sys_parm_yxcbs (id, ndname, qybh, nd) values
 
 -- projects: one registration, plan and three lots per tendering method --------------------------------
 -- lot 01: announced and audited (state '1', awarded); lot 02: announced, not audited (state '0');
--- lot 03: not announced yet (the "未发公告" lists).
+-- lot 03: not announced yet (the "未发公告" lists). A lot number is gcdm + 0N + fsdm, the dictionary codes of gclb and childfbfs.
 create temp table st (t text, n integer, childfbfs text, fbfs text, iswszb text, tpl text, lottpl text,
-                      xmmc text, sqlxdw text, gclb text, gcdd text, gg text);
+                      xmmc text, sqlxdw text, gclb text, gcdd text, gg text, gcdm text, fsdm text);
 insert into st values
-  ('GK', 1, '公开招标', '公开招标', '0', 'WFT02', 'WFT04', '第一中学教学楼改建工程', '市第一中学', '房屋建筑', '城东区学府路8号', 'GK'),
-  ('WS', 2, '公开招标', '公开招标', '1', 'WFT12', 'WFT14', '人民医院门诊楼装修工程', '市人民医院', '装饰装修', '城西区人民路12号', 'GK'),
-  ('YQ', 3, '邀请招标', '邀请招标', '0', 'WFT06', 'WFT07', '滨江路市政道路改造工程', '市城市建设投资公司', '市政工程', '城南区滨江路', 'YQ'),
-  ('JZ', 4, '竞争性招标', '竞争性发包', '0', 'WFT03', 'WFT05', '城北社区服务中心工程', '城北街道办事处', '房屋建筑', '城北区北京路20号', 'JZ'),
-  ('TF', 5, '土方工程招标', '竞争性发包', '0', 'WFT09', 'WFT04', '科技园场地平整土方工程', '高新区管委会', '其他', '高新区科技园', 'TF'),
-  ('TS', 6, '特殊工程招标', '竞争性发包', '0', 'WFT15', 'WFT16', '城南污水泵站应急抢修工程', '区水务局', '市政工程', '城南区泵站路1号', 'TS');
+  ('GK', 1, '公开招标', '公开招标', '0', 'WFT02', 'WFT04', '第一中学教学楼改建工程', '市第一中学', '房屋建筑', '城东区学府路8号', 'GK', 'F', 'G'),
+  ('WS', 2, '公开招标', '公开招标', '1', 'WFT12', 'WFT14', '人民医院门诊楼装修工程', '市人民医院', '装饰装修', '城西区人民路12号', 'GK', 'Z', 'G'),
+  ('YQ', 3, '邀请招标', '邀请招标', '0', 'WFT06', 'WFT07', '滨江路市政道路改造工程', '市城市建设投资公司', '市政工程', '城南区滨江路', 'YQ', 'S', 'Y'),
+  ('JZ', 4, '竞争性招标', '竞争性发包', '0', 'WFT03', 'WFT05', '城北社区服务中心工程', '城北街道办事处', '房屋建筑', '城北区北京路20号', 'JZ', 'F', 'J'),
+  ('TF', 5, '土方工程招标', '竞争性发包', '0', 'WFT09', 'WFT04', '科技园场地平整土方工程', '高新区管委会', '其他', '高新区科技园', 'TF', 'Q', 'T'),
+  ('TS', 6, '特殊工程招标', '竞争性发包', '0', 'WFT15', 'WFT16', '城南污水泵站应急抢修工程', '区水务局', '市政工程', '城南区泵站路1号', 'TS', 'S', 'S');
 
 insert into bj (id, bjbh, xmmc, sqlxdw, gclb, gcdd, pzwh, pzrq, spbm, dwxz, lxdz, lxdh, bjglbm, gcgm, tzje, jzmj, gyzj, syzj,
                 wgzftz, wgsrtz, jhkgrq, jhjgrq, fddbr, jbr, tbrq, blrq, state, operater, loginid, loginname, createdate, szdq)
@@ -224,14 +225,14 @@ select 'FBFA-NEW', 'KSS' || to_char(localtimestamp, 'YYYY') || '0007', '老城�
 
 insert into fbfa_list (id, bjbh, fbbh, bdbh, rwlb, bdlb, yfbfs, sjfbfs, zbfs, htgsj, jzmj, jsdw, gcgm, fbnr, jhfbsj, jhkgrq,
                        jhjgrq, dljgbh, dljgmc, iswszb, state, operater, loginid, loginname, createdate, bj_id)
-select 'FL-' || t || '-' || b, 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), 'FBFA-' || t, '0' || b,
+select 'FL-' || t || '-' || b, 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), 'FBFA-' || t, gcdm || '0' || b || fsdm,
        case when b = 3 or (t = 'JZ' and b = 1) then '监理' else '施工' end, gclb, childfbfs, childfbfs, fbfs, 300 * n + 100 * b, 1500 * b, sqlxdw,
        '第' || b || '标段', xmmc || '第' || b || '标段', localtimestamp(0) - interval '60 days',
        localtimestamp(0) + interval '30 days', localtimestamp(0) + interval '300 days', 'DL001', '华信招标代理有限公司', iswszb,
        case when b = 1 then '1' else '0' end, 'agent', 'agent', '张代理', localtimestamp(0) - interval '70 days', 'BJ-' || t
 from st cross join generate_series(1, 3) b
 union all
-select 'FL-NEW-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0007', 'FBFA-NEW', '01', '施工', '市政工程', '公开招标', '公开招标',
+select 'FL-NEW-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0007', 'FBFA-NEW', 'S01G', '施工', '市政工程', '公开招标', '公开招标',
        '公开招标', 2600, 0, '区住房和城乡建设局', '管网12公里', '雨污分流管网', localtimestamp(0), localtimestamp(0) + interval '60 days',
        localtimestamp(0) + interval '360 days', 'DL001', '华信招标代理有限公司', '0', '0', 'agent', 'agent', '张代理',
        localtimestamp(0) - interval '4 days', 'BJ-NEW';
@@ -254,7 +255,7 @@ from st cross join generate_series(1, 2) k;
 
 insert into zbgg_bd (id, ggbh, bjbh, bdbh, bdbm, fbnr, gm, jzmj, zbje, jnje, bzjjsrq, jhkgrq, jhjgrq, state, sfzf,
                      operater, loginid, loginname, createdate, createuser)
-select 'BD-' || t || '-' || k, 'GG-' || t || '-' || k, 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), '0' || k,
+select 'BD-' || t || '-' || k, 'GG-' || t || '-' || k, 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), gcdm || '0' || k || fsdm,
        case when k = 1 then gg || to_char(localtimestamp, 'YYYYMM') || '-00' || n || '-01' else '' end,
        xmmc || '第' || k || '标段', '第' || k || '标段', 1500 * k, 300 * n + 100 * k, 20000, localtimestamp(0) + interval '5 days',
        localtimestamp(0) + interval '30 days', localtimestamp(0) + interval '300 days', case when k = 1 then '1' else '0' end, '0',
@@ -282,16 +283,16 @@ insert into backhistory (id, messageid, nodecode, backuser, backdatetime, questi
   ('BH1', 'MSG-YQ-2', '1', 'admin', localtimestamp(0) - interval '10 days', '一般', '投标人资格条件表述不清', '已按要求修改'),
   ('BH2', 'MSG-JZ-2', '1', 'admin', localtimestamp(0) - interval '8 days', '严重', '报名时间少于规定天数', '');
 insert into rollbacklog (id, messageid, nodecode, bjbh, ggbh, bdbh, xmmc, reason, operater, createdate) values
-  ('RB1', 'MSG-YQ-2', '2', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', 'GG-YQ-2', '02', '滨江路市政道路改造工程', '资料不全退回', 'admin', localtimestamp(0) - interval '10 days'),
-  ('RB2', 'MSG-JZ-2', '2', 'KSS' || to_char(localtimestamp, 'YYYY') || '0004', 'GG-JZ-2', '02', '城北社区服务中心工程', '报名时间不足', 'admin', localtimestamp(0) - interval '8 days');
+  ('RB1', 'MSG-YQ-2', '2', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', 'GG-YQ-2', 'S02Y', '滨江路市政道路改造工程', '资料不全退回', 'admin', localtimestamp(0) - interval '10 days'),
+  ('RB2', 'MSG-JZ-2', '2', 'KSS' || to_char(localtimestamp, 'YYYY') || '0004', 'GG-JZ-2', 'F02J', '城北社区服务中心工程', '报名时间不足', 'admin', localtimestamp(0) - interval '8 days');
 
 -- registrations 报名, bid opening, award ----------------------------------------------------------------
 -- on each audited lot: QY001 wins, QY002 passes the check and loses, QY003 has not passed the check
 insert into tbbm (id, ggbh, bdbh, xmmc, zbrmc, state_zgsc, state_rwfs, state_zbjg, createdate)
-select 'TB-' || t, 'GG-' || t || '-1', '01', xmmc, sqlxdw, '1', '1', '1', localtimestamp(0) - interval '20 days' from st;
+select 'TB-' || t, 'GG-' || t || '-1', gcdm || '01' || fsdm, xmmc, sqlxdw, '1', '1', '1', localtimestamp(0) - interval '20 days' from st;
 insert into tbbm_list (id, ggbh, bmbh, bdbh, qybh, qymc, qyzz, qyzzdj, xmjlbh, xmjlxm, xmjlzzdj, bmsj, state_zgsc, state_rwfs,
                        state_zbjg, bj, pbpm, createdate)
-select 'TL-' || t || '-' || q.i, 'GG-' || t || '-1', 'BM' || to_char(localtimestamp, 'YYYYMMDD') || lpad((n * 10 + q.i)::text, 4, '0'), '01', q.qybh, q.qymc,
+select 'TL-' || t || '-' || q.i, 'GG-' || t || '-1', 'BM' || to_char(localtimestamp, 'YYYYMMDD') || lpad((n * 10 + q.i)::text, 4, '0'), gcdm || '01' || fsdm, q.qybh, q.qymc,
        q.qyzz, q.dj, q.xmjlbh, q.xmjlxm, q.dj, localtimestamp(0) - interval '20 days', q.zgsc, q.zgsc, q.zbjg,
        (300 * n + 100 - q.i * 5)::text, q.i::text, localtimestamp(0) - interval '20 days'
 from st cross join (values
@@ -301,17 +302,17 @@ from st cross join (values
 ) q(i, qybh, qymc, qyzz, dj, xmjlbh, xmjlxm, zgsc, zbjg);
 
 insert into zbwj (id, ggbh, bdbh, bjbh, xmmc, wjmc, kbs, kbrq, kbsj, state, operater, loginid, loginname, createdate, createname, lastupdatedatetime)
-select 'ZW-' || t, 'GG-' || t || '-1', '01', 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), xmmc,
+select 'ZW-' || t, 'GG-' || t || '-1', gcdm || '01' || fsdm, 'KSS' || to_char(localtimestamp, 'YYYY') || lpad(n::text, 4, '0'), xmmc,
        xmmc || '招标文件.doc', '第' || (n % 3 + 1) || '开标室', date_trunc('day', localtimestamp) - (n * 3) * interval '1 day',
        '09:30', '1', 'agent', 'agent', '张代理', localtimestamp(0) - interval '25 days', '张代理', localtimestamp(0) - interval '25 days'
 from st;
 -- a scheduled opening still ahead
 insert into zbwj (id, ggbh, bdbh, bjbh, xmmc, kbs, kbrq, kbsj, state, createdate, lastupdatedatetime)
-values ('ZW-GK-2', 'GG-GK-2', '02', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', '第一中学教学楼改建工程', '第一开标室',
+values ('ZW-GK-2', 'GG-GK-2', 'F02G', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', '第一中学教学楼改建工程', '第一开标室',
         date_trunc('day', localtimestamp) + interval '10 days', '14:30', '0', localtimestamp(0), localtimestamp(0));
 
 insert into zbgs (id, ggbh, bdbh, gsmc, jsdw, xmmc, zbr, xmjl, zbj, zbfs, dljg, gsrq, gskssj, gsjssj, qybh, state, createdate)
-select 'GS-' || t, 'GG-' || t || '-1', '01', xmmc || '中标候选人公示', sqlxdw, xmmc, '宏达建设集团有限公司', '杨建国',
+select 'GS-' || t, 'GG-' || t || '-1', gcdm || '01' || fsdm, xmmc || '中标候选人公示', sqlxdw, xmmc, '宏达建设集团有限公司', '杨建国',
        (300 * n + 95) * 10000, childfbfs, '华信招标代理有限公司', localtimestamp(0) - (n * 2) * interval '1 day',
        localtimestamp(0) - (n * 2) * interval '1 day', localtimestamp(0) - (n * 2 - 3) * interval '1 day', 'QY001', '1',
        localtimestamp(0) - (n * 2) * interval '1 day'
@@ -320,12 +321,12 @@ from st;
 -- files: a registration attachment and the bid documents of lot GK-01
 insert into uploadfile (id, bjbh, ggbh, bdbh, wjmc, wjdz, filetype, createdatatime, createuser) values
   ('UF1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', '', '', '立项批复.pdf', '/files/bj/立项批复.pdf', 'bj', localtimestamp(0), 'agent'),
-  ('UF2', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', 'GG-GK-1', '01', '招标文件.doc', '/files/zbwj/招标文件.doc', 'tbwj', localtimestamp(0), 'agent');
+  ('UF2', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', 'GG-GK-1', 'F01G', '招标文件.doc', '/files/zbwj/招标文件.doc', 'tbwj', localtimestamp(0), 'agent');
 
 -- pre-qualification files: GK lot audited, WS lot uploaded and waiting; the others not uploaded
 insert into yswj (id, ggbh, bdbh, wjmc, wjjs, wjdz, state, operater, loginid, loginname, createdate) values
-  ('GG-GK-101', 'GG-GK-1', '01', '资格预审文件.doc', '资格预审文件', '/files/yswj/gk01.doc', '1', 'agent', 'agent', '张代理', localtimestamp(0) - interval '18 days'),
-  ('GG-WS-101', 'GG-WS-1', '01', '资格审查文件.doc', '资格审查文件', '/files/yswj/ws01.doc', '0', 'agent', 'agent', '张代理', localtimestamp(0) - interval '16 days');
+  ('GG-GK-1F01G', 'GG-GK-1', 'F01G', '资格预审文件.doc', '资格预审文件', '/files/yswj/gk01.doc', '1', 'agent', 'agent', '张代理', localtimestamp(0) - interval '18 days'),
+  ('GG-WS-1Z01G', 'GG-WS-1', 'Z01G', '资格审查文件.doc', '资格审查文件', '/files/yswj/ws01.doc', '0', 'agent', 'agent', '张代理', localtimestamp(0) - interval '16 days');
 
 -- competitive contracting: opener accounts (password 123123 = 'Qpf0SxOVUjUkWy') and registered bid files
 insert into jzxfbmmgl (id, yhlx, yhbh, yhxm, sfzhm, yddh, dwbh, szdw, dwdh, szmm, blrq, state, operater, loginid, loginname, createdate) values
@@ -333,16 +334,16 @@ insert into jzxfbmmgl (id, yhlx, yhbh, yhxm, sfzhm, yddh, dwbh, szdw, dwdh, szmm
   ('JM2', 'Z', 'Z' || to_char(localtimestamp, 'YYYYMMDD') || '001', '王监督', '340100197606060066', '13900000002', 'ZBB', '建设工程招标投标管理办公室', '0551-6000000', 'Qpf0SxOVUjUkWy', localtimestamp(0), '1', 'admin', 'admin', '系统管理员', localtimestamp(0)),
   ('JM3', 'F', 'F' || to_char(localtimestamp, 'YYYYMMDD') || '002', '赵新', '340100199007070077', '13900000003', 'DL002', '建业工程咨询有限公司', '0551-6000002', 'Qpf0SxOVUjUkWy', localtimestamp(0), '0', 'admin', 'admin', '系统管理员', localtimestamp(0));
 insert into jzsfbyswj (id, ggbh, bdbh, bjbh, qybh, qymc, scqwjmc, scsj, state, operater, loginid, loginname, createdate) values
-  ('JY1', 'GG-TF-1', '01', 'KSS' || to_char(localtimestamp, 'YYYY') || '0005', 'QY001', '宏达建设集团有限公司', '投标文件.zip', localtimestamp(0) - interval '12 days', '1', 'agent', 'agent', '张代理', localtimestamp(0)),
-  ('JY2', 'GG-TF-1', '01', 'KSS' || to_char(localtimestamp, 'YYYY') || '0005', 'QY002', '远航建筑工程有限公司', '投标文件.zip', localtimestamp(0) - interval '12 days', '0', 'agent', 'agent', '张代理', localtimestamp(0));
+  ('JY1', 'GG-TF-1', 'Q01T', 'KSS' || to_char(localtimestamp, 'YYYY') || '0005', 'QY001', '宏达建设集团有限公司', '投标文件.zip', localtimestamp(0) - interval '12 days', '1', 'agent', 'agent', '张代理', localtimestamp(0)),
+  ('JY2', 'GG-TF-1', 'Q01T', 'KSS' || to_char(localtimestamp, 'YYYY') || '0005', 'QY002', '远航建筑工程有限公司', '投标文件.zip', localtimestamp(0) - interval '12 days', '0', 'agent', 'agent', '张代理', localtimestamp(0));
 
 -- migrant-wage deposits: GK winner held, YQ winner refunded
 insert into mggz (id, ggbh, bdbh, qybh, qymc, xmmc, xmjlbh, xmjlxm, zbj, jnje, mggzbzj, lybzj, shr, shdate, shstatus, createuser, createdate)
-select 'MG-' || t, 'GG-' || t || '-1', '01', 'QY001', '宏达建设集团有限公司', xmmc, 'XMJL001', '杨建国', (300 * n + 95) * 10000,
+select 'MG-' || t, 'GG-' || t || '-1', gcdm || '01' || fsdm, 'QY001', '宏达建设集团有限公司', xmmc, 'XMJL001', '杨建国', (300 * n + 95) * 10000,
        20000, 80, 50, '系统管理员', localtimestamp(0) - interval '3 days', '1', 'admin', localtimestamp(0) - interval '3 days'
 from st where t in ('GK', 'YQ');
 insert into mggz_list (id, ggbh, bdbh, qybh, qymc, xmmc, zbj, mggzbzj, lybzj, mggzdate, lydate)
-select 'ML-' || t, 'GG-' || t || '-1', '01', 'QY001', '宏达建设集团有限公司', xmmc, (300 * n + 95) * 10000, 80, 50,
+select 'ML-' || t, 'GG-' || t || '-1', gcdm || '01' || fsdm, 'QY001', '宏达建设集团有限公司', xmmc, (300 * n + 95) * 10000, 80, 50,
        localtimestamp(0) - interval '3 days', localtimestamp(0) - interval '3 days'
 from st where t in ('GK', 'YQ');
 insert into mggz_listback (id, ggbh, bdbh, qybh, qymc, xmmc, zbj, mggzbzj, mggzdate)
@@ -352,34 +353,34 @@ select id, ggbh, bdbh, qybh, qymc, xmmc, zbj, lybzj, localtimestamp(0) - interva
 
 -- bid bonds, penalties, locks, direct contracting, expert fees --------------------------------------
 insert into jnbzj (id, ggbh, bdbh, xmmc, qymc, qybh, jsdw, jnje, bzj, jnsj, state, createdate, operater) values
-  ('JN1', 'GG-GK-1', '01', '第一中学教学楼改建工程', '宏达建设集团有限公司', 'QY001', '市第一中学', '20000', '20000', localtimestamp(0) - interval '22 days', '1', localtimestamp(0), 'admin'),
-  ('JN2', 'GG-GK-1', '01', '第一中学教学楼改建工程', '远航建筑工程有限公司', 'QY002', '市第一中学', '20000', '20000', localtimestamp(0) - interval '22 days', '0', localtimestamp(0), 'admin');
+  ('JN1', 'GG-GK-1', 'F01G', '第一中学教学楼改建工程', '宏达建设集团有限公司', 'QY001', '市第一中学', '20000', '20000', localtimestamp(0) - interval '22 days', '1', localtimestamp(0), 'admin'),
+  ('JN2', 'GG-GK-1', 'F01G', '第一中学教学楼改建工程', '远航建筑工程有限公司', 'QY002', '市第一中学', '20000', '20000', localtimestamp(0) - interval '22 days', '0', localtimestamp(0), 'admin');
 insert into ndbzj (id, qymc, qybh, jnje, jnsj, yxq, state, createdate) values
   ('ND1', '宏达建设集团有限公司', 'QY001', '100000', localtimestamp(0) - interval '100 days', localtimestamp(0) + interval '265 days', '1', localtimestamp(0));
 insert into qyjbzh (id, qymc, qybh, khh, zh, bzjstate, createtime) values
   ('JB1', '宏达建设集团有限公司', 'QY001', '农业银行城南支行', '6228000000000003', '1', localtimestamp(0)),
   ('JB2', '远航建筑工程有限公司', 'QY002', '中国银行城东支行', '6217000000000004', '1', localtimestamp(0));
 insert into cfsp (id, ggbh, bdbh, xmmc, jsdw, jsgm, htjk, qybh, cbdw, rybh, xmfzr, zyjb, wfjbqk, jbr, jbsj, cjr, cjsj) values
-  ('CF1', 'GG-GK-1', '01', '第一中学教学楼改建工程', '市第一中学', '第1标段', '395万元', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国', '一级', '项目负责人未到岗', '经办人1', to_char(localtimestamp, 'YYYY-MM-DD'), 'admin', to_char(localtimestamp, 'YYYY-MM-DD')),
-  ('CF2', 'GG-YQ-1', '01', '滨江路市政道路改造工程', '市城市建设投资公司', '第1标段', '995万元', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国', '一级', '擅自更换项目负责人', '经办人2', to_char(localtimestamp, 'YYYY-MM-DD'), 'admin', to_char(localtimestamp, 'YYYY-MM-DD'));
+  ('CF1', 'GG-GK-1', 'F01G', '第一中学教学楼改建工程', '市第一中学', '第1标段', '395万元', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国', '一级', '项目负责人未到岗', '经办人1', to_char(localtimestamp, 'YYYY-MM-DD'), 'admin', to_char(localtimestamp, 'YYYY-MM-DD')),
+  ('CF2', 'GG-YQ-1', 'S01Y', '滨江路市政道路改造工程', '市城市建设投资公司', '第1标段', '995万元', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国', '一级', '擅自更换项目负责人', '经办人2', to_char(localtimestamp, 'YYYY-MM-DD'), 'admin', to_char(localtimestamp, 'YYYY-MM-DD'));
 insert into lock_xmjl (id, qybh, rybh, ryxm, sfzh, ggbh, bdbh, sdyy, sdsj, state, operater, createdate) values
-  ('LK1', 'QY001', 'XMJL001', '杨建国', '340100197001010011', 'GG-GK-1', '01', '中标锁定', localtimestamp(0) - interval '3 days', '1', 'admin', localtimestamp(0));
+  ('LK1', 'QY001', 'XMJL001', '杨建国', '340100197001010011', 'GG-GK-1', 'F01G', '中标锁定', localtimestamp(0) - interval '3 days', '1', 'admin', localtimestamp(0));
 insert into bdzf (id, ggbh, bdbh, zfyy, zfr, zfrq, state) values
-  ('ZF1', 'GG-GK-2', '02', '投标人不足三家', 'admin', localtimestamp(0) - interval '2 days', '1');
+  ('ZF1', 'GG-GK-2', 'F02G', '投标人不足三家', 'admin', localtimestamp(0) - interval '2 days', '1');
 insert into transfer_zjfb_cause (id, ggbh, bdbh, bjbh, cause, createdate, createuser) values
-  ('TZ1', 'GG-TS-1', '01', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', '抢险救灾工程', localtimestamp(0) - interval '6 days', 'admin');
+  ('TZ1', 'GG-TS-1', 'S01S', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', '抢险救灾工程', localtimestamp(0) - interval '6 days', 'admin');
 insert into zjfb (id, ggbh, bjbh, bdbh, xmmc, fbrmc, cbrmc, xmjlxm, gcdd, zbj, zbrq, shrq, state, operater, createdate) values
-  ('ZJ1', 'GG-TS-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', '01', '城南污水泵站应急抢修工程', '区水务局', '恒基市政工程有限公司', '林涛', '城南区泵站路1号', 1850000, localtimestamp(0) - interval '6 days', localtimestamp(0) - interval '4 days', '1', 'admin', localtimestamp(0)),
-  ('ZJ2', '', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', '03', '滨江路市政道路改造工程(监理)', '市城市建设投资公司', '建业工程咨询有限公司', '赵刚', '城南区滨江路', 320000, localtimestamp(0) - interval '9 days', localtimestamp(0) - interval '7 days', '1', 'admin', localtimestamp(0));
+  ('ZJ1', 'GG-TS-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', 'S01S', '城南污水泵站应急抢修工程', '区水务局', '恒基市政工程有限公司', '林涛', '城南区泵站路1号', 1850000, localtimestamp(0) - interval '6 days', localtimestamp(0) - interval '4 days', '1', 'admin', localtimestamp(0)),
+  ('ZJ2', '', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', 'S03Y', '滨江路市政道路改造工程(监理)', '市城市建设投资公司', '建业工程咨询有限公司', '赵刚', '城南区滨江路', 320000, localtimestamp(0) - interval '9 days', localtimestamp(0) - interval '7 days', '1', 'admin', localtimestamp(0));
 insert into zjcqzb (id, zbggbh, bdbh, xm, dh, dw, zjzh, zjkhh, zjfy, dljg, dljgbh, zj_state, dljg_state, state, ffsj) values
-  ('ZC1', 'GG-GK-1', '01', '评审专家甲', '13700000001', '市设计院', '6222000000009001', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days'),
-  ('ZC2', 'GG-GK-1', '01', '评审专家乙', '13700000002', '市建工学院', '6222000000009002', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days');
+  ('ZC1', 'GG-GK-1', 'F01G', '评审专家甲', '13700000001', '市设计院', '6222000000009001', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days'),
+  ('ZC2', 'GG-GK-1', 'F01G', '评审专家乙', '13700000002', '市建工学院', '6222000000009002', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days');
 insert into wszb_dwinfo (id, ggbh, bdbh, dwid, sfwx, zgsc, rwfs, zbjg, zf) values
-  ('WD1', 'GG-WS-1', '01', 'QY001', '0', '1', '1', '1', '0');
+  ('WD1', 'GG-WS-1', 'Z01G', 'QY001', '0', '1', '1', '1', '0');
 insert into htba (id, ggbh, bdbh, htbh, qydw, qyze, state, createdate) values
-  ('HT1', 'GG-GK-1', '01', 'HT-' || to_char(localtimestamp, 'YYYY') || '-001', '宏达建设集团有限公司', 3950000, '1', localtimestamp(0));
+  ('HT1', 'GG-GK-1', 'F01G', 'HT-' || to_char(localtimestamp, 'YYYY') || '-001', '宏达建设集团有限公司', 3950000, '1', localtimestamp(0));
 insert into dltz (id, qybh, createuser, createtime, state) values ('DT1', 'DL001', 'admin', localtimestamp(0), '1');
 insert into log (id, mkmc, bjbh, xmmc, bdbh, opera, bz, loginid, loginname, createdate) values
-  ('LG1', '招标公告', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', '第一中学教学楼改建工程', '01', '复审通过', '', 'admin', '系统管理员', localtimestamp(0) - interval '25 days');
+  ('LG1', '招标公告', 'KSS' || to_char(localtimestamp, 'YYYY') || '0001', '第一中学教学楼改建工程', 'F01G', '复审通过', '', 'admin', '系统管理员', localtimestamp(0) - interval '25 days');
 
 drop table st;

@@ -125,7 +125,7 @@ namespace NORTAVEL.Tests
             Assert.Equal(LZDataAction.View, form.Editor.Action);
             Assert.Equal("MSG-GK-1", CommonSrv.ExecuteScalarStr("select messageid from zbgg where id = '" + form.PK + "'"));
             Assert.Equal(CommonSrv.ExecuteScalarStr("select xmmc from zbgg where id = 'GG-GK-1'"), Item<Control>(form.Editor, "ucXmmc").Text);
-            Assert.Equal(new[] { "01" }, form.Editor.BDlist.Select(b => b.Bdbh).ToArray());
+            Assert.Equal(new[] { "F01G" }, form.Editor.BDlist.Select(b => b.Bdbh).ToArray());
             Assert.Equal("1", form.Editor.State);
             form.Close();
         }
@@ -251,7 +251,7 @@ namespace NORTAVEL.Tests
                 Assert.StartsWith("GK", ggbh);
                 Assert.Equal(ggbh, CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
                 Assert.Equal("WFT04", CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + id + "-1'"));
-                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where id = '" + id + "02'"));
+                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where id = '" + id + "F02G'"));
                 edit.Close();
                 form.Close();
             }
@@ -284,7 +284,7 @@ namespace NORTAVEL.Tests
             Pair[] p = { new Pair("@id", id), new Pair("@kind", kind) };
             CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1'))).* from zbgg z where id = 'GG-' || @kind || '-2'", p);
             CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-' || @kind || '-2'", p);
-            CommonSrv.ExecuteNonQuery("insert into tbbm_list (id, ggbh, bdbh, qybh, qymc, xmjlbh, xmjlxm) select @id::text, @id::text, '02', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国' where @kind = 'YQ'", p);
+            CommonSrv.ExecuteNonQuery("insert into tbbm_list (id, ggbh, bdbh, qybh, qymc, xmjlbh, xmjlxm) select @id::text, @id::text, 'S02Y', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国' where @kind = 'YQ'", p);
             // 资格后审公告的开标时间和开标室在招标文件表中（复审时必填）
             CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, kbs, kbrq, kbsj) select @id::text, @id::text, bdbh, '第一开标室', current_date + 10, '09:30' from zbgg_bd where id = @id || '-1' and @kind = 'WS'", p);
             CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, (select templateid from messages where id = 'MSG-' || @kind || '-2'), 'agent'), wf_commit(@id, '1', 'agent'), wf_commit(@id, '2', 'fzx')", p);
@@ -453,7 +453,7 @@ namespace NORTAVEL.Tests
                 typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dialog.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "确定"), new object[] { EventArgs.Empty });
                 Assert.True(dialog.isSave);
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
-                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from yswj where id = '" + id + "02' and wjdz <> ''"));
+                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from yswj where id = '" + id + "F02G' and wjdz <> ''"));
                 dialog.Close();
                 form.Close();
             }

@@ -236,7 +236,7 @@ namespace NORTAVEL.Tests
                 Assert.False(form.DoSaveCommand());
                 Assert.Contains("标段编号", form.Message);
 
-                Fill(form, "ucBdbh", "01");
+                Fill(form, "ucBdbh", "F01J");
                 Assert.True(form.DoSaveCommand(), form.Message);
                 Assert.Equal(Scalar("select bjbh from zbgg where id = @id", "GG-JZ-1"), Scalar("select bjbh from jzsfbyswj where id = @id", id));
                 Assert.True(form.Audit(), form.Message);

@@ -102,13 +102,13 @@ namespace NORTAVEL.Tests
 
         private static string Zbwj(string column, string ggbh)
         {
-            return CommonSrv.ExecuteScalarStr("select " + column + " from zbwj where ggbh = '" + ggbh + "' and bdbh = '02'");
+            return CommonSrv.ExecuteScalarStr("select " + column + " from zbwj where ggbh = '" + ggbh + "' and bdbh = 'Z02G'");
         }
 
         [Fact]
         public void ANewBidDocumentWithItsFileGoesThroughBothAuditsSignedByEachStep()
         {
-            // 资格后审公告 GG-WS-2 的标段 02 还没有招标文件，为它发起招标文件流程
+            // 资格后审公告 GG-WS-2 的标段 Z02G 还没有招标文件，为它发起招标文件流程
             FBBLL.CreateFlow("BD-WS-2", FBBLL.GetWorkFlowTemplateId("14"), "admin");
             string root = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ztb-files-" + Guid.NewGuid().ToString("N"));
             System.Reflection.FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
@@ -163,7 +163,7 @@ namespace NORTAVEL.Tests
             try
             {
                 Assert.Equal(LZDataAction.Add, ((Base.Forms.UCEditBase)form.FirstEdit).Action);
-                Assert.Equal("02", form.Controls.Find("ucBdbh", true)[0].Text);
+                Assert.Equal("Z02G", form.Controls.Find("ucBdbh", true)[0].Text);
                 Assert.Equal("人民医院门诊楼装修工程第2标段", form.Controls.Find("ucFbnr", true)[0].Text);
             }
             finally
