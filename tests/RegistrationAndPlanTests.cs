@@ -203,6 +203,27 @@ namespace NORTAVEL.Tests
         }
 
         [Fact]
+        public void ANewLotIsNumberedByItsCategoryAndMethodAndASeededLotOpensForEditing()
+        {
+            // 新标段：标段类别（工程类别）代码 + 两位序号 + 实际发包方式代码，如房屋建筑、公开招标的第 4 个标段为 F04G
+            ZBTB.Froms.FormEditFBFA_List lot = new ZBTB.Froms.FormEditFBFA_List(new DMNFBFA_List { Bjbh = "KSS" + DateTime.Now.Year + "0001", Bdbh = "", State = "0" });
+            lot.OnAction = LZDataAction.Add;
+            lot.Count = 3;
+            lot.Show();
+            Item<UCDataComboBox>(lot, "ucBdlb").SelectedIndex = 1;
+            Item<UCDataComboBox>(lot, "ucSjfbfs").SelectedIndex = 1;
+            Assert.Equal("F04G", lot.Controls.Find("ucBdbh", true).Last().Text);
+            lot.Close();
+
+            // 已有的标段在修改中打开，序号取自标段编号
+            lot = new ZBTB.Froms.FormEditFBFA_List((DMNFBFA_List)CommonSrv.LoadEntity(new DMNFBFA_List { Id = "FL-GK-2" }));
+            lot.OnAction = LZDataAction.Edit;
+            lot.Show();
+            Assert.Equal(2, Item<UCEditFBFAList>(lot, "ucEditFBFAList1").Count);
+            lot.Close();
+        }
+
+        [Fact]
         public void PlanPassesItsReviewStepAndItsConfirmationStep()
         {
             string bjbh = "T-" + suffix, plan = "FBFA-" + suffix, gg = "GG-" + suffix, message = "MSG-" + suffix;
