@@ -130,7 +130,7 @@ namespace NORTAVEL.Tests
             }
         }
 
-        private class PlanList : FBFAAllCommand
+        private class PlanList : FBFAWshCommand
         {
             public DockContent Form
             {
@@ -138,7 +138,7 @@ namespace NORTAVEL.Tests
             }
         }
 
-        private class RegistrationList : BJAllCommand
+        private class RegistrationList : BJWshCommand
         {
             public DockContent Form
             {
@@ -146,12 +146,13 @@ namespace NORTAVEL.Tests
             }
         }
 
-        /// <summary>在列表中选中报建编号为 bjbh 的行，执行删除命令并确认</summary>
+        /// <summary>在未审列表（只列 state 0）中选中报建编号为 bjbh 的行，执行删除命令并确认</summary>
         private static void DeleteSelected(DockContent list, string grid, string bjbh, AbstractCommand command)
         {
             ((FormDoc)list).ShowDoc();
             ((FormDoc)list).InitData();
             DataGridView rows = Item<DataGridView>(list, grid);
+            Assert.All(((DataTable)rows.DataSource).Rows.Cast<DataRow>(), r => Assert.Equal("0", r["state"].ToString()));
             rows.CurrentCell = rows.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["bjbh"].ToString() == bjbh)
                 .Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             command.Owner = list;
@@ -202,6 +203,27 @@ namespace NORTAVEL.Tests
         }
 
         [Fact]
+        public void ANewLotIsNumberedByItsCategoryAndMethodAndASeededLotOpensForEditing()
+        {
+            // 新标段：标段类别（工程类别）代码 + 两位序号 + 实际发包方式代码，如房屋建筑、公开招标的第 4 个标段为 F04G
+            ZBTB.Froms.FormEditFBFA_List lot = new ZBTB.Froms.FormEditFBFA_List(new DMNFBFA_List { Bjbh = "KSS" + DateTime.Now.Year + "0001", Bdbh = "", State = "0" });
+            lot.OnAction = LZDataAction.Add;
+            lot.Count = 3;
+            lot.Show();
+            Item<UCDataComboBox>(lot, "ucBdlb").SelectedIndex = 1;
+            Item<UCDataComboBox>(lot, "ucSjfbfs").SelectedIndex = 1;
+            Assert.Equal("F04G", lot.Controls.Find("ucBdbh", true).Last().Text);
+            lot.Close();
+
+            // 已有的标段在修改中打开，序号取自标段编号
+            lot = new ZBTB.Froms.FormEditFBFA_List((DMNFBFA_List)CommonSrv.LoadEntity(new DMNFBFA_List { Id = "FL-GK-2" }));
+            lot.OnAction = LZDataAction.Edit;
+            lot.Show();
+            Assert.Equal(2, Item<UCEditFBFAList>(lot, "ucEditFBFAList1").Count);
+            lot.Close();
+        }
+
+        [Fact]
         public void PlanPassesItsReviewStepAndItsConfirmationStep()
         {
             string bjbh = "T-" + suffix, plan = "FBFA-" + suffix, gg = "GG-" + suffix, message = "MSG-" + suffix;
@@ -221,6 +243,7 @@ namespace NORTAVEL.Tests
                 Assert.Equal("1", CommonSrv.ExecuteScalarStr("select state from fbfa where id = '" + plan + "'"));
                 Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + plan + "'"));
                 review.Close();
+                ZBGGBLL.DeleteMessage(plan);    // 已审的方案没有发包方案流程，如种子数据的方案
 
                 // 发包方案确认（资格后审公告流程的第 5 步）：按公告的流程消息打开公告的发包方案
                 CommonSrv.ExecuteNonQuery("insert into zbgg (id, messageid, bjbh) values (@gg, @message, @bjbh)", p);
@@ -234,6 +257,7 @@ namespace NORTAVEL.Tests
                 Assert.True(confirm.Controls.Find("btnEditBD", true)[0].Enabled);
                 AnnouncementTests.Click(confirm, "提交");
                 Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + message + "'"));
+                Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from messages where id = '" + plan + "'"));
                 confirm.Close();
             }
             finally
