@@ -362,6 +362,9 @@ namespace NORTAVEL.Tests
                 editor.Tbbm_list.Add(new JALNENIA.DMN.DMNTBBM_List { Id = CommonSrv.GetID(), Qybh = "QY001", Qymc = "被邀请企业", Xmjlxm = "\\" });
                 editor.Tbbm_list.Add(new JALNENIA.DMN.DMNTBBM_List { Id = CommonSrv.GetID(), Qybh = "QY002", Qymc = "被邀请企业二", Xmjlxm = "\\" });
                 Assert.True(edit.DoSaveCommand(), edit.Message);
+                // 修改 an invited company (UCEditYQZB.button2_Click): the dialog reloads it from the (locked) company register
+                using (NORTAVEL.ZBTB.Froms.FormTbbm_List invited = new NORTAVEL.ZBTB.Froms.FormTbbm_List(editor.Tbbm_list[0]))
+                    Assert.Equal("宏达建设集团有限公司", invited.GetTbbmList().Qymc);
                 id = edit.PK;
                 Assert.Equal("邀请招标|" + messageId, CommonSrv.ExecuteScalarStr("select childfbfs || '|' || messageid from zbgg where id = '" + id + "'"));
                 Assert.Equal("被邀请企业|01,被邀请企业二|01", CommonSrv.ExecuteScalarStr("select string_agg(qymc || '|' || bdbh, ',' order by qybh) from tbbm_list where ggbh = '" + id + "'"));
