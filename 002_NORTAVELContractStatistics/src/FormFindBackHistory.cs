@@ -58,7 +58,7 @@ namespace NORTAVEL.ContractStatistics
             this.ucFindBackHistory1.FindName = "v_backhistory_list";
             this.ucFindBackHistory1.Location = new System.Drawing.Point(3, 3);
             this.ucFindBackHistory1.Name = "ucFindBackHistory1";
-            this.ucFindBackHistory1.Size = new System.Drawing.Size(767, 105);
+            this.ucFindBackHistory1.Size = new System.Drawing.Size(870, 105);
             this.ucFindBackHistory1.TabIndex = 0;
             // 
             // FormFindBackHistory
