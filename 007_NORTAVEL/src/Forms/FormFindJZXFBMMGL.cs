@@ -42,6 +42,7 @@ namespace NORTAVEL.Forms
         /// </summary>
         public override void InitData()
         {
+            ucFindJZXFBMMGL1.InitData();
             ucFindJZXFBMMGL1.DoSearch();
         }
 

@@ -420,8 +420,8 @@ namespace NORTAVEL.Forms.Controls
 
             if (this.rdoAll.Checked)
             {
-                // The radio buttons pick the view to search; rdoNo starts checked, so the default
-                // search uses v_jzxfb_yes.
+                // The radio buttons pick the view to search; InitData checks the one of the list
+                // command's State filter.
                 FindName = "v_jzxfb_all2";
                
             }
@@ -461,9 +461,13 @@ namespace NORTAVEL.Forms.Controls
         }
 
 
+        /// <summary>列表命令的 State 条件（未审 0、已审 1，没有为所有）选中对应的单选按钮</summary>
         public override void InitData()
         {
-
+            FindEntity state = base.GetData().Find(w => w.Name == "State");
+            rdoNo.Checked = state != null && state.Value == "0";
+            rdoYes.Checked = state != null && state.Value == "1";
+            rdoAll.Checked = state == null;
         }
 
 
