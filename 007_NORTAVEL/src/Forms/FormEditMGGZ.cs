@@ -66,6 +66,11 @@ namespace NORTAVEL.Forms
                     // If the edit control returns something other than MGGZ, mg is null and the
                     // property reads throw into the outer catch.
                     MGGZ mg = vData as MGGZ;
+                    if (mg.Mggzbzj > 80)
+                    {
+                        MessageBox.Show("民工工资保证金过高！保存失败！");
+                        return false;
+                    }
                     if (BaseBLL.Save(mg))
                     {
                         MGGZList mgl = new MGGZList();
@@ -82,13 +87,6 @@ namespace NORTAVEL.Forms
                         mgl.Zbj = mg.Zbj;
                         mgl.Ggbh = mg.Ggbh;
                         mgl.Bdbh = mg.Bdbh;
-                        // The 80 limit is checked only after mggz has already been saved, so a
-                        // rejected value still leaves the mggz row written without its list row.
-                        if (mgl.Mggzbzj > 80)
-                        {
-                            MessageBox.Show("民工工资保证金过高！保存失败！");
-                            return false;
-                        }
                         // 新登记的保证金发起其审核流程，流程编号即保证金编号
                         FBBLL.CreateFlow(mg.Id, FBBLL.GetWorkFlowTemplateId("17"), RightInfo.UserId);
                         // A failed insert of the list row (for example, a duplicate Id) falls back
@@ -138,6 +136,11 @@ namespace NORTAVEL.Forms
                 try
                 {
                     MGGZ mg = vData as MGGZ;
+                    if (mg.Mggzbzj > 80)
+                    {
+                        MessageBox.Show("民工工资保证金过高！保存失败！");
+                        return false;
+                    }
                     if (BaseBLL.Update(mg))
                     {
                         MGGZList mgl = new MGGZList();
@@ -152,11 +155,6 @@ namespace NORTAVEL.Forms
                         mgl.Zbj = mg.Zbj;
                         mgl.Ggbh = mg.Ggbh;
                         mgl.Bdbh = mg.Bdbh;
-                        if (mgl.Mggzbzj > 80)
-                        {
-                            MessageBox.Show("民工工资保证金过高！保存失败！");
-                            return false;
-                        }
                         try
                         {
                             if (BaseBLL.Update(mgl))
