@@ -92,6 +92,13 @@ namespace NORTAVEL.Tests
             string id = form.FirstEdit.PK;
             try
             {
+                // 超过 80 的保证金被拒绝，什么也不写；改正后的保存登记它并发起流程
+                Fill(form, "ucMggzbzj", "95");
+                bool refused = true;
+                Assert.Equal(1, UiFrameworkTests.AnswerDialogs(() => refused = !form.DoSaveCommand()));
+                Assert.True(refused);
+                Assert.Equal("0", Scalar("select count(*) from mggz where id = @id", id));
+                Fill(form, "ucMggzbzj", "60");
                 Assert.True(form.DoSaveCommand(), form.Message);
                 Assert.Equal("QY001", Scalar("select qybh from mggz_list where id = @id", id));
                 Assert.Equal("FormEditMGGZ:R02", Scalar("select handleraddress from nodes where messageid = @id and status = 2", id));
@@ -150,6 +157,36 @@ namespace NORTAVEL.Tests
             Assert.Equal("v_mggz_backinfoly", list.UCFind.FindName);
             Assert.Equal("ML-GK", list.SelectedPK);
             list.Close();
+        }
+
+        private class AccountList : JZXFBMMGLAllCommand
+        {
+            /// <summary>运行列表命令，返回它打开的列表的 id 列</summary>
+            public static string[] Ids(JZXFBMMGLAllCommand command)
+            {
+                command.Run();
+                DataGridView grid = (DataGridView)m_instance.Controls.Find("dgResult", true)[0];
+                return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["id"].Value.ToString()).OrderBy(id => id).ToArray();
+            }
+
+            public static void Close()
+            {
+                m_instance.Close();
+            }
+        }
+
+        [Fact]
+        public void AccountListsOfTheApprovedAndTheUnapprovedListTheirOwnAccounts()
+        {
+            try
+            {
+                Assert.Equal(new[] { "JM1", "JM2" }, AccountList.Ids(new JZXFBMMGLYshCommand()));
+                Assert.Equal(new[] { "JM3" }, AccountList.Ids(new JZXFBMMGLWshCommand()));
+            }
+            finally
+            {
+                AccountList.Close();
+            }
         }
 
         [Fact]
