@@ -69,12 +69,14 @@ create function fun_allowretake(messageid text, nodecode text, userid text) retu
 $$;
 
 -- Workflow steps for the workflow forms (commit / send back / take back); each returns 1 when done, 0 otherwise.
--- Commit: the current node is done, the next one (by sort) becomes current; after the last node the message is finished.
+-- Commit: the current node, when the user holds its role (handleraddress 'window:role'), is done, the next one (by sort)
+-- becomes current; after the last node the message is finished.
 create function wf_commit(p_messageid text, p_nodecode text, p_userid text, p_opinion text default '') returns integer
 language plpgsql as $$
 declare cur nodes; nxt nodes;
 begin
-  select * into cur from nodes where messageid = p_messageid and code = p_nodecode and status = 2;
+  select * into cur from nodes where messageid = p_messageid and code = p_nodecode and status = 2
+    and split_part(handleraddress, ':', 2) in (select role_id from lz_user_role where user_id = p_userid);
   if not found then return 0; end if;
   update nodes set status = 1, handledby = p_userid, handledate = localtimestamp(3) where id = cur.id;
   select * into nxt from nodes where messageid = p_messageid and sort > cur.sort order by sort limit 1;

@@ -50,11 +50,11 @@ namespace NORTAVEL.Tests
             return FormToDo.ToDo(user).Rows.Cast<DataRow>().Any(r => r["messageid"].ToString() == message);
         }
 
-        private StepForm Open(string user)
+        private StepForm Open(string user, string nodeCode = null)
         {
             Base.RightManager.RightInfo.Data = new LoginInfo { UserId = user, UserName = user };
             StepForm form = new StepForm();
-            form.LoadFlowStep(message, message);
+            form.LoadFlowStep(message, message, nodeCode);
             return form;
         }
 
@@ -92,6 +92,18 @@ namespace NORTAVEL.Tests
             agent = Open("agent");
             Assert.False(agent.RetaKe());
             Assert.Equal("3", CurrentNode());
+        }
+
+        [Fact]
+        public void AStepIsPassedOnlyFromItsOwnRowAndByItsRole()
+        {
+            Assert.True(Open("agent").CommitFlowStep());
+            // 待办中步骤 1 的一行再打开（admin 也办步骤 2）：该步骤已办，不提交现在的步骤
+            Assert.False(Open("admin", "1").CommitFlowStep());
+            // 分中心审核（R03）不由初审 cs 提交
+            Assert.False(Open("cs").CommitFlowStep());
+            Assert.Equal("0", CommonSrv.ExecuteScalarStr("select wf_commit('" + message + "', '2', 'cs', '')"));
+            Assert.Equal("2", CurrentNode());
         }
 
         [Fact]

@@ -48,8 +48,8 @@ namespace NORTAVEL
                 new Pair[] { new Pair("@userid", userId) });
         }
 
-        /// <summary>以流程方式打开步骤窗体 formName（节点的 handlerAddress 中的类名），记录为 dataId</summary>
-        public static FormEditExBase OpenStep(string formName, string dataId, string messageId)
+        /// <summary>以流程方式打开步骤 nodeCode 的窗体 formName（节点的 handlerAddress 中的类名），记录为 dataId</summary>
+        public static FormEditExBase OpenStep(string formName, string dataId, string messageId, string nodeCode = null)
         {
             Type type = typeof(FormToDo).Assembly.GetTypes().First(t => t.Name == formName && typeof(FormEditExBase).IsAssignableFrom(t));
             FormEditExBase form = (FormEditExBase)Activator.CreateInstance(type);
@@ -58,7 +58,7 @@ namespace NORTAVEL
                 form.CurrentModule = new BaseRightInfo((string)toolbar.Attribute("module"), (string)toolbar.Attribute("modulename"), "1", "查看");
             form.InitData();
             form.ShowDoc();
-            form.LoadFlowStep(dataId, messageId);
+            form.LoadFlowStep(dataId, messageId, nodeCode);
             return form;
         }
 
@@ -68,7 +68,9 @@ namespace NORTAVEL
             {
                 FormToDo list = (FormToDo)Owner;
                 DataRowView row = (DataRowView)list.dgResult.CurrentRow.DataBoundItem;
-                OpenStep(row["formname"].ToString(), row["dataid"].ToString(), row["messageid"].ToString());
+                // 步骤窗体关闭后待办重新列出
+                OpenStep(row["formname"].ToString(), row["dataid"].ToString(), row["messageid"].ToString(), row["nodecode"].ToString())
+                    .FormClosed += delegate { if (!list.IsDisposed) list.InitData(); };
             }
         }
     }

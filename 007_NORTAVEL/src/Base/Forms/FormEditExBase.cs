@@ -29,6 +29,8 @@ namespace Base.Forms
         private bool editsInited;
         /// <summary>由待办打开时所办步骤的流程消息编号</summary>
         private string flowMessageId;
+        /// <summary>由待办打开时所办步骤的节点</summary>
+        private string flowNodeCode;
 
         public FormEditExBase()
         {
@@ -149,6 +151,8 @@ namespace Base.Forms
             {
                 InitLogicData(flowMessageId ?? GetWorkflowMsgId(id, pkBindMode));
                 AddFlowActions();
+                // 窗体只办打开它的步骤：该步骤已办或不由本人的角色办理时不能提交
+                btnCommit.Enabled = _wfData.NodeCode != null;
             }
             bool add = string.Equals(saction, OperateTypeDefiniens.Add, StringComparison.OrdinalIgnoreCase)
                 || (AutoAddMode && string.IsNullOrEmpty(id));
@@ -183,13 +187,13 @@ namespace Base.Forms
             return id;
         }
 
-        /// <summary>取流程数据：消息编号和当前节点</summary>
+        /// <summary>取流程数据：消息编号和本人的角色办理的当前节点（由待办打开时只取所办的步骤）</summary>
         protected virtual void InitLogicData(string messageId)
         {
             _wfData = new WorkFlowData();
             _wfData.MessageId = messageId;
-            System.Data.DataTable node = CommonSrv.ExecuteQuery("select code from Nodes where messageid = @messageid and status = 2",
-                new Pair[] { new Pair("@messageid", messageId) });
+            System.Data.DataTable node = CommonSrv.ExecuteQuery("select nodecode from v_wf_todo where messageid = @messageid and userid = @userid and nodecode = coalesce(@nodecode, nodecode)",
+                new Pair[] { new Pair("@messageid", messageId), new Pair("@userid", RightInfo.UserId), new Pair("@nodecode", flowNodeCode) });
             _wfData.NodeCode = node.Rows.Count > 0 ? node.Rows[0][0].ToString() : null;
             System.Data.DataTable message = CommonSrv.ExecuteQuery("select status from Messages where id = @messageid",
                 new Pair[] { new Pair("@messageid", messageId) });
@@ -498,11 +502,12 @@ namespace Base.Forms
             return done;
         }
 
-        /// <summary>以流程方式打开消息 messageId 的当前步骤，记录为 dataId</summary>
-        public void LoadFlowStep(string dataId, string messageId)
+        /// <summary>以流程方式打开消息 messageId 的步骤 nodeCode（缺省为当前步骤），记录为 dataId</summary>
+        public void LoadFlowStep(string dataId, string messageId, string nodeCode = null)
         {
             WorkMode = AppWorkMode.WorkFlow;
             flowMessageId = messageId;
+            flowNodeCode = nodeCode;
             LoadDataPK(dataId, OperateTypeDefiniens.View);
             InitLogicData(messageId);
             // 在审核模式下做审核工作的窗体（工具栏的 workmode），是当前步骤时以该模式打开；工具栏和提交已按流程方式设好
