@@ -67,6 +67,7 @@ namespace NORTAVEL.Tests
         {
             string bjbh = "T-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             InsertProject(bjbh, "测试工程", "测批1号", "公开招标", "0");
+            CommonSrv.ExecuteNonQuery("insert into fbfa_list (id, bjbh, bdbh, fbnr, sjfbfs, iswszb, dljgbh, dljgmc) select bjbh || '-2', bjbh, '02', '安装', sjfbfs, iswszb, dljgbh, dljgmc from fbfa_list where id = @bjbh", new Pair[] { new Pair("@bjbh", bjbh) });
             // 列表为没有公告的报建发起流程（FormFindZBGG.SelectedPK），新增命令按报建编号添加
             string messageId = CommonSrv.GetID();
             FBBLL.CreateFlow(messageId, FBBLL.GetWorkFlowTemplateId("2"), "agent");
@@ -80,10 +81,13 @@ namespace NORTAVEL.Tests
                 form.LoadDataPK(bjbh, "Add");
                 Assert.Equal(LZDataAction.Add, form.Editor.Action);
                 Assert.Equal("测试工程", Item<Control>(form.Editor, "ucXmmc").Text);
-                Assert.Single(form.Editor.BDlist);
+                Assert.Equal(2, form.Editor.BDlist.Count);
                 Item<Control>(form.Editor, "ucZdbds").Text = "1";
+                Item<ListView>(form.Editor, "lvBDList").Items[0].Checked = true;      // 只选 01
                 form.Editor.isUploadYswj[0] = true;     // 标段对话框（FormEditBD）已保存预审文件
                 Assert.Equal("1", CommonSrv.ExecuteScalarStr("select code from nodes where messageid = '" + messageId + "' and status = 2"));
+                // 同一窗口中暂存后再保存并提交：更新已保存的标段，未选的 02 仍不保存
+                Click(form, "暂存");
                 Click(form, "保存并提交");
 
                 id = form.PK;

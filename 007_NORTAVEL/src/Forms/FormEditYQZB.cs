@@ -61,7 +61,7 @@ namespace NORTAVEL.Forms
             if (string.IsNullOrEmpty(zbgg.MessageId))
                 zbgg.MessageId = _wfData != null ? _wfData.MessageId : FK;
             bool insert = !UCEditYQZB1.HasData;
-            IList<DMNZBGG_BD> bds = insert ? UCEditYQZB1.getCheckBD() : UCEditYQZB1.BDlist;
+            IList<DMNZBGG_BD> bds = insert ? UCEditYQZB1.getCheckBD() : UCEditYQZB1.BDlist.FindAll(bd => CommFun.GetHaveData("zbgg_bd", bd.Id));
             if (!(insert ? ZBGGBLL.SaveZBGG(zbgg, bds) : ZBGGBLL.UpdaateZBGG(zbgg, bds)))
             {
                 Message = "保存失败！";

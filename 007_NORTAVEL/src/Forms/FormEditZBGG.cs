@@ -64,14 +64,14 @@ namespace NORTAVEL.Forms
                 ucEditZBGG1.Action = LZDataAction.Edit;
         }
 
-        /// <summary>保存公告和标段：新公告保存选中的标段，已有公告更新全部标段；然后保存附件</summary>
+        /// <summary>保存公告和标段：新公告保存选中的标段，已有公告更新已保存的标段（同一窗口中未选的标段仍不保存）；然后保存附件</summary>
         protected override bool DoSave()
         {
             DMNZBGG zbgg = (DMNZBGG)ucEditZBGG1.GetData();
             if (string.IsNullOrEmpty(zbgg.MessageId) && _wfData != null)
                 zbgg.MessageId = _wfData.MessageId;
             bool insert = !ucEditZBGG1.HasData;
-            IList<DMNZBGG_BD> bds = insert ? ucEditZBGG1.getCheckBD() : ucEditZBGG1.BDlist;
+            IList<DMNZBGG_BD> bds = insert ? ucEditZBGG1.getCheckBD() : ucEditZBGG1.BDlist.FindAll(bd => SRV.CommFun.GetHaveData("zbgg_bd", bd.Id));
             if (!(insert ? ZBGGBLL.SaveZBGG(zbgg, bds) : ZBGGBLL.UpdaateZBGG(zbgg, bds)))
             {
                 Message = "保存失败！";
