@@ -227,6 +227,7 @@ namespace NORTAVEL.Tests
             Pair[] p = { new Pair("@id", id) };
             CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0'))).* from zbgg z where id = 'GG-GK-2'", p);
             CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-GK-2'", p);
+            CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, 'WFT02', 'agent'), wf_commit(@id, '1', 'agent')", p);     // 公告自己的流程在分中心审核
             Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin", Company = "建设工程招标投标管理办公室" };
             try
             {
@@ -255,6 +256,8 @@ namespace NORTAVEL.Tests
                 Assert.Equal(ggbh, CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
                 Assert.Equal("WFT04|" + ggbh, CommonSrv.ExecuteScalarStr("select templateid || '|' || split_part(title, ' ', 2) from messages where id = '" + id + "-1'"));
                 Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where id = '" + id + "F02G'"));
+                // 公告自己的流程随之办结，与复审通过后相同：没有留在待办中的步骤
+                Assert.Equal("2|4", CommonSrv.ExecuteScalarStr("select status || '|' || (select count(*) from nodes where messageid = m.id and status = 1) from messages m where id = '" + id + "'"));
                 edit.Close();
                 form.Close();
             }
@@ -303,6 +306,7 @@ namespace NORTAVEL.Tests
                 // 复审（fs）按一次通过：给编号，写登记表（邀请招标连同项目负责人锁定），发起标段的招标文件流程，办结本步骤
                 FormEditExBase review = OpenToDo("fs", id);
                 Click(review, pass);
+                Assert.Equal("提交成功！", review.Message);      // 本步骤由提交按钮办结（FormEditZBGGAudit.DoAudit 不替它提交）
                 Assert.Matches("^1\\|" + (kind == "WS" ? "GK" : kind) + "[0-9]{6}-", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
                 Assert.NotEqual("", CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
                 Assert.Equal(registrations, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where ggbh = '" + id + "'"));

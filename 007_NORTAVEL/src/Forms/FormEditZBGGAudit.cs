@@ -1,5 +1,6 @@
 using JALNENIA;
 using JALNENIA.DMN;
+using LZTools.Dal;
 using NORTAVEL.DMN;
 
 namespace NORTAVEL.Forms
@@ -7,7 +8,7 @@ namespace NORTAVEL.Forms
     /// <summary>
     /// 招标公告复审：保存时给公告编号（没有时生成，有时经 dt_CheckZBGGBH 核对）和标段编码；
     /// 审核（发布）时公告置为已审，每个标段按 GetMessageId 的模板发起流程（流程编号即标段 id），
-    /// 生成报名登记（TBBM_Click）并写流程标题。
+    /// 生成报名登记（TBBM_Click）并写流程标题；公告自己的流程随之办结。
     /// </summary>
     public class FormEditZBGGAudit : FormEditZBGG
     {
@@ -54,6 +55,9 @@ namespace NORTAVEL.Forms
                 TBBM_Click(bd.Ggbh, bd.Bdbh, zbgg.Xmmc, bd.Id, bd.Bjbh);
                 ZBGGBLL.UpdateMessageTitle(bd.Id, bd.Ggbh, bd.Bdbm);
             }
+            // 由列表审核时公告自己的流程随之办结，与复审通过后相同：其余步骤逐一提交；由本窗体派生的复审窗口所办的步骤由其提交按钮提交
+            Pair[] p = { new Pair("@messageid", zbgg.MessageId), new Pair("@window", GetType().Name + ":%"), new Pair("@userid", RightInfo.UserId) };
+            while (System.Convert.ToInt32(SRV.CommonSrv.ExecuteQuery("select wf_commit(@messageid, (select code from nodes where messageid = @messageid and status = 2 and handleraddress not like @window), @userid)", p).Rows[0][0]) > 0) { }
             return true;
         }
 
