@@ -228,7 +228,8 @@ namespace NORTAVEL.Tests
             CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0'))).* from zbgg z where id = 'GG-GK-2'", p);
             CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-GK-2'", p);
             CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, 'WFT02', 'agent'), wf_commit(@id, '1', 'agent')", p);     // 公告自己的流程在分中心审核
-            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin", Company = "建设工程招标投标管理办公室" };
+            // 复审人（不办分中心审核、初审的角色）由列表审核
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "fs", UserName = "fs", Company = "建设工程招标投标管理办公室" };
             try
             {
                 // 审核列表（未审）列出它，双击在复审窗体中浏览

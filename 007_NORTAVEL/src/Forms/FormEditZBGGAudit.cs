@@ -55,9 +55,10 @@ namespace NORTAVEL.Forms
                 TBBM_Click(bd.Ggbh, bd.Bdbh, zbgg.Xmmc, bd.Id, bd.Bjbh);
                 ZBGGBLL.UpdateMessageTitle(bd.Id, bd.Ggbh, bd.Bdbm);
             }
-            // 由列表审核时公告自己的流程随之办结，与复审通过后相同：其余步骤逐一提交；由本窗体派生的复审窗口所办的步骤由其提交按钮提交
+            // 由列表审核时公告自己的流程随之办结，与复审通过后相同：其余步骤由审核人办完；由本窗体派生的复审窗口所办的步骤由其提交按钮提交
             Pair[] p = { new Pair("@messageid", zbgg.MessageId), new Pair("@window", GetType().Name + ":%"), new Pair("@userid", RightInfo.UserId) };
-            while (System.Convert.ToInt32(SRV.CommonSrv.ExecuteQuery("select wf_commit(@messageid, (select code from nodes where messageid = @messageid and status = 2 and handleraddress not like @window), @userid)", p).Rows[0][0]) > 0) { }
+            SRV.CommonSrv.ExecuteNonQuery("update nodes set status = 1, handledby = @userid, handledate = localtimestamp(3) where messageid = @messageid and status <> 1 and handleraddress not like @window; "
+                + "update messages set status = 2 where id = @messageid and not exists (select 1 from nodes where messageid = @messageid and status <> 1)", p);
             return true;
         }
 
