@@ -345,7 +345,7 @@ namespace NORTAVEL.ContractStatistics
             "市政工程",
             "园林绿化",
             "装饰装修",
-            "其他"});
+            "其它"});
             this.typeComboBox.Location = new System.Drawing.Point(447, 16);
             this.typeComboBox.Name = "typeComboBox";
             this.typeComboBox.Size = new System.Drawing.Size(121, 20);
