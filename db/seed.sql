@@ -370,8 +370,8 @@ insert into bdzf (id, ggbh, bdbh, zfyy, zfr, zfrq, state) values
 insert into transfer_zjfb_cause (id, ggbh, bdbh, bjbh, cause, createdate, createuser) values
   ('TZ1', 'GG-TS-1', 'S01S', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', '抢险救灾工程', localtimestamp(0) - interval '6 days', 'admin');
 insert into zjfb (id, ggbh, bjbh, bdbh, xmmc, fbrmc, cbrmc, xmjlxm, gcdd, zbj, zbrq, shrq, state, operater, createdate) values
-  ('ZJ1', 'GG-TS-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', 'S01S', '城南污水泵站应急抢修工程', '区水务局', '恒基市政工程有限公司', '林涛', '城南区泵站路1号', 1850000, localtimestamp(0) - interval '6 days', localtimestamp(0) - interval '4 days', '1', 'admin', localtimestamp(0)),
-  ('ZJ2', '', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', 'S03Y', '滨江路市政道路改造工程(监理)', '市城市建设投资公司', '建业工程咨询有限公司', '赵刚', '城南区滨江路', 320000, localtimestamp(0) - interval '9 days', localtimestamp(0) - interval '7 days', '1', 'admin', localtimestamp(0));
+  ('ZJ1', 'GG-TS-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', 'S01S', '城南污水泵站应急抢修工程', '区水务局', '恒基市政工程有限公司', '林涛', '城南区泵站路1号', 185, localtimestamp(0) - interval '6 days', localtimestamp(0) - interval '4 days', '1', 'admin', localtimestamp(0)),
+  ('ZJ2', '', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', 'S03Y', '滨江路市政道路改造工程(监理)', '市城市建设投资公司', '建业工程咨询有限公司', '赵刚', '城南区滨江路', 32, localtimestamp(0) - interval '9 days', localtimestamp(0) - interval '7 days', '1', 'admin', localtimestamp(0));
 insert into zjcqzb (id, zbggbh, bdbh, xm, dh, dw, zjzh, zjkhh, zjfy, dljg, dljgbh, zj_state, dljg_state, state, ffsj) values
   ('ZC1', 'GG-GK-1', 'F01G', '评审专家甲', '13700000001', '市设计院', '6222000000009001', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days'),
   ('ZC2', 'GG-GK-1', 'F01G', '评审专家乙', '13700000002', '市建工学院', '6222000000009002', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days');
