@@ -239,6 +239,25 @@ namespace NORTAVEL.Tests
         }
 
         [Fact]
+        public void ProjectStatisticsListsTheRegistrationsOfItsCategoryWithinThePickedDays()
+        {
+            Run("insert into bj (id, xmmc, gclb, blrq) values (@key::text, '测试报建', '其它', '2001-09-28 18:00'), (@key || 'next', '测试报建', '其它', '2001-09-29 09:00')", key);
+            try
+            {
+                UCStatisticsFindBase panel = new UCStatisticsFindBase();
+                panel.DGV = new DataGridView();
+                SetDates(panel, "2001-09-01", "2001-09-28");
+                ((ComboBox)panel.Controls.Find("typeComboBox", true)[0]).SelectedItem = "其它";
+                Assert.Equal(0, UiFrameworkTests.AnswerDialogs(panel.DoSearch));
+                Assert.Equal(new[] { key }, ((DataTable)panel.DGV.DataSource).Rows.Cast<DataRow>().Select(r => r["id"].ToString()).ToArray());
+            }
+            finally
+            {
+                Run("delete from bj where id like @key || '%'", key);
+            }
+        }
+
+        [Fact]
         public void AgendaListsTheLotsOfIssuedAnnouncementsWhoseRegistrationStartsInTheRange()
         {
             Run("insert into zbgg (id, xmmc, sqlxdw, state, bmksrq) values (@key::text, '测试报建', '测试建设单位', '1', '2001-05-10 09:00')", key);

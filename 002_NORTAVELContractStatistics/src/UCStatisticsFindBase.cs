@@ -85,9 +85,7 @@ namespace NORTAVEL.ContractStatistics
         /// </summary>
         private void endDateTimePicker_ValueChanged(object sender, EventArgs e)
         {
-            // The stored end time is one day past the picked date, so that DoSearch can compare it
-            // with the start time.
-            m_SqlCondition.EndTime = endDateTimePicker.Value.AddDays(1);
+            m_SqlCondition.EndTime = endDateTimePicker.Value;
         }
 
         /// <summary>
@@ -150,9 +148,6 @@ namespace NORTAVEL.ContractStatistics
                     // first so that type is the procedure's first parameter.
                     string strSQL = "EXeC [Dt_tj_xmfbtjList] '{2}','{0}','{1}'";
                     string st = m_SqlCondition.StartTime.ToString("yyyy-MM-dd");
-                    // EndTime already holds one day past the picked date, and AddDays(1) here adds
-                    // another day. The date sent for a picked end of 2014-09-10 is therefore
-                    // 2014-09-12.
                     string et = m_SqlCondition.EndTime.AddDays(1).ToString("yyyy-MM-dd");
                     // Doubling single quotes keeps a type name that contains ' inside its SQL
                     // string literal. Only the type needs this, because both dates are formatted
