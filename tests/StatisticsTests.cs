@@ -219,7 +219,7 @@ namespace NORTAVEL.Tests
         [Fact]
         public void DirectAwardStatisticsFindsTheAwardsApprovedInTheRangeAndDropsTheFilterColumn()
         {
-            Run("insert into zjfb (id, xmmc, fbrmc, cbrmc, zbj, zbrq, shrq, state) values (@key::text, '测试直接发包', '测试发包人', '测试承包人', 1000, '2001-03-08', '2001-03-10', '1')", key);
+            Run("insert into zjfb (id, xmmc, fbrmc, cbrmc, zbj, zbrq, shrq, state) values (@key::text, '测试直接发包', '测试发包人', '测试承包人', 1000, '2001-03-08', '2001-03-31 18:17', '1')", key);
             try
             {
                 DirectAwardStatisticsControl panel = new DirectAwardStatisticsControl();

@@ -43,10 +43,8 @@ namespace NORTAVEL.ContractStatistics
             // The wait dialog starts outside try, so the finally below always pairs with it.
             LZTools.Forms.FormWait.StartWait();
             try{
-                // The bounds carry no time, so the upper bound is midnight at the start of the end
-                // day. A shrq later that day falls outside unless its value has no time part.
                 string sql = string.Format("select * from v_zjfb_jg WHERE CONVERT(datetime, shrq) BETWEEN '{0}' AND '{1}' ORDER BY shrq ASC", 
-                 this.startDateTimePicker.Value.ToString("yyyy-MM-dd"), this.endDateTimePicker.Value.ToString("yyyy-MM-dd"));
+                 this.startDateTimePicker.Value.ToString("yyyy-MM-dd"), this.endDateTimePicker.Value.ToString("yyyy-MM-dd 23:59:59"));
             
                 found = CommonSrv.ExecuteQuery(sql);
                 // shrq serves only the filter, and the date column exported is zbrq.
