@@ -80,7 +80,7 @@ from (values
   (1, '批准文号', '发改投资', null), (2, '批准文号', '发改审批', null),
   (1, '所在地区', '城东区', null), (2, '所在地区', '城西区', null), (3, '所在地区', '城南区', null),
   (1, '工程类别', '房屋建筑', 'F'), (2, '工程类别', '市政工程', 'S'), (3, '工程类别', '园林绿化', 'Y'),
-  (4, '工程类别', '装饰装修', 'Z'), (5, '工程类别', '其他', 'Q'),
+  (4, '工程类别', '装饰装修', 'Z'), (5, '工程类别', '其它', 'Q'),
   (1, '审批部门', '市发改委', null), (2, '审批部门', '区发改局', null),
   (1, '单位性质', '事业单位', null), (2, '单位性质', '国有企业', null), (3, '单位性质', '民营企业', null),
   (1, '用户类型', '代理机构开标人', 'F'), (2, '用户类型', '招标办开标人', 'Z'),
@@ -195,7 +195,7 @@ insert into st values
   ('WS', 2, '公开招标', '公开招标', '1', 'WFT12', 'WFT14', '人民医院门诊楼装修工程', '市人民医院', '装饰装修', '城西区人民路12号', 'GK', 'Z', 'G'),
   ('YQ', 3, '邀请招标', '邀请招标', '0', 'WFT06', 'WFT07', '滨江路市政道路改造工程', '市城市建设投资公司', '市政工程', '城南区滨江路', 'YQ', 'S', 'Y'),
   ('JZ', 4, '竞争性发包', '竞争性发包', '0', 'WFT03', 'WFT05', '城北社区服务中心工程', '城北街道办事处', '房屋建筑', '城北区北京路20号', 'JZ', 'F', 'J'),
-  ('TF', 5, '公开招标(土方)', '公开招标', '0', 'WFT09', 'WFT04', '科技园场地平整土方工程', '高新区管委会', '其他', '高新区科技园', 'TF', 'Q', 'T'),
+  ('TF', 5, '公开招标(土方)', '公开招标', '0', 'WFT09', 'WFT04', '科技园场地平整土方工程', '高新区管委会', '其它', '高新区科技园', 'TF', 'Q', 'T'),
   ('TS', 6, '公开招标(特殊)', '公开招标', '0', 'WFT15', 'WFT16', '城南污水泵站应急抢修工程', '区水务局', '市政工程', '城南区泵站路1号', 'TS', 'S', 'S');
 
 insert into bj (id, bjbh, xmmc, sqlxdw, gclb, gcdd, pzwh, pzrq, spbm, dwxz, lxdz, lxdh, bjglbm, gcgm, tzje, jzmj, gyzj, syzj,
@@ -370,8 +370,8 @@ insert into bdzf (id, ggbh, bdbh, zfyy, zfr, zfrq, state) values
 insert into transfer_zjfb_cause (id, ggbh, bdbh, bjbh, cause, createdate, createuser) values
   ('TZ1', 'GG-TS-1', 'S01S', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', '抢险救灾工程', localtimestamp(0) - interval '6 days', 'admin');
 insert into zjfb (id, ggbh, bjbh, bdbh, xmmc, fbrmc, cbrmc, xmjlxm, gcdd, zbj, zbrq, shrq, state, operater, createdate) values
-  ('ZJ1', 'GG-TS-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', 'S01S', '城南污水泵站应急抢修工程', '区水务局', '恒基市政工程有限公司', '林涛', '城南区泵站路1号', 1850000, localtimestamp(0) - interval '6 days', localtimestamp(0) - interval '4 days', '1', 'admin', localtimestamp(0)),
-  ('ZJ2', '', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', 'S03Y', '滨江路市政道路改造工程(监理)', '市城市建设投资公司', '建业工程咨询有限公司', '赵刚', '城南区滨江路', 320000, localtimestamp(0) - interval '9 days', localtimestamp(0) - interval '7 days', '1', 'admin', localtimestamp(0));
+  ('ZJ1', 'GG-TS-1', 'KSS' || to_char(localtimestamp, 'YYYY') || '0006', 'S01S', '城南污水泵站应急抢修工程', '区水务局', '恒基市政工程有限公司', '林涛', '城南区泵站路1号', 185, localtimestamp(0) - interval '6 days', localtimestamp(0) - interval '4 days', '1', 'admin', localtimestamp(0)),
+  ('ZJ2', '', 'KSS' || to_char(localtimestamp, 'YYYY') || '0003', 'S03Y', '滨江路市政道路改造工程(监理)', '市城市建设投资公司', '建业工程咨询有限公司', '赵刚', '城南区滨江路', 32, localtimestamp(0) - interval '9 days', localtimestamp(0) - interval '7 days', '1', 'admin', localtimestamp(0));
 insert into zjcqzb (id, zbggbh, bdbh, xm, dh, dw, zjzh, zjkhh, zjfy, dljg, dljgbh, zj_state, dljg_state, state, ffsj) values
   ('ZC1', 'GG-GK-1', 'F01G', '评审专家甲', '13700000001', '市设计院', '6222000000009001', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days'),
   ('ZC2', 'GG-GK-1', 'F01G', '评审专家乙', '13700000002', '市建工学院', '6222000000009002', '工商银行', '800', '华信招标代理有限公司', 'DL001', '0', '0', '1', localtimestamp(0) - interval '2 days');

@@ -219,7 +219,7 @@ namespace NORTAVEL.Tests
         [Fact]
         public void DirectAwardStatisticsFindsTheAwardsApprovedInTheRangeAndDropsTheFilterColumn()
         {
-            Run("insert into zjfb (id, xmmc, fbrmc, cbrmc, zbj, zbrq, shrq, state) values (@key::text, '测试直接发包', '测试发包人', '测试承包人', 1000, '2001-03-08', '2001-03-10', '1')", key);
+            Run("insert into zjfb (id, xmmc, fbrmc, cbrmc, zbj, zbrq, shrq, state) values (@key::text, '测试直接发包', '测试发包人', '测试承包人', 1000, '2001-03-08', '2001-03-31 18:17', '1')", key);
             try
             {
                 DirectAwardStatisticsControl panel = new DirectAwardStatisticsControl();
@@ -235,6 +235,25 @@ namespace NORTAVEL.Tests
             finally
             {
                 Run("delete from zjfb where id = @key", key);
+            }
+        }
+
+        [Fact]
+        public void ProjectStatisticsListsTheRegistrationsOfItsCategoryWithinThePickedDays()
+        {
+            Run("insert into bj (id, xmmc, gclb, blrq) values (@key::text, '测试报建', '其它', '2001-09-28 18:00'), (@key || 'next', '测试报建', '其它', '2001-09-29 09:00')", key);
+            try
+            {
+                UCStatisticsFindBase panel = new UCStatisticsFindBase();
+                panel.DGV = new DataGridView();
+                SetDates(panel, "2001-09-01", "2001-09-28");
+                ((ComboBox)panel.Controls.Find("typeComboBox", true)[0]).SelectedItem = "其它";
+                Assert.Equal(0, UiFrameworkTests.AnswerDialogs(panel.DoSearch));
+                Assert.Equal(new[] { key }, ((DataTable)panel.DGV.DataSource).Rows.Cast<DataRow>().Select(r => r["id"].ToString()).ToArray());
+            }
+            finally
+            {
+                Run("delete from bj where id like @key || '%'", key);
             }
         }
 
