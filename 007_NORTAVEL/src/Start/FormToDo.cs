@@ -19,8 +19,8 @@ namespace NORTAVEL
         public override void Run()
         {
             FormToDo form = new FormToDo();
-            form.InitData();
             form.ShowDoc();
+            form.InitData();
         }
     }
 
