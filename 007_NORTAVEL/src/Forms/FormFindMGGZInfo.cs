@@ -160,7 +160,7 @@ namespace NORTAVEL.Forms
             this.ucFindMGGZ1.FindName = "v_mggz_backinfo";
             this.ucFindMGGZ1.Location = new System.Drawing.Point(21, 13);
             this.ucFindMGGZ1.Name = "ucFindMGGZ1";
-            this.ucFindMGGZ1.Size = new System.Drawing.Size(715, 120);
+            this.ucFindMGGZ1.Size = new System.Drawing.Size(870, 120);
             this.ucFindMGGZ1.TabIndex = 0;
             this.ucFindMGGZ1.OnFoundChanged += new JALNENIA.FoundChangedHandler(this.ucFindMGGZ1_OnFoundChanged);
             // 

@@ -43,7 +43,7 @@ namespace NORTAVEL.Forms
             this.ucFindMGGZ1.FindName = "MGGZ";
             this.ucFindMGGZ1.Location = new System.Drawing.Point(36, 12);
             this.ucFindMGGZ1.Name = "ucFindMGGZ1";
-            this.ucFindMGGZ1.Size = new System.Drawing.Size(715, 93);
+            this.ucFindMGGZ1.Size = new System.Drawing.Size(870, 93);
             this.ucFindMGGZ1.TabIndex = 0;
             this.ucFindMGGZ1.OnFoundChanged += new JALNENIA.FoundChangedHandler(this.ucFindMGGZ1_OnFoundChanged);
             // 
