@@ -220,15 +220,15 @@ namespace NORTAVEL.Tests
         }
 
         [Fact]
-        public void AuditOfAnUnauditedAnnouncementNumbersItAndStartsItsLotWorkflow()
+        public void AuditFromTheListReexaminesOnlyAtTheReexaminationStepAndAgainAfterABackFromPlanConfirmation()
         {
-            // 一条未审的公开招标公告（复制样例 GG-GK-2，选定编标人和项目负责人投标要求）和它的一个标段
+            // 一条未审的资格后审公告（复制样例 GG-WS-2）和它的一个标段，公告自己的流程在分中心审核
             string id = "A-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Pair[] p = { new Pair("@id", id) };
-            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0'))).* from zbgg z where id = 'GG-GK-2'", p);
-            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-GK-2'", p);
-            CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, 'WFT02', 'agent'), wf_commit(@id, '1', 'agent')", p);     // 公告自己的流程在分中心审核
-            // 复审人（不办分中心审核、初审的角色）由列表审核
+            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1'))).* from zbgg z where id = 'GG-WS-2'", p);
+            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-WS-2'", p);
+            CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, kbs, kbrq, kbsj) select @id::text, @id::text, bdbh, '第一开标室', current_date + 10, '09:30' from zbgg_bd where id = @id || '-1'", p);
+            CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, 'WFT12', 'agent'), wf_commit(@id, '1', 'agent')", p);
             Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "fs", UserName = "fs", Company = "建设工程招标投标管理办公室" };
             try
             {
@@ -237,28 +237,30 @@ namespace NORTAVEL.Tests
                 AuditList list = new AuditList();
                 list.Run();
                 FormFindZBGGAdult form = list.Form;
-                DataGridView grid = (DataGridView)form.Controls.Find("dgResult", true)[0];
-                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("0", Convert.ToString(r.Cells["state"].Value)));
                 Select(form, "ggbh", id);
                 form.ViewCommand.Owner = form;
                 form.ViewCommand.Run();
                 FormEditZBGGAudit edit = AuditView.Form;
                 edit.AutoShowMessage = false;
-                UCEditZBGG editor = (UCEditZBGG)edit.Controls.Find("ucEditZBGG1", true)[0];
-                Assert.True(editor.HasData);
-                Assert.Equal(LZDataAction.Edit, editor.Action);
-                Assert.Equal(CommonSrv.ExecuteScalarStr("select xmmc from zbgg where id = 'GG-GK-2'"), Item<Control>(editor, "ucXmmc").Text);
 
-                // 工具栏的审核：保存（给公告编号）后发布，标段按招标文件模板发起流程（标题带编号）并生成报名登记表
+                // 不在复审步骤：不编号、不发布
                 Click(edit, "审核");
-                Assert.Equal("审核成功！", edit.Message);
-                string ggbh = CommonSrv.ExecuteScalarStr("select ggbh from zbgg where id = '" + id + "' and state = '1'");
-                Assert.StartsWith("GK", ggbh);
-                Assert.Equal(ggbh, CommonSrv.ExecuteScalarStr("select bdbm from zbgg_bd where id = '" + id + "-1'"));
-                Assert.Equal("WFT04|" + ggbh, CommonSrv.ExecuteScalarStr("select templateid || '|' || split_part(title, ' ', 2) from messages where id = '" + id + "-1'"));
-                Assert.Equal(1, CommonSrv.ExecuteScalarInt("select count(*) from tbbm where id = '" + id + "F02G'"));
-                // 公告自己的流程随之办结，与复审通过后相同：没有留在待办中的步骤
-                Assert.Equal("2|4", CommonSrv.ExecuteScalarStr("select status || '|' || (select count(*) from nodes where messageid = m.id and status = 1) from messages m where id = '" + id + "'"));
+                Assert.Equal("公告不在复审步骤，或您的角色不能办理复审！", edit.Message);
+                Assert.Equal("0|", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
+
+                // 在复审步骤：由复审步骤的窗体办理，编号、发布、标段按资格后审的招标文件模板发起流程，公告等待发包方案确认
+                CommonSrv.ExecuteNonQuery("select wf_commit(@id, '2', 'fzx'), wf_commit(@id, '3', 'cs')", p);
+                Click(edit, "审核");
+                Assert.Matches("^1\\|GK[0-9]{6}-", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
+                Assert.Equal("WFT14", CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + id + "-1'"));
+                Assert.Equal("5|fs", Convert.ToString(CommonSrv.ExecuteQuery("select (select code from nodes where messageid = @id and status = 2) || '|' || (select handledby from workflowhistory where messageid = @id and nodecode = '4')", p).Rows[0][0]));
+
+                // 发包方案确认退回后再由列表审核：复审再次通过，标段不再发起流程、不再登记
+                FormEditExBase confirm = OpenToDo("fs", id);
+                Click(confirm, "退回");
+                confirm.Close();
+                Click(edit, "审核");
+                Assert.Equal("5|1|1|1", Convert.ToString(CommonSrv.ExecuteQuery("select (select code from nodes where messageid = @id and status = 2) || '|' || (select count(*) from messages where id like @id || '-%') || '|' || (select count(*) from tbbm where ggbh = @id) || '|' || (select count(*) from tbbm_list where ggbh = @id)", p).Rows[0][0]));
                 edit.Close();
                 form.Close();
             }

@@ -1,3 +1,5 @@
+using System.Data;
+using Base.Forms;
 using JALNENIA;
 using JALNENIA.DMN;
 using LZTools.Dal;
@@ -8,7 +10,8 @@ namespace NORTAVEL.Forms
     /// <summary>
     /// 招标公告复审：保存时给公告编号（没有时生成，有时经 dt_CheckZBGGBH 核对）和标段编码；
     /// 审核（发布）时公告置为已审，每个标段按 GetMessageId 的模板发起流程（流程编号即标段 id），
-    /// 生成报名登记（TBBM_Click）并写流程标题；公告自己的流程随之办结。
+    /// 生成报名登记（TBBM_Click）并写流程标题。
+    /// 由列表打开时（本窗体不是流程的步骤）只在公告的当前步骤是复审且由用户的角色办理时保存，审核由该步骤的窗体办理，与待办相同。
     /// </summary>
     public class FormEditZBGGAudit : FormEditZBGG
     {
@@ -18,8 +21,25 @@ namespace NORTAVEL.Forms
             TabText = Text = Title = ToolTipText = "招标公告(复审)";
         }
 
+        private bool FromList
+        {
+            get { return GetType() == typeof(FormEditZBGGAudit); }
+        }
+
+        /// <summary>公告当前的复审步骤（用户的待办中的一行）；不在复审或不由用户的角色办理时为 null</summary>
+        private DataRow ReviewStep()
+        {
+            DataTable todo = SRV.CommonSrv.ExecuteQuery("select formname, messageid, nodecode from v_wf_todo where dataid = @id and userid = @userid and nodename = '复审'",
+                new Pair[] { new Pair("@id", PK), new Pair("@userid", RightInfo.UserId) });
+            if (todo.Rows.Count == 0)
+                Message = "公告不在复审步骤，或您的角色不能办理复审！";
+            return todo.Rows.Count > 0 ? todo.Rows[0] : null;
+        }
+
         protected override bool DoSave()
         {
+            if (FromList && ReviewStep() == null)
+                return false;
             string ggbh = ucEditZBGG1.ucggbh.Text;
             ucEditZBGG1.ucggbh.Text = string.IsNullOrEmpty(ggbh) ? ZBGGBLL.GetGGBH2(ucEditZBGG1.Childfbfs)
                 : ZBGGBLL.CheckGGBH(PK, ggbh, ucEditZBGG1.Childfbfs);
@@ -34,6 +54,16 @@ namespace NORTAVEL.Forms
 
         protected override bool DoAudit()
         {
+            if (FromList)
+            {
+                // 在复审步骤的窗体中按其提交按钮：公告按其种类复审并发布，步骤办结（记入流程历史）；结果由该窗体显示
+                DataRow step = ReviewStep();
+                if (step == null)
+                    return false;
+                FormEditExBase review = FormToDo.OpenStep(step["formname"].ToString(), PK, step["messageid"].ToString(), step["nodecode"].ToString());
+                review.AutoShowMessage = AutoShowMessage;
+                return review.PassStep();
+            }
             DMNZBGG zbgg = (DMNZBGG)GetData();
             if (!DoAudit(zbgg))
                 return false;
@@ -55,10 +85,6 @@ namespace NORTAVEL.Forms
                 TBBM_Click(bd.Ggbh, bd.Bdbh, zbgg.Xmmc, bd.Id, bd.Bjbh);
                 ZBGGBLL.UpdateMessageTitle(bd.Id, bd.Ggbh, bd.Bdbm);
             }
-            // 由列表审核时公告自己的流程随之办结，与复审通过后相同：其余步骤由审核人办完；由本窗体派生的复审窗口所办的步骤由其提交按钮提交
-            Pair[] p = { new Pair("@messageid", zbgg.MessageId), new Pair("@window", GetType().Name + ":%"), new Pair("@userid", RightInfo.UserId) };
-            SRV.CommonSrv.ExecuteNonQuery("update nodes set status = 1, handledby = @userid, handledate = localtimestamp(3) where messageid = @messageid and status <> 1 and handleraddress not like @window; "
-                + "update messages set status = 2 where id = @messageid and not exists (select 1 from nodes where messageid = @messageid and status <> 1)", p);
             return true;
         }
 

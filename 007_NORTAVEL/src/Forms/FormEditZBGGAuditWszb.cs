@@ -213,9 +213,12 @@ namespace NORTAVEL.Forms
                     wf.UserId = this.RightInfo.UserId;
                     // One workflow is created per lot, with the lot id as the message id, all from
                     // the same template; the first failure stops the loop and returns false, and
-                    // lots already started are left as they are.
+                    // lots started before it are left as they are; a lot whose workflow already
+                    // exists (复审 again after a 退回 from 发包方案确认) is skipped.
                     foreach (DMNZBGG_BD bd in this.ucEditZBGG1.BDlist)
                     {
+                        if (!string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("Messages", "id", "id", bd.Id)))
+                            continue;
                         wf.MessageId = bd.Id;
                         this.WFData = wf;
                         int result = this.CreateWorkflow();

@@ -516,6 +516,14 @@ namespace Base.Forms
                 WorkMode = (AppWorkMode)Enum.Parse(typeof(AppWorkMode), (string)toolbar.Attribute("workmode"));
         }
 
+        /// <summary>按下步骤的提交按钮（FormEditZBGGAudit 由列表代替待办办理复审）；返回步骤是否由此办结</summary>
+        public bool PassStep()
+        {
+            bool open = btnCommit.Enabled;
+            btnCommit.PerformClick();
+            return open && !btnCommit.Enabled;
+        }
+
         /// <summary>
         /// 流程工具栏：Workbench.menu.xml 中本窗体类（或其最近的有工具栏的基类）的 toolbar 命令，以本窗体为 Data 执行；pass 的命令成功后流程进入下一步骤
         /// </summary>
