@@ -128,8 +128,12 @@ namespace NORTAVEL.Tests
                 form.Controls.Find("ucKbsj", true)[0].Text = "9:30";
                 form.Controls.Find("ucDysj", true)[0].Text = "2026-03-05 10:00:00";
                 form.Controls.Find("ucYswjSj", true)[0].Text = "0";
+                string node = CommonSrv.ExecuteScalarStr("select code from nodes where messageid = 'BD-WS-2' and status = 2");
                 Press(form, "经办人提交");
                 Assert.Equal("agent", Zbwj("dljbr", "GG-WS-2"));
+                // 步骤提交后，及由待办再打开已办的步骤时，两个提交按钮都不可用
+                foreach (Control step in new Control[] { form, FormToDo.OpenStep("FormEditZBWJ2", "BD-WS-2", "BD-WS-2", node) })
+                    Assert.All(new[] { "经办人提交", "负责人提交" }, c => Assert.False(step.Controls.Find("pnlBottom", true)[0].Controls.OfType<Button>().Single(b => b.Text == c).Enabled, c));
                 Assert.Equal("招标文件", System.IO.File.ReadAllText(System.IO.Path.Combine(root, "Zbbtbwj", Zbwj("wjdz2", "GG-WS-2"))));
 
                 form = Step("cs", "BD-WS-2");

@@ -551,9 +551,13 @@ namespace Base.Forms
                         UCGUIHelper.MessageToUserError(Message);
                 });
                 b.Location = new Point(8 + i * 80, 8);
-                // 步骤的提交按钮（窗体按它是否可用设置其余按钮）
+                // 步骤的提交按钮（窗体按它是否可用设置其余按钮）；前一个提交按钮随它可用或不可用
                 if (pass)
+                {
+                    Button previous = btnCommit;
+                    b.EnabledChanged += delegate { previous.Enabled = b.Enabled; };
                     btnCommit = b;
+                }
                 btnCancel.Location = new Point(8 + (i + 1) * 80, 8);
             }
         }
