@@ -39,7 +39,7 @@ namespace NORTAVEL.ContractStatistics
             ucStatisticsFindBase.FindName = "";
             ucStatisticsFindBase.Location = new System.Drawing.Point(0, 3);
             ucStatisticsFindBase.Name = "ucStatisticsFindBase";
-            ucStatisticsFindBase.Size = new System.Drawing.Size(844, 130);
+            ucStatisticsFindBase.Size = new System.Drawing.Size(960, 130);
             ucStatisticsFindBase.TabIndex = 0;
             //
             // StatisticsForm
