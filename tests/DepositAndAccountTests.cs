@@ -329,6 +329,7 @@ namespace NORTAVEL.Tests
                 Assert.True(form.Audit(), form.Message);
                 ((Button)form.Controls.Find("btnNew", true)[0]).PerformClick();
                 id2 = form.FirstEdit.PK;
+                Fill(form, "ucBdbh", "F01J");
                 Fill(form, "ucQymc", "远航建筑工程有限公司");
                 Assert.True(form.DoSaveCommand(), form.Message);
                 Assert.Equal("0", Scalar("select state from jzsfbyswj where id = @id", id2));

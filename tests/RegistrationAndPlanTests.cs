@@ -107,6 +107,37 @@ namespace NORTAVEL.Tests
             }
         }
 
+        [Fact]
+        public void NewAfterAViewedRegistrationStartsEmptyAndSavesItsOwnFile()
+        {
+            FormZBTB_BJ_Add form = new FormZBTB_BJ_Add();
+            form.AutoShowMessage = false;
+            form.InitData();
+            form.LoadDataPK(CommonSrv.GetID(), "Add");
+            UCEditBJ editor = (UCEditBJ)form.FirstEdit;
+            string first = FillRegistration(editor), second = null;
+            try
+            {
+                Assert.True(form.DoSaveCommand(), form.Message);
+                form.LoadDataPK(form.PK, "view");
+                form.LoadDataPK(CommonSrv.GetID(), "Add");   // 新增
+                Assert.Equal("", Item<Control>(editor, "ucXmmc").Text);
+                Assert.Equal("", Item<UCEditUploadFile>(editor, "ucEditUploadFile1").ucWjdz.Text);
+                second = FillRegistration(editor);
+                Item<Control>(editor, "ucPzwh").Text = "测试文号二" + suffix;
+                Assert.True(form.DoSaveCommand(), form.Message);
+                Assert.NotEqual(first, second);
+                Assert.Equal("立项批文", StoredFile(first));
+                Assert.Equal("立项批文", StoredFile(second));
+                form.Close();
+            }
+            finally
+            {
+                DeleteRegistration(first);
+                DeleteRegistration(second ?? "");
+            }
+        }
+
         private class PlanForm : FormEditFBFA
         {
             public UCEditBJ Registration

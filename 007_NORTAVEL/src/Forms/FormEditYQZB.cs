@@ -44,6 +44,7 @@ namespace NORTAVEL.Forms
                 || string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbgg", "id", "id", id));
             if (add)
             {
+                UCEditYQZB1.RestoreAddValues();    // 先不留上一条公告的值，再带出报建
                 UCEditYQZB1.PK = id;
                 UCEditYQZB1.isUploadYswj.Clear();
                 UCEditYQZB1.BindDataNull();

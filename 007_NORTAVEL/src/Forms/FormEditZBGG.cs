@@ -54,6 +54,7 @@ namespace NORTAVEL.Forms
                 || string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbgg", "id", "id", id));
             if (add)
             {
+                ucEditZBGG1.RestoreAddValues();    // 先不留上一条公告的值，再带出报建
                 ucEditZBGG1.PK = id;
                 ucEditZBGG1.isUploadYswj.Clear();
                 ucEditZBGG1.BindDataNull();

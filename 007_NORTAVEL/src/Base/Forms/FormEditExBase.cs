@@ -112,7 +112,7 @@ namespace Base.Forms
 
         #region 加载
 
-        /// <summary>初始化所有编辑面板（各面板的 InitData：下拉框、默认日期、附件类型），只做一次</summary>
+        /// <summary>初始化所有编辑面板（各面板的 InitData：下拉框、默认日期、附件类型），只做一次；其后的值为面板添加时的初值</summary>
         public override void InitData()
         {
             if (editsInited)
@@ -123,6 +123,7 @@ namespace Base.Forms
                 MethodInfo m = edit.GetType().GetMethod("InitData", Type.EmptyTypes);
                 if (m != null)
                     m.Invoke(edit, null);
+                edit.KeepAddValues();
             }
         }
 
@@ -168,8 +169,8 @@ namespace Base.Forms
                         edit.PK = id;
                     else
                         edit.FK = id;
-                    edit.HasData = false;
                     edit.AddInit();
+                    edit.HasData = false;
                     edit.Action = LZDataAction.Add;
                 }
                 else

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -17,6 +18,8 @@ namespace Base.Forms
         private LZDataAction action = LZDataAction.None;
         protected StringBuilder validateMsg = new StringBuilder();
         protected List<Control> EnableCombox = new List<Control>();
+        /// <summary>各数据控件在面板 InitData 之后的值：添加时的初值（KeepAddValues 记下，RestoreAddValues 恢复）</summary>
+        private readonly Dictionary<Control, object> addValues = new Dictionary<Control, object>();
 
         public event DataActionChangedHandler ActionChanged;
 
@@ -67,9 +70,35 @@ namespace Base.Forms
             get { return action == LZDataAction.Add || action == LZDataAction.Edit || action == LZDataAction.New; }
         }
 
-        /// <summary>添加前的初始化</summary>
+        /// <summary>记下各数据控件现在的值作为添加时的初值（FormEditExBase.InitData 在面板的 InitData 之后调用）</summary>
+        public void KeepAddValues()
+        {
+            foreach (Control c in DataControls(this))
+                addValues[c] = c is DateTimePicker ? ((DateTimePicker)c).Value : c is CheckBox ? ((CheckBox)c).Checked : (object)c.Text;
+        }
+
+        /// <summary>添加前的初始化：面板有数据（显示着上一条记录）时先回到添加时的初值</summary>
         public virtual void AddInit()
         {
+            if (HasData)
+                RestoreAddValues();
+        }
+
+        /// <summary>各数据控件回到添加时的初值（下拉框清掉所选再设文本，不动其列表），面板不再有数据</summary>
+        public void RestoreAddValues()
+        {
+            HasData = false;
+            foreach (KeyValuePair<Control, object> v in addValues)
+            {
+                if (v.Key is UCDataBase)
+                    ((UCDataBase)v.Key).Clear();
+                if (v.Value is DateTime)
+                    ((DateTimePicker)v.Key).Value = (DateTime)v.Value;
+                else if (v.Value is bool)
+                    ((CheckBox)v.Key).Checked = (bool)v.Value;
+                else
+                    v.Key.Text = (string)v.Value;
+            }
         }
 
         protected virtual void ChangedAction(bool readOnly)
@@ -108,12 +137,18 @@ namespace Base.Forms
 
         private static IEnumerable<UCDataBase> DataItems(Control parent)
         {
+            return DataControls(parent).OfType<UCDataBase>();
+        }
+
+        /// <summary>数据控件：UCData* 控件，和不在其中的文本框、日期框、复选框</summary>
+        private static IEnumerable<Control> DataControls(Control parent)
+        {
             foreach (Control c in parent.Controls)
             {
-                if (c is UCDataBase)
-                    yield return (UCDataBase)c;
+                if (c is UCDataBase || c is TextBoxBase || c is DateTimePicker || c is CheckBox)
+                    yield return c;
                 else
-                    foreach (UCDataBase item in DataItems(c))
+                    foreach (Control item in DataControls(c))
                         yield return item;
             }
         }

@@ -55,6 +55,8 @@ namespace NORTAVEL.Forms.Controls
             base.AddInit();
             // A new plan starts unaudited.
             State = "0";
+            // 新方案的标段从空开始，不把上一个方案的标段存到新方案下
+            ClearBD();
         }
         /// <summary>
         /// 绑定数据

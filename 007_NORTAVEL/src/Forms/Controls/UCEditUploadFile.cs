@@ -85,6 +85,8 @@ namespace NORTAVEL.Forms.Controls
         public override void AddInit()
         {
             base.AddInit();
+            // 新记录的附件另存一行，不更新上一条记录的附件行
+            this.PK = "";
 
             this.ucCreateDataTime.Text = DateTime.Now.ToString();
             this.ucCreateUser.Text = this.GetUserlog.GetUserInfo().Loginname;
