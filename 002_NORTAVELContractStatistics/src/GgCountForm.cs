@@ -86,7 +86,7 @@ namespace NORTAVEL.ContractStatistics
             this.ucFindGgCount1.FindName = "";
             this.ucFindGgCount1.Location = new System.Drawing.Point(0, 3);
             this.ucFindGgCount1.Name = "ucFindGgCount1";
-            this.ucFindGgCount1.Size = new System.Drawing.Size(870, 80);
+            this.ucFindGgCount1.Size = new System.Drawing.Size(960, 96);
             this.ucFindGgCount1.TabIndex = 0;
             // 
             // GgCountForm

@@ -199,7 +199,7 @@ namespace NORTAVEL.ContractStatistics
             this.ucFindKbtjAll1.FindName = "V_Kbsj_TjAll";
             this.ucFindKbtjAll1.Location = new System.Drawing.Point(3, 3);
             this.ucFindKbtjAll1.Name = "ucFindKbtjAll1";
-            this.ucFindKbtjAll1.Size = new System.Drawing.Size(852, 96);
+            this.ucFindKbtjAll1.Size = new System.Drawing.Size(960, 96);
             this.ucFindKbtjAll1.TabIndex = 0;
             // 
             // KbtjAllForm

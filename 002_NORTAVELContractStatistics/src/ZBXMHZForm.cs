@@ -55,7 +55,7 @@ namespace NORTAVEL.ContractStatistics
             this.uczbxmhzFindBase1.FindName = "";
             this.uczbxmhzFindBase1.Location = new System.Drawing.Point(3, 3);
             this.uczbxmhzFindBase1.Name = "uczbxmhzFindBase1";
-            this.uczbxmhzFindBase1.Size = new System.Drawing.Size(870, 80);
+            this.uczbxmhzFindBase1.Size = new System.Drawing.Size(960, 112);
             this.uczbxmhzFindBase1.TabIndex = 0;
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
