@@ -225,7 +225,7 @@ namespace NORTAVEL.Tests
             // 一条未审的资格后审公告（复制样例 GG-WS-2）和它的一个标段，公告自己的流程在分中心审核
             string id = "A-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Pair[] p = { new Pair("@id", id) };
-            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1'))).* from zbgg z where id = 'GG-WS-2'", p);
+            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1', 'dyjsrq', '2026-12-29', 'dyjssj', '09:00'))).* from zbgg z where id = 'GG-WS-2'", p);
             CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-WS-2'", p);
             CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, kbs, kbrq, kbsj) select @id::text, @id::text, bdbh, '第一开标室', current_date + 10, '09:30' from zbgg_bd where id = @id || '-1'", p);
             CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, 'WFT12', 'agent'), wf_commit(@id, '1', 'agent')", p);
@@ -248,10 +248,10 @@ namespace NORTAVEL.Tests
                 Assert.Equal("公告不在复审步骤，或您的角色不能办理复审！", edit.Message);
                 Assert.Equal("0|", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
 
-                // 在复审步骤：由复审步骤的窗体办理，编号、发布、标段按资格后审的招标文件模板发起流程，公告等待发包方案确认
+                // 在复审步骤：由复审步骤的窗体保存和办理，编号、发布（本窗体没有的投标人质疑截止时间不变）、标段按资格后审的招标文件模板发起流程，公告等待发包方案确认
                 CommonSrv.ExecuteNonQuery("select wf_commit(@id, '2', 'fzx'), wf_commit(@id, '3', 'cs')", p);
                 Click(edit, "审核");
-                Assert.Matches("^1\\|GK[0-9]{6}-", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh from zbgg where id = '" + id + "'"));
+                Assert.Matches("^1\\|GK[0-9]{6}-.*\\|2026-12-29 09:00$", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh || '|' || to_char(dyjsrq, 'YYYY-MM-DD') || ' ' || dyjssj from zbgg where id = '" + id + "'"));
                 Assert.Equal("WFT14", CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + id + "-1'"));
                 Assert.Equal("5|fs", Convert.ToString(CommonSrv.ExecuteQuery("select (select code from nodes where messageid = @id and status = 2) || '|' || (select handledby from workflowhistory where messageid = @id and nodecode = '4')", p).Rows[0][0]));
 
@@ -379,6 +379,8 @@ namespace NORTAVEL.Tests
                 id = edit.PK;
                 Assert.Equal("邀请招标|" + messageId, CommonSrv.ExecuteScalarStr("select childfbfs || '|' || messageid from zbgg where id = '" + id + "'"));
                 Assert.Equal("被邀请企业|01,被邀请企业二|01", CommonSrv.ExecuteScalarStr("select string_agg(qymc || '|' || bdbh, ',' order by qybh) from tbbm_list where ggbh = '" + id + "'"));
+                Assert.Equal(1, UiFrameworkTests.AnswerDialogs(form.ViewCommand.Run));   // 再选报建（没有标段可发布）：新的公告没有邀请的企业
+                Assert.Empty(editor.Tbbm_list);
                 edit.Close();
                 form.Close();
             }

@@ -134,11 +134,13 @@ namespace NORTAVEL.Tests
                 Fill(form, "ucXmmc", Scalar("select xmmc from mggz_list where id = @id", "ML-GK"));
                 Fill(form, "ucZbj", "100");
                 Fill(form, "ucMggzbzj", "60");
-                Assert.True(form.DoSaveCommand(), form.Message);
+                ((Button)form.Controls.Find("btnSave", true)[0]).PerformClick();
                 Assert.Equal("60", Scalar("select mggzbzj from mggz_listback where id = @id", "ML-GK"));
                 bool again = true;
                 Assert.Equal(1, UiFrameworkTests.AnswerDialogs(() => again = form.DoSaveCommand()));
                 Assert.False(again);
+                form.LoadDataPK(CommonSrv.GetID(), "add");      // 保存后新增：不留刚保存的值
+                Assert.Equal("", form.Controls.Find("ucMggzbzj", true)[0].Text);
             }
             finally
             {
@@ -216,6 +218,10 @@ namespace NORTAVEL.Tests
                 Assert.Equal("测试", Scalar("select yhxm from jzxfbmmgl where id = @id", id));
                 yhbh = Scalar("select yhbh from jzxfbmmgl where id = @id", id);
                 Assert.Equal("测试", Scalar("select name from lz_users where id = @id", yhbh));
+                form.AutoShowMessage = false;       // 保存时窗体改为显示结果
+                Assert.True(form.DoAuditCommand(), form.Message);
+                form.LoadDataPK(CommonSrv.GetID(), "add");      // 审定后新增：新账户为空、未审
+                Assert.Equal("0|", form.State + "|" + form.Controls.Find("ucYhxm", true)[0].Text);
 
                 CommonSrv.ExecuteNonQuery("delete from jzxfbmmgl where id = @id", new Pair[] { new Pair("@id", id) });
                 Assert.NotEqual(yhbh, JZXFBGLBLL.GetYhbh(yhbh.Substring(0, 1)));   // 删除后账户的登录名仍在

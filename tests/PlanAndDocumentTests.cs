@@ -83,6 +83,11 @@ namespace NORTAVEL.Tests
             {
                 return DoSave();
             }
+
+            public void New()
+            {
+                DoNewClick();
+            }
         }
 
         /// <summary>user 在待办中打开标段 lot 的当前步骤</summary>
@@ -131,9 +136,9 @@ namespace NORTAVEL.Tests
                 string node = CommonSrv.ExecuteScalarStr("select code from nodes where messageid = 'BD-WS-2' and status = 2");
                 Press(form, "经办人提交");
                 Assert.Equal("agent", Zbwj("dljbr", "GG-WS-2"));
-                // 步骤提交后，及由待办再打开已办的步骤时，两个提交按钮都不可用
+                // 步骤提交后，及由待办再打开已办的步骤时，两个提交按钮和暂存、删除都不可用
                 foreach (Control step in new Control[] { form, FormToDo.OpenStep("FormEditZBWJ2", "BD-WS-2", "BD-WS-2", node) })
-                    Assert.All(new[] { "经办人提交", "负责人提交" }, c => Assert.False(step.Controls.Find("pnlBottom", true)[0].Controls.OfType<Button>().Single(b => b.Text == c).Enabled, c));
+                    Assert.All(new[] { "经办人提交", "负责人提交", "暂存", "删除" }, c => Assert.False(step.Controls.Find("pnlBottom", true)[0].Controls.OfType<Button>().Single(b => b.Text == c && b.Name.StartsWith("btnFlow")).Enabled, c));
                 Assert.Equal("招标文件", System.IO.File.ReadAllText(System.IO.Path.Combine(root, "Zbbtbwj", Zbwj("wjdz2", "GG-WS-2"))));
 
                 form = Step("cs", "BD-WS-2");
@@ -169,10 +174,20 @@ namespace NORTAVEL.Tests
                 Assert.Equal(LZDataAction.Add, ((Base.Forms.UCEditBase)form.FirstEdit).Action);
                 Assert.Equal("Z02G", form.Controls.Find("ucBdbh", true)[0].Text);
                 Assert.Equal("人民医院门诊楼装修工程第2标段", form.Controls.Find("ucFbnr", true)[0].Text);
+
+                // 窗体的新增：所看公告的每个标段都有招标文件时只作说明，有没有的标段时为它新增
+                form.LoadDataPK("ZW-GK", "view");
+                Assert.Equal(1, UiFrameworkTests.AnswerDialogs(form.New));
+                CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', 'BD-GK-9', 'bdbh', 'F09G'))).* from zbgg_bd d where id = 'BD-GK-1'; "
+                    + "insert into fbfa_list select (jsonb_populate_record(null::fbfa_list, to_jsonb(l) || jsonb_build_object('id', 'FL-GK-9', 'bdbh', 'F09G'))).* from fbfa_list l where id = 'FL-GK-1'");
+                form.New();
+                Assert.Equal(LZDataAction.Add, ((Base.Forms.UCEditBase)form.FirstEdit).Action);
+                Assert.Equal("F09G|", form.Controls.Find("ucBdbh", true)[0].Text + "|" + form.Controls.Find("ucWjmc", true)[0].Text);
             }
             finally
             {
                 form.Close();
+                CommonSrv.ExecuteNonQuery("delete from zbgg_bd where id = 'BD-GK-9'; delete from fbfa_list where id = 'FL-GK-9'");
             }
         }
 
@@ -253,6 +268,9 @@ namespace NORTAVEL.Tests
             form.Controls.Find("ucYswjSj", true)[0].Text = "";
             Assert.False(form.Save());
             Assert.Contains("不能为空", form.Message);
+            form.Controls.Find("ucYswjSj", true)[0].Text = "12.5";   // 面板（由反射调用）的异常以其本身的说明显示
+            Assert.False(form.DoSaveCommand());
+            Assert.Equal(Assert.Throws<FormatException>(() => int.Parse("12.5")).Message, form.Message);
             form.Close();
             Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from zbwj where id = 'ZW-GK'"));
         }

@@ -159,6 +159,11 @@ namespace NORTAVEL.Tests
             {
                 DoSaveClick();
             }
+
+            public void New()
+            {
+                DoNewClick();
+            }
         }
 
         private class PlanList : FBFAWshCommand
@@ -218,6 +223,12 @@ namespace NORTAVEL.Tests
                 plan.Save();
                 Assert.Equal("新地点", CommonSrv.ExecuteScalarStr("select gcdd from bj where bjbh = '" + bjbh + "'"));
                 Assert.Equal(LZDataAction.View, plan.Registration.Action);
+                // 窗体的新增（所看方案的报建为 FK，与 查看发包方案 相同）：新的方案和报建
+                plan.FK = bjbh;
+                plan.LoadDataPK(plan.PK, "view");
+                plan.New();
+                Assert.NotEqual(bjbh, plan.Registration.ucBjbh.Text);
+                Assert.Equal("", Item<Control>(plan.Registration, "ucXmmc").Text);
                 plan.Close();
 
                 // 按编号删除：发包方案，然后报建

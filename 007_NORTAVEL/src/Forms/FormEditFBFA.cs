@@ -338,6 +338,13 @@ namespace NORTAVEL.Forms
             NORTAVEL.Forms.Controls.UCEditFBFA.htzje = 0;
         }
 
+        /// <summary>新增：与 新增发包方案（FBFANewCommand）相同，不按所看方案的报建（FK）绑定报建</summary>
+        protected override void DoNewClick()
+        {
+            FK = "";
+            base.DoNewClick();
+        }
+
         /// <summary>
         /// 审核
         /// </summary>

@@ -11,7 +11,7 @@ namespace NORTAVEL.Forms
     /// 招标公告复审：保存时给公告编号（没有时生成，有时经 dt_CheckZBGGBH 核对）和标段编码；
     /// 审核（发布）时公告置为已审，每个标段按 GetMessageId 的模板发起流程（流程编号即标段 id），
     /// 生成报名登记（TBBM_Click）并写流程标题。
-    /// 由列表打开时（本窗体不是流程的步骤）只在公告的当前步骤是复审且由用户的角色办理时保存，审核由该步骤的窗体办理，与待办相同。
+    /// 由列表打开时（本窗体不是流程的步骤）只在公告的当前步骤是复审且由用户的角色办理时保存和审核，都由该步骤的窗体办理，与待办相同。
     /// </summary>
     public class FormEditZBGGAudit : FormEditZBGG
     {
@@ -36,10 +36,27 @@ namespace NORTAVEL.Forms
             return todo.Rows.Count > 0 ? todo.Rows[0] : null;
         }
 
+        /// <summary>打开公告的复审步骤的窗体；不在复审或不由用户的角色办理时为 null</summary>
+        private FormEditExBase ReviewWindow()
+        {
+            DataRow step = ReviewStep();
+            return step == null ? null : FormToDo.OpenStep(step["formname"].ToString(), PK, step["messageid"].ToString(), step["nodecode"].ToString());
+        }
+
         protected override bool DoSave()
         {
-            if (FromList && ReviewStep() == null)
-                return false;
+            if (FromList)
+            {
+                // 由复审步骤的窗体暂存：公告按其种类的字段保存，本窗体没有的字段不变
+                FormEditExBase review = ReviewWindow();
+                if (review == null)
+                    return false;
+                review.AutoShowMessage = false;
+                bool saved = review.TemporarilySaveCommand();
+                Message = review.Message;
+                review.Close();
+                return saved;
+            }
             string ggbh = ucEditZBGG1.ucggbh.Text;
             ucEditZBGG1.ucggbh.Text = string.IsNullOrEmpty(ggbh) ? ZBGGBLL.GetGGBH2(ucEditZBGG1.Childfbfs)
                 : ZBGGBLL.CheckGGBH(PK, ggbh, ucEditZBGG1.Childfbfs);
@@ -57,10 +74,9 @@ namespace NORTAVEL.Forms
             if (FromList)
             {
                 // 在复审步骤的窗体中按其提交按钮：公告按其种类复审并发布，步骤办结（记入流程历史）；结果由该窗体显示
-                DataRow step = ReviewStep();
-                if (step == null)
+                FormEditExBase review = ReviewWindow();
+                if (review == null)
                     return false;
-                FormEditExBase review = FormToDo.OpenStep(step["formname"].ToString(), PK, step["messageid"].ToString(), step["nodecode"].ToString());
                 review.AutoShowMessage = AutoShowMessage;
                 return review.PassStep();
             }

@@ -112,12 +112,27 @@ namespace NORTAVEL.Forms
         {
             if (!WorkModeIsWorkFlow && !string.IsNullOrEmpty(FK) && string.IsNullOrEmpty(BaseBLL.ExecuteScalarStr("zbwj", "id", "id", id)))
             {
+                uCEditZBWJ1.AddInit();
                 SetBd(ZBWJBLL.GetZbwjBdId(FK));
                 id = PK;
             }
             base.LoadData(id, saction, pkBindMode);
             if (WorkMode == AppWorkMode.WorkFlow || !uCEditZBWJ1.HasData)
                 uCEditZBWJ1.Action = uCEditZBWJ1.HasData ? LZDataAction.Edit : LZDataAction.Add;
+        }
+
+        /// <summary>新增：与 新增招标文件（ZBWJ2NewCommand）相同，为所看公告还没有招标文件的标段；每个标段都有时只作说明</summary>
+        protected override void DoNewClick()
+        {
+            string ggbh = uCEditZBWJ1.HasData ? BaseBLL.ExecuteScalarStr("zbwj", "ggbh", "id", PK) : PK;
+            List<string> bd = BaseBLL.GetFlowinitDatePK("zbwj", ZBWJBLL.GetZbwjBdId(ggbh), "id");
+            if (bd.Count == 0 || bd[0] != ggbh)
+            {
+                UCGUIHelper.MessageToUser("公告的每个标段都已有招标文件！");
+                return;
+            }
+            FK = ggbh;
+            LoadDataPK(NORTAVEL.SRV.CommonSrv.GetID(), OperateTypeDefiniens.View);
         }
 
         /// <summary>办理人：登录用户</summary>

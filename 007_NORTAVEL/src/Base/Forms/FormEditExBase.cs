@@ -422,7 +422,8 @@ namespace Base.Forms
             }
             catch (Exception ex)
             {
-                Message = ex.Message;
+                // 由反射调用的面板方法抛出的异常显示其本身的说明
+                Message = (ex is TargetInvocationException ? ex.InnerException : ex).Message;
                 ok = false;
             }
             if (AutoShowMessage && !string.IsNullOrEmpty(Message))
@@ -569,6 +570,12 @@ namespace Base.Forms
                 }
                 btnCancel.Location = new Point(8 + (i + 1) * 80, 8);
             }
+            // 步骤的暂存、删除、退回随其提交按钮可用或不可用：已办的步骤不再改动
+            Button commit = btnCommit;
+            if (actions.Any(a => (bool?)a.Attribute("pass") ?? false))
+                foreach (Control c in pnlBottom.Controls)
+                    if (c.Name.StartsWith("btnFlow") && (c.Text == "暂存" || c.Text == "删除" || c.Text == "退回"))
+                        commit.EnabledChanged += delegate { c.Enabled = commit.Enabled; };
         }
 
         #region 流程

@@ -77,17 +77,19 @@ namespace Base.Forms
                 addValues[c] = c is DateTimePicker ? ((DateTimePicker)c).Value : c is CheckBox ? ((CheckBox)c).Checked : (object)c.Text;
         }
 
-        /// <summary>添加前的初始化：面板有数据（显示着上一条记录）时先回到添加时的初值</summary>
+        /// <summary>添加前的初始化：面板显示着上一条记录（有数据，或刚保存的记录在浏览）时先回到添加时的初值</summary>
         public virtual void AddInit()
         {
-            if (HasData)
+            if (HasData || action == LZDataAction.View)
                 RestoreAddValues();
         }
 
-        /// <summary>各数据控件回到添加时的初值（下拉框清掉所选再设文本，不动其列表），面板不再有数据</summary>
+        /// <summary>各数据控件回到添加时的初值（下拉框清掉所选再设文本，不动其列表），面板不再有数据也不在浏览，状态为未审</summary>
         public void RestoreAddValues()
         {
             HasData = false;
+            action = LZDataAction.None;
+            State = "0";
             foreach (KeyValuePair<Control, object> v in addValues)
             {
                 if (v.Key is UCDataBase)

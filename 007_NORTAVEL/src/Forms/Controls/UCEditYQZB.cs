@@ -1502,6 +1502,10 @@ namespace NORTAVEL.Forms.Controls
         public override void AddInit()
         {
             base.AddInit();
+            // 新的公告没有邀请的企业（上一个公告的不带过来）
+            _tbbm_listList.Clear();
+            _DelList.Clear();
+            BindTbbm_list();
             string companyName = LzUser.Company;
             string companyCode = LzUser.CompanyCode;
             // When the logged-in user has no agency name or code, a fixed agency is substituted so
