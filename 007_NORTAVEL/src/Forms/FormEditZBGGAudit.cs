@@ -47,14 +47,19 @@ namespace NORTAVEL.Forms
         {
             if (FromList)
             {
-                // 由复审步骤的窗体暂存：公告按其种类的字段保存，本窗体没有的字段不变
+                // 由复审步骤的窗体暂存：公告按其种类的字段保存，本窗体没有的字段不变；未保存时该窗体留着，显示要填的项
                 FormEditExBase review = ReviewWindow();
                 if (review == null)
                     return false;
                 review.AutoShowMessage = false;
                 bool saved = review.TemporarilySaveCommand();
                 Message = review.Message;
-                review.Close();
+                review.AutoShowMessage = true;
+                if (saved)
+                {
+                    review.Close();
+                    ShowDoc();
+                }
                 return saved;
             }
             string ggbh = ucEditZBGG1.ucggbh.Text;
