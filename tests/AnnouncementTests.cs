@@ -219,29 +219,44 @@ namespace NORTAVEL.Tests
             }
         }
 
+        /// <summary>样例公告 GG-kind-2 和它的标段的一份副本 id（未审、无编号，最多标段数 zdbds）</summary>
+        private static void CopySample(string id, string kind, string zdbds)
+        {
+            Pair[] p = { new Pair("@id", id), new Pair("@kind", kind), new Pair("@zdbds", zdbds) };
+            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', @zdbds::text))).* from zbgg z where id = 'GG-' || @kind || '-2'", p);
+            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-' || @kind || '-2'", p);
+        }
+
+        /// <summary>复审用户在审核列表（未审）中选中公告 id，在复审窗体中浏览</summary>
+        private static FormEditZBGGAudit OpenFromAuditList(string id, out FormFindZBGGAdult form)
+        {
+            Workbench.Instance.Show();
+            AuditList list = new AuditList();
+            list.Run();
+            form = list.Form;
+            Select(form, "ggbh", id);
+            form.ViewCommand.Owner = form;
+            form.ViewCommand.Run();
+            AuditView.Form.AutoShowMessage = false;
+            return AuditView.Form;
+        }
+
         [Fact]
         public void AuditFromTheListReexaminesOnlyAtTheReexaminationStepAndAgainAfterABackFromPlanConfirmation()
         {
             // 一条未审的资格后审公告（复制样例 GG-WS-2）和它的一个标段，公告自己的流程在分中心审核
             string id = "A-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Pair[] p = { new Pair("@id", id) };
-            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1', 'dyjsrq', '2026-12-29', 'dyjssj', '09:00'))).* from zbgg z where id = 'GG-WS-2'", p);
-            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-WS-2'", p);
+            CopySample(id, "WS", "1");
+            CommonSrv.ExecuteNonQuery("update zbgg set dyjsrq = '2026-12-29', dyjssj = '09:00' where id = @id", p);
             CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, kbs, kbrq, kbsj) select @id::text, @id::text, bdbh, '第一开标室', current_date + 10, '09:30' from zbgg_bd where id = @id || '-1'", p);
             CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, 'WFT12', 'agent'), wf_commit(@id, '1', 'agent')", p);
             Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "fs", UserName = "fs", Company = "建设工程招标投标管理办公室" };
             try
             {
                 // 审核列表（未审）列出它，双击在复审窗体中浏览
-                Workbench.Instance.Show();
-                AuditList list = new AuditList();
-                list.Run();
-                FormFindZBGGAdult form = list.Form;
-                Select(form, "ggbh", id);
-                form.ViewCommand.Owner = form;
-                form.ViewCommand.Run();
-                FormEditZBGGAudit edit = AuditView.Form;
-                edit.AutoShowMessage = false;
+                FormFindZBGGAdult form;
+                FormEditZBGGAudit edit = OpenFromAuditList(id, out form);
 
                 // 不在复审步骤：不编号、不发布
                 Click(edit, "审核");
@@ -270,6 +285,54 @@ namespace NORTAVEL.Tests
             }
         }
 
+        private class InvitedAuditView : YQZBAuditViewCommand
+        {
+            public static FormEditZBGGAudit Form
+            {
+                get { return m_instance; }
+            }
+        }
+
+        [Fact]
+        public void InvitedTenderPassesFromTheAuditListWithoutAMaximumOfLotsAndIsNotUnauditedThere()
+        {
+            // 一份在复审的邀请招标（复制样例 GG-YQ-2，没有最多标段数，带一家被邀请企业）
+            string id = "I-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Pair[] p = { new Pair("@id", id) };
+            CopySample(id, "YQ", "");
+            CommonSrv.ExecuteNonQuery("insert into tbbm_list (id, ggbh, bdbh, qybh, qymc, xmjlbh, xmjlxm) values (@id::text, @id::text, 'S02Y', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国')", p);
+            CommonSrv.ExecuteNonQuery("select dt_workflow_new(@id, (select templateid from messages where id = 'MSG-YQ-2'), 'agent'), wf_commit(@id, '1', 'agent'), wf_commit(@id, '2', 'fzx'), wf_commit(@id, '3', 'cs')", p);
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "fs", UserName = "fs", Company = "建设工程招标投标管理办公室" };
+            try
+            {
+                // 列表的审核按复审步骤的窗体（邀请招标的）校验：不要最多标段数
+                FormFindZBGGAdult form;
+                FormEditZBGGAudit edit = OpenFromAuditList(id, out form);
+                Click(edit, "审核");
+                Assert.Matches("^1\\|YQ[0-9]{6}-.*\\|U1$", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh || '|' || dljgbbrbh from zbgg where id = '" + id + "'"));
+                edit.Close();
+
+                // 审核邀请招标中已发布的公告：解审与审定一样只经复审步骤，公告不变
+                YQZBAuditViewCommand view = new YQZBAuditViewCommand();
+                view.Owner = form;
+                view.Run();
+                edit = InvitedAuditView.Form;
+                edit.AutoShowMessage = false;
+                Button audit = (Button)edit.Controls.Find("btnAudit", true)[0];
+                Assert.Equal("解审", audit.Text);
+                audit.PerformClick();
+                Assert.Equal("公告不在复审步骤，或您的角色不能办理复审！", edit.Message);
+                Assert.Matches("^1\\|YQ[0-9]{6}-.*\\|U1$", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh || '|' || dljgbbrbh from zbgg where id = '" + id + "'"));
+                edit.Close();
+                form.Close();
+            }
+            finally
+            {
+                CommonSrv.ExecuteNonQuery("delete from lock_xmjl where ggbh = @id", p);
+                CommonSrv.ExecuteNonQuery("exec dt_zbgg_del2 @id", p);
+            }
+        }
+
         /// <summary>用户 user 在待办中打开消息 messageId 的当前步骤</summary>
         private static FormEditExBase OpenToDo(string user, string messageId)
         {
@@ -291,8 +354,7 @@ namespace NORTAVEL.Tests
             // 样例 GG-<kind>-2 的一份副本（未审、无编号，邀请招标带一家被邀请企业），流程到初审
             string id = "R-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Pair[] p = { new Pair("@id", id), new Pair("@kind", kind) };
-            CommonSrv.ExecuteNonQuery("insert into zbgg select (jsonb_populate_record(null::zbgg, to_jsonb(z) || jsonb_build_object('id', @id::text, 'messageid', @id::text, 'ggbh', '', 'state', '0', 'dljgbbr', '李编标', 'dljgbbrbh', 'U1', 'xmfzrtbyq', '0', 'xxxm', '0', 'zdbds', '1'))).* from zbgg z where id = 'GG-' || @kind || '-2'", p);
-            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', @id::text || '-1', 'ggbh', @id::text, 'bdbm', ''))).* from zbgg_bd d where id = 'BD-' || @kind || '-2'", p);
+            CopySample(id, kind, "1");
             CommonSrv.ExecuteNonQuery("insert into tbbm_list (id, ggbh, bdbh, qybh, qymc, xmjlbh, xmjlxm) select @id::text, @id::text, 'S02Y', 'QY001', '宏达建设集团有限公司', 'XMJL001', '杨建国' where @kind = 'YQ'", p);
             // 资格后审公告的开标时间和开标室在招标文件表中（复审时必填）
             CommonSrv.ExecuteNonQuery("insert into zbwj (id, ggbh, bdbh, kbs, kbrq, kbsj) select @id::text, @id::text, bdbh, '第一开标室', current_date + 10, '09:30' from zbgg_bd where id = @id || '-1' and @kind = 'WS'", p);
@@ -377,7 +439,7 @@ namespace NORTAVEL.Tests
                 using (NORTAVEL.ZBTB.Froms.FormTbbm_List invited = new NORTAVEL.ZBTB.Froms.FormTbbm_List(editor.Tbbm_list[0]))
                     Assert.Equal("宏达建设集团有限公司", invited.GetTbbmList().Qymc);
                 id = edit.PK;
-                Assert.Equal("邀请招标|" + messageId, CommonSrv.ExecuteScalarStr("select childfbfs || '|' || messageid from zbgg where id = '" + id + "'"));
+                Assert.Equal("邀请招标|" + messageId + "|", CommonSrv.ExecuteScalarStr("select childfbfs || '|' || messageid || '|' || dljgbbrbh from zbgg where id = '" + id + "'"));   // 没有选编标人：下拉框的空白项
                 Assert.Equal("被邀请企业|01,被邀请企业二|01", CommonSrv.ExecuteScalarStr("select string_agg(qymc || '|' || bdbh, ',' order by qybh) from tbbm_list where ggbh = '" + id + "'"));
                 Assert.Equal(1, UiFrameworkTests.AnswerDialogs(form.ViewCommand.Run));   // 再选报建（没有标段可发布）：新的公告没有邀请的企业
                 Assert.Empty(editor.Tbbm_list);

@@ -102,6 +102,16 @@ namespace NORTAVEL.Tests
                 Assert.True(form.DoSaveCommand(), form.Message);
                 Assert.Equal("QY001", Scalar("select qybh from mggz_list where id = @id", id));
                 Assert.Equal("FormEditMGGZ:R02", Scalar("select handleraddress from nodes where messageid = @id and status = 2", id));
+                // 审核步骤（cs）通过后，其保存与暂存、退回一样不再可用
+                CommonSrv.ExecuteNonQuery("select wf_commit(@id, '1', 'admin')", new Pair[] { new Pair("@id", id) });
+                Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "cs", UserName = "cs" };
+                FormEditExBase audit = FormToDo.OpenStep("FormAuditMGGZ", id, id);
+                audit.AutoShowMessage = false;
+                AnnouncementTests.Click(audit, "审核通过");
+                Assert.Equal("1", Scalar("select state from mggz where id = @id", id));
+                Assert.False(audit.Controls.Find("pnlBottom", true)[0].Controls.OfType<Button>().Single(b => b.Text == "保存" && b.Name.StartsWith("btnFlow")).Enabled);
+                audit.Close();
+                Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };
                 // 在登记步骤中删除，流程随之删除
                 FormEditExBase step = FormToDo.OpenStep("FormEditMGGZ", id, id);
                 step.AutoShowMessage = false;

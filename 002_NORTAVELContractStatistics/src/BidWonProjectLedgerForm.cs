@@ -91,7 +91,7 @@ namespace NORTAVEL.ContractStatistics
             this.ucztbzbxmtz.FindName = "";
             this.ucztbzbxmtz.Location = new System.Drawing.Point(3, 3);
             this.ucztbzbxmtz.Name = "ucztbzbxmtz";
-            this.ucztbzbxmtz.Size = new System.Drawing.Size(870, 80);
+            this.ucztbzbxmtz.Size = new System.Drawing.Size(960, 80);
             this.ucztbzbxmtz.TabIndex = 0;
             // 
             // BidWonProjectLedgerForm

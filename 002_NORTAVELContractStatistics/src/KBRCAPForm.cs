@@ -81,7 +81,7 @@ namespace NORTAVEL.ContractStatistics
             this.uckbrcap.FindName = "";
             this.uckbrcap.Location = new System.Drawing.Point(3, 3);
             this.uckbrcap.Name = "uckbrcap";
-            this.uckbrcap.Size = new System.Drawing.Size(870, 80);
+            this.uckbrcap.Size = new System.Drawing.Size(960, 80);
             this.uckbrcap.TabIndex = 0;
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);

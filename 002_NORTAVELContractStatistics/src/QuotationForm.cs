@@ -52,7 +52,7 @@ namespace NORTAVEL.ContractStatistics
             this.ucQuotationFindBase1.FindName = "VIEW_FQ_QUOTATION";
             this.ucQuotationFindBase1.Location = new System.Drawing.Point(3, 3);
             this.ucQuotationFindBase1.Name = "ucQuotationFindBase1";
-            this.ucQuotationFindBase1.Size = new System.Drawing.Size(870, 54);
+            this.ucQuotationFindBase1.Size = new System.Drawing.Size(960, 54);
             this.ucQuotationFindBase1.TabIndex = 0;
             // 
             // QuotationForm

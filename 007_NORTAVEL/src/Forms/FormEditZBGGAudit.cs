@@ -11,7 +11,7 @@ namespace NORTAVEL.Forms
     /// 招标公告复审：保存时给公告编号（没有时生成，有时经 dt_CheckZBGGBH 核对）和标段编码；
     /// 审核（发布）时公告置为已审，每个标段按 GetMessageId 的模板发起流程（流程编号即标段 id），
     /// 生成报名登记（TBBM_Click）并写流程标题。
-    /// 由列表打开时（本窗体不是流程的步骤）只在公告的当前步骤是复审且由用户的角色办理时保存和审核，都由该步骤的窗体办理，与待办相同。
+    /// 由列表打开时（本窗体不是流程的步骤）只在公告的当前步骤是复审且由用户的角色办理时保存、审核（解审也是），都由该步骤的窗体按公告的种类校验和办理，与待办相同。
     /// </summary>
     public class FormEditZBGGAudit : FormEditZBGG
     {
@@ -41,6 +41,21 @@ namespace NORTAVEL.Forms
         {
             DataRow step = ReviewStep();
             return step == null ? null : FormToDo.OpenStep(step["formname"].ToString(), PK, step["messageid"].ToString(), step["nodecode"].ToString());
+        }
+
+        /// <summary>由列表打开时由复审步骤的窗体校验（按公告的种类），本窗体的面板不校验</summary>
+        protected override bool DoValidate()
+        {
+            return FromList || base.DoValidate();
+        }
+
+        /// <summary>由列表打开时解审与审定相同，只经复审步骤办理：公告不在复审时不改动</summary>
+        protected override void DoAuditClick()
+        {
+            if (FromList)
+                DoAuditCommand();
+            else
+                base.DoAuditClick();
         }
 
         protected override bool DoSave()

@@ -9,16 +9,17 @@ namespace LZTools.Forms
     /// </summary>
     public class UCDataComboBox : UCDataBase
     {
-        private readonly ComboBox cbData;
+        private readonly DataComboBox cbData;
 
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
 
         public UCDataComboBox()
         {
-            cbData = new ComboBox();
+            cbData = new DataComboBox();
             cbData.SelectedIndexChanged += new EventHandler(cbData_SelectedIndexChanged);
             cbData.SelectedValueChanged += new EventHandler(cbData_SelectedValueChanged);
+            cbData.DropDownClosed += new EventHandler(cbData_DropDownClosed);
             AddEditor(cbData);
         }
 
@@ -57,7 +58,16 @@ namespace LZTools.Forms
         public string ValueMember
         {
             get { return cbData.ValueMember; }
-            set { cbData.ValueMember = value; }
+            set
+            {
+                // 与 .NET 相同：值字段改变后选中项的值随之改变，发出 SelectedValueChanged（Mono 不发）
+                bool changed = cbData.ValueMember != value;
+                cbData.ValueMember = value;
+                if (changed)
+                {
+                    cbData.RaiseSelectedValueChanged();
+                }
+            }
         }
 
         /// <summary>对应的数据字段名</summary>
@@ -145,11 +155,36 @@ namespace LZTools.Forms
             }
         }
 
+        /// <summary>没有选择就关闭下拉列表（Esc）时，Mono 随后不发事件地清除选中项；与 .NET 相同，保留原来的选中项</summary>
+        private void cbData_DropDownClosed(object sender, EventArgs e)
+        {
+            int index = cbData.SelectedIndex;
+            if (index >= 0)
+            {
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    if (cbData.SelectedIndex < 0 && index < cbData.Items.Count)
+                    {
+                        cbData.SelectedIndex = index;
+                    }
+                });
+            }
+        }
+
         private void cbData_SelectedValueChanged(object sender, EventArgs e)
         {
             if (SelectedValueChanged != null)
             {
                 SelectedValueChanged(this, e);
+            }
+        }
+
+        /// <summary>内部的下拉框，可以发出 SelectedValueChanged</summary>
+        private class DataComboBox : ComboBox
+        {
+            public void RaiseSelectedValueChanged()
+            {
+                OnSelectedValueChanged(EventArgs.Empty);
             }
         }
     }

@@ -293,7 +293,7 @@ namespace Base.Forms
         #region 保存、删除、审核
 
         /// <summary>校验所有编辑面板，不通过时把提示放入 Message</summary>
-        protected bool DoValidate()
+        protected virtual bool DoValidate()
         {
             StringBuilder msg = new StringBuilder();
             foreach (UCEditBase edit in editList)
@@ -570,11 +570,11 @@ namespace Base.Forms
                 }
                 btnCancel.Location = new Point(8 + (i + 1) * 80, 8);
             }
-            // 步骤的暂存、删除、退回随其提交按钮可用或不可用：已办的步骤不再改动
+            // 步骤的保存、暂存、删除、退回随其提交按钮可用或不可用：已办的步骤不再改动
             Button commit = btnCommit;
             if (actions.Any(a => (bool?)a.Attribute("pass") ?? false))
                 foreach (Control c in pnlBottom.Controls)
-                    if (c.Name.StartsWith("btnFlow") && (c.Text == "暂存" || c.Text == "删除" || c.Text == "退回"))
+                    if (c.Name.StartsWith("btnFlow") && (c.Text == "保存" || c.Text == "暂存" || c.Text == "删除" || c.Text == "退回"))
                         commit.EnabledChanged += delegate { c.Enabled = commit.Enabled; };
         }
 

@@ -42,6 +42,14 @@ namespace Base.Forms
             chkPage.Text = "分页";
             chkPage.Location = new Point(760, 10);
             chkPage.Size = new Size(60, 20);
+            // 面板的设计器放置导出时分页随之放在它的右边；只此一次，其后的缩放同时移动两者；设计器自己放置分页时以其为准
+            EventHandler beside = null;
+            beside = delegate
+            {
+                btnExcel.LocationChanged -= beside;
+                chkPage.Location = new Point(btnExcel.Right + 5, btnExcel.Top + 2);
+            };
+            btnExcel.LocationChanged += beside;
             Controls.Add(btnFind);
             Controls.Add(btnExcel);
             Controls.Add(chkPage);
