@@ -192,6 +192,11 @@ namespace NORTAVEL.Tests
 
                 id = edit.PK;
                 Assert.Equal("1|" + messageId, CommonSrv.ExecuteScalarStr("select iswszb || '|' || messageid from zbgg where id = '" + id + "'"));
+                // 保存为标段建的招标文件，招标文件的窗体能读回和再保存
+                FormEditZBWJ2 document = new FormEditZBWJ2();
+                document.LoadDataPK(CommonSrv.ExecuteScalarStr("select id from zbwj where ggbh = '" + id + "'"), "view");
+                ((UCEditZBWJ2)document.FirstEdit).GetData();
+                document.Close();
                 Assert.Equal("WFT12", CommonSrv.ExecuteScalarStr("select templateid from messages where id = '" + messageId + "'"));
                 edit.Close();
                 form.Close();
@@ -257,6 +262,8 @@ namespace NORTAVEL.Tests
                 // 审核列表（未审）列出它，双击在复审窗体中浏览
                 FormFindZBGGAdult form;
                 FormEditZBGGAudit edit = OpenFromAuditList(id, out form);
+                // 字段只显示已存的公告：保存、审核由复审步骤的窗体办理，不取这里的字段
+                Assert.Equal(LZDataAction.View, ((UCEditBase)edit.FirstEdit).Action);
 
                 // 不在复审步骤：不编号、不发布
                 Click(edit, "审核");

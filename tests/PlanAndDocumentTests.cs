@@ -125,6 +125,8 @@ namespace NORTAVEL.Tests
             {
                 Workbench.Instance.Show();
                 Base.Forms.FormEditExBase form = Step("agent", "BD-WS-2");
+                // 隐藏的按钮没有焦点（Mono 中有焦点时仍接受空格和回车）
+                Assert.DoesNotContain(form.Controls.Find("pnlBottom", true)[0].Controls.Cast<Control>(), b => !b.Visible && b.Focused);
                 string local = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ztb-zbwj.doc");
                 System.IO.File.WriteAllText(local, "招标文件");
                 form.Controls.Find("ucWjdz", true)[0].Text = local.Replace('/', '\\');
@@ -197,6 +199,11 @@ namespace NORTAVEL.Tests
             {
                 return DoSave();
             }
+
+            public void New()
+            {
+                DoNewClick();
+            }
         }
 
         [Fact]
@@ -210,8 +217,22 @@ namespace NORTAVEL.Tests
             form.Controls.Find("ucKbrq", true)[0].Text = "2026-03-20 00:00:00";
             form.Controls.Find("ucKbsj", true)[0].Text = "10:30";
             Assert.True(form.Save(), form.Message);
-            form.Close();
             Assert.Equal("2026-03-20 10:30", CommonSrv.ExecuteScalarStr("select to_char(kbrq, 'YYYY-MM-DD') || ' ' || kbsj from zbwj where id = 'ZW-GK-2'"));
+
+            // 窗体的新增：所看公告的每个标段都有招标文件时只作说明，有没有的标段时为它新增
+            Assert.Equal(1, UiFrameworkTests.AnswerDialogs(form.New));
+            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', 'BD-GK-8', 'bdbh', 'F08G'))).* from zbgg_bd d where id = 'BD-GK-2'; "
+                + "insert into fbfa_list select (jsonb_populate_record(null::fbfa_list, to_jsonb(l) || jsonb_build_object('id', 'FL-GK-8', 'bdbh', 'F08G'))).* from fbfa_list l where id = 'FL-GK-2'");
+            try
+            {
+                form.New();
+                Assert.Equal("GG-GK-2|F08G", form.Controls.Find("ucGgbh", true)[0].Text + "|" + form.Controls.Find("ucBdbh", true)[0].Text);
+            }
+            finally
+            {
+                form.Close();
+                CommonSrv.ExecuteNonQuery("delete from zbgg_bd where id = 'BD-GK-8'; delete from fbfa_list where id = 'FL-GK-8'");
+            }
         }
 
         private class DocumentDelete : ZBWJ2ListDelCommand

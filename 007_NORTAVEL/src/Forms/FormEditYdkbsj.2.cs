@@ -308,6 +308,19 @@ namespace NORTAVEL.Forms
             }
         }
 
+        /// <summary>新增：与 新增开标时间（YdkbsjNewCommand）相同，为所看公告还没有招标文件的标段；每个标段都有时只作说明</summary>
+        protected override void DoNewClick()
+        {
+            string ggbh = uCEditYdkbsj1.HasData ? NORTAVEL.DMN.BaseBLL.ExecuteScalarStr("zbwj", "ggbh", "id", PK) : PK;
+            if (!ZBWJBLL.HasBdWithoutZbwj(ggbh))
+            {
+                UCGUIHelper.MessageToUser("公告的每个标段都已有招标文件！");
+                return;
+            }
+            FK = ggbh;
+            LoadDataPK(NORTAVEL.SRV.CommonSrv.GetID(), OperateTypeDefiniens.View);
+        }
+
         protected override bool DoDelete()
         {
             // In workflow mode nothing is deleted but true is reported.

@@ -43,6 +43,14 @@ namespace NORTAVEL.Forms
             return step == null ? null : FormToDo.OpenStep(step["formname"].ToString(), PK, step["messageid"].ToString(), step["nodecode"].ToString());
         }
 
+        /// <summary>由列表打开时字段只显示已存的公告：保存、审核都由复审步骤的窗体按已存的公告办理，本窗体的字段不取</summary>
+        protected override void LoadData(string id, string saction, bool pkBindMode)
+        {
+            base.LoadData(id, saction, pkBindMode);
+            if (FromList)
+                ucEditZBGG1.Action = LZDataAction.View;
+        }
+
         /// <summary>由列表打开时由复审步骤的窗体校验（按公告的种类），本窗体的面板不校验</summary>
         protected override bool DoValidate()
         {

@@ -109,6 +109,7 @@ namespace NORTAVEL.Forms
                 zbwj.Kbrq = kbrq;
                 zbwj.Kbsj = ucEditZBGG1.Kbsj;
                 zbwj.Kbs = ucEditZBGG1.Kbs;
+                zbwj.Dysj = CommFun.GetNotNUllTime(zbwj.Dysj);     // 答疑时间与 新增招标文件 的相同，招标文件的窗体才能读回
                 BaseBLL.Save(zbwj);
             }
         }

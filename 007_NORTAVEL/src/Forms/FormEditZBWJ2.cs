@@ -125,8 +125,7 @@ namespace NORTAVEL.Forms
         protected override void DoNewClick()
         {
             string ggbh = uCEditZBWJ1.HasData ? BaseBLL.ExecuteScalarStr("zbwj", "ggbh", "id", PK) : PK;
-            List<string> bd = BaseBLL.GetFlowinitDatePK("zbwj", ZBWJBLL.GetZbwjBdId(ggbh), "id");
-            if (bd.Count == 0 || bd[0] != ggbh)
+            if (!ZBWJBLL.HasBdWithoutZbwj(ggbh))
             {
                 UCGUIHelper.MessageToUser("公告的每个标段都已有招标文件！");
                 return;

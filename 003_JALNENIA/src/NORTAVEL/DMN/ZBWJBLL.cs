@@ -65,6 +65,13 @@ namespace NORTAVEL.DMN
             return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : string.Empty;
         }
 
+        /// <summary>公告还有没有招标文件的标段（窗体中的新增只为这样的标段）</summary>
+        public static bool HasBdWithoutZbwj(string ggbh)
+        {
+            List<string> bd = BaseBLL.GetFlowinitDatePK("zbwj", GetZbwjBdId(ggbh), "id");
+            return bd.Count > 0 && bd[0] == ggbh;
+        }
+
         /// <summary>
         /// 更改交纳标准金日期
         /// </summary>

@@ -539,8 +539,13 @@ namespace Base.Forms
                 window = window.BaseType;
             List<XElement> actions = Workbench.MenuFile.Elements("toolbar").Where(t => (string)t.Attribute("window") == window.Name).Elements("action").ToList();
             if (actions.Count > 0)
+            {
                 foreach (Control c in pnlBottom.Controls)
                     c.Visible = c == btnCancel;
+                // 隐藏的按钮在 Mono 中仍留着焦点，接受空格和回车：焦点移到编辑面板
+                if (FirstEdit != null)
+                    ActiveControl = (Control)FirstEdit;
+            }
             for (int i = 0; i < actions.Count; i++)
             {
                 LZCommand command = (LZCommand)Activator.CreateInstance(typeof(FormEditExBase).Assembly.GetType((string)actions[i].Attribute("class"), true));
