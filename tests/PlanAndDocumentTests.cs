@@ -226,7 +226,7 @@ namespace NORTAVEL.Tests
             try
             {
                 form.New();
-                Assert.Equal("GG-GK-2|F08G", form.Controls.Find("ucGgbh", true)[0].Text + "|" + form.Controls.Find("ucBdbh", true)[0].Text);
+                Assert.Equal("GG-GK-2|F08G|09:00", form.Controls.Find("ucGgbh", true)[0].Text + "|" + form.Controls.Find("ucBdbh", true)[0].Text + "|" + form.Controls.Find("ucKbsj", true)[0].Text);
             }
             finally
             {

@@ -336,9 +336,10 @@ namespace NORTAVEL.Forms
         /// <param name="pkBindMode">是否根据id绑定数据</param>
         protected override void LoadData(string id, string saction, bool pkBindMode)
         {
-            // 新增（YdkbsjNewCommand，FK 为所选的公告）：该公告要编制招标文件的标段，还没有招标文件时按公告编号、标段编号新建
+            // 新增（YdkbsjNewCommand，FK 为所选的公告）：该公告要编制招标文件的标段，还没有招标文件时按公告编号、标段编号新建，面板不留上一条的值
             if (!WorkModeIsWorkFlow && !string.IsNullOrEmpty(FK) && string.IsNullOrEmpty(NORTAVEL.DMN.BaseBLL.ExecuteScalarStr("zbwj", "id", "id", id)))
             {
+                this.uCEditYdkbsj1.AddInit();
                 List<string> bd = NORTAVEL.DMN.BaseBLL.GetFlowinitDatePK("zbwj", ZBWJBLL.GetZbwjBdId(FK), "id");
                 if (bd.Count > 0)
                 {
