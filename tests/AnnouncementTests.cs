@@ -330,6 +330,10 @@ namespace NORTAVEL.Tests
                 audit.PerformClick();
                 Assert.Equal("公告不在复审步骤，或您的角色不能办理复审！", edit.Message);
                 Assert.Matches("^1\\|YQ[0-9]{6}-.*\\|U1$", CommonSrv.ExecuteScalarStr("select state || '|' || ggbh || '|' || dljgbbrbh from zbgg where id = '" + id + "'"));
+                // 编辑只让保存可用，字段仍只显示已存的公告
+                ((Button)edit.Controls.Find("btnEdit", true)[0]).PerformClick();
+                Assert.Equal(LZDataAction.View, ((UCEditBase)edit.FirstEdit).Action);
+                Assert.True(edit.Controls.Find("btnSave", true)[0].Enabled);
                 edit.Close();
                 form.Close();
             }

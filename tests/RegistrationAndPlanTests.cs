@@ -77,6 +77,7 @@ namespace NORTAVEL.Tests
         private static void DeleteRegistration(string bjbh)
         {
             Pair[] p = { new Pair("@bjbh", bjbh) };
+            CommonSrv.ExecuteNonQuery("select dt_deletemessage(id) from fbfa where bjbh = @bjbh", p);
             foreach (string table in new[] { "uploadfile", "fbfa_list", "fbfa", "bj" })
                 CommonSrv.ExecuteNonQuery("delete from " + table + " where bjbh = @bjbh", p);
         }
@@ -204,7 +205,7 @@ namespace NORTAVEL.Tests
             plan.CurrentModule = new BaseRightInfo("招投标管理_发包方案", "新增发包方案基本信息", "2", "添加");
             plan.InitData();
             plan.LoadDataPK(CommonSrv.GetID(), "Add");
-            string bjbh = FillRegistration(plan.Registration);
+            string bjbh = FillRegistration(plan.Registration), second = "";
             try
             {
                 plan.Lots.bd.Add(new DMNFBFA_List { Id = CommonSrv.GetID(), Bdbh = "01", Fbnr = "土建", Htgsj = 100, State = "0" });
@@ -229,6 +230,18 @@ namespace NORTAVEL.Tests
                 plan.New();
                 Assert.NotEqual(bjbh, plan.Registration.ucBjbh.Text);
                 Assert.Equal("", Item<Control>(plan.Registration, "ucXmmc").Text);
+                // 新的方案再次保存时不与自己的批准文号相比，别的报建的批准文号仍不行
+                second = FillRegistration(plan.Registration);
+                Item<Control>(plan.Registration, "ucPzwh").Text = "测试文号三" + suffix;
+                plan.Lots.bd.Add(new DMNFBFA_List { Id = CommonSrv.GetID(), Bdbh = "01", Fbnr = "土建", Htgsj = 100, State = "0" });
+                plan.Save();
+                plan.Edit();
+                plan.Save();
+                Assert.Equal("保存成功！", plan.Message);
+                plan.Edit();
+                Item<Control>(plan.Registration, "ucPzwh").Text = "测试文号" + suffix;
+                plan.Save();
+                Assert.Contains("批准文号已存在！", plan.Message);
                 plan.Close();
 
                 // 按编号删除：发包方案，然后报建
@@ -241,6 +254,7 @@ namespace NORTAVEL.Tests
             finally
             {
                 DeleteRegistration(bjbh);
+                DeleteRegistration(second);
             }
         }
 
@@ -279,8 +293,11 @@ namespace NORTAVEL.Tests
                 // 发包方案审核（发包方案流程的第 2 步）：提交即审核，流程结束
                 FBBLL.CreateFlow(plan, "WFT01", "agent");
                 CommonSrv.ExecuteNonQuery("select wf_commit(@plan, '1', 'agent', '提交')", p);
+                Workbench.Instance.Show();
                 FormEditExBase review = FormToDo.OpenStep("FormWorkFlowFBFA", plan, plan);
                 review.AutoShowMessage = false;
+                // 隐藏的按钮没有焦点（第一个编辑面板在未显示的选项卡页上）
+                Assert.DoesNotContain(review.Controls.Find("pnlBottom", true)[0].Controls.Cast<Control>(), b => !b.Visible && b.Focused);
                 AnnouncementTests.Click(review, "提交");
                 Assert.Equal("1", CommonSrv.ExecuteScalarStr("select state from fbfa where id = '" + plan + "'"));
                 Assert.Equal(0, CommonSrv.ExecuteScalarInt("select count(*) from nodes where status = 2 and messageid = '" + plan + "'"));

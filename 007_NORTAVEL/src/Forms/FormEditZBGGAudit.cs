@@ -51,6 +51,15 @@ namespace NORTAVEL.Forms
                 ucEditZBGG1.Action = LZDataAction.View;
         }
 
+        /// <summary>由列表打开时编辑只让保存可用，字段仍只显示已存的公告</summary>
+        protected override void DoEditClick()
+        {
+            if (FromList)
+                ChangeToolbarStates(LZDataAction.Edit);
+            else
+                base.DoEditClick();
+        }
+
         /// <summary>由列表打开时由复审步骤的窗体校验（按公告的种类），本窗体的面板不校验</summary>
         protected override bool DoValidate()
         {
@@ -82,6 +91,7 @@ namespace NORTAVEL.Forms
                 {
                     review.Close();
                     ShowDoc();
+                    ChangeToolbarStates(ucEditZBGG1.Action);
                 }
                 return saved;
             }

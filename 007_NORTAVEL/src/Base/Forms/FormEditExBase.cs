@@ -180,6 +180,9 @@ namespace Base.Forms
                 }
             }
             ChangeToolbarStates(FirstEdit == null ? LZDataAction.None : FirstEdit.Action);
+            // 隐藏的按钮在 Mono 中仍留着焦点，接受空格和回车：焦点移到显示着的（所在的选项卡页已选中的）第一个编辑面板
+            if (pnlBottom.Controls.ContainsKey("btnFlow0"))
+                ActiveControl = (Control)editList.FirstOrDefault(e => e.Visible) ?? (Control)FirstEdit;
         }
 
         /// <summary>流程消息的编号：默认即业务记录的主键</summary>
@@ -542,9 +545,6 @@ namespace Base.Forms
             {
                 foreach (Control c in pnlBottom.Controls)
                     c.Visible = c == btnCancel;
-                // 隐藏的按钮在 Mono 中仍留着焦点，接受空格和回车：焦点移到编辑面板
-                if (FirstEdit != null)
-                    ActiveControl = (Control)FirstEdit;
             }
             for (int i = 0; i < actions.Count; i++)
             {

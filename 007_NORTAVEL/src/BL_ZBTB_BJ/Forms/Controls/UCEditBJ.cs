@@ -620,7 +620,8 @@ namespace BL_ZBTB_BJ.Forms.Controls
                     baseValidate = false;
                 }
 
-                // A new record may not reuse any approval number already stored.
+                // A new record may not reuse any approval number already stored; its own number
+                // becomes the baseline for its later edits.
                 if (Action == LZDataAction.Add)
                 {
                     //检查批准文号是否已经存在
@@ -628,6 +629,10 @@ namespace BL_ZBTB_BJ.Forms.Controls
                     {
                         baseValidate = false;
                         validateMsg.AppendLine("批准文号已存在！");
+                    }
+                    else
+                    {
+                        firstPzwh = ucPzwh.CBData.Text.Trim();
                     }
                 }
                 else
