@@ -542,10 +542,8 @@ namespace Base.Forms
                 window = window.BaseType;
             List<XElement> actions = Workbench.MenuFile.Elements("toolbar").Where(t => (string)t.Attribute("window") == window.Name).Elements("action").ToList();
             if (actions.Count > 0)
-            {
                 foreach (Control c in pnlBottom.Controls)
                     c.Visible = c == btnCancel;
-            }
             for (int i = 0; i < actions.Count; i++)
             {
                 LZCommand command = (LZCommand)Activator.CreateInstance(typeof(FormEditExBase).Assembly.GetType((string)actions[i].Attribute("class"), true));
