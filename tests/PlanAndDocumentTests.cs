@@ -185,11 +185,16 @@ namespace NORTAVEL.Tests
                 form.New();
                 Assert.Equal(LZDataAction.Add, ((Base.Forms.UCEditBase)form.FirstEdit).Action);
                 Assert.Equal("F09G|", form.Controls.Find("ucBdbh", true)[0].Text + "|" + form.Controls.Find("ucWjmc", true)[0].Text);
+                // 新标段的招标文件保存时不改写先前所看标段的上传记录
+                form.Controls.Find("ucYswjSj", true)[0].Text = "60";
+                form.Controls.Find("ucKbs", true)[0].Text = "第一开标室";
+                Assert.True(form.Save(), form.Message);
+                Assert.Equal("/files/zbwj/招标文件.doc", CommonSrv.ExecuteScalarStr("select wjdz from uploadfile where id = 'UF2'"));
             }
             finally
             {
                 form.Close();
-                CommonSrv.ExecuteNonQuery("delete from zbgg_bd where id = 'BD-GK-9'; delete from fbfa_list where id = 'FL-GK-9'");
+                CommonSrv.ExecuteNonQuery("delete from zbgg_bd where id = 'BD-GK-9'; delete from fbfa_list where id = 'FL-GK-9'; delete from zbwj where bdbh = 'F09G'");
             }
         }
 

@@ -1173,8 +1173,9 @@ namespace NORTAVEL.Forms.Controls
 
             // Every stored "tbwj" file row overwrites the path and name in turn, so the last row
             // returned wins. The upload-file record kept in file is the one that SaveUploadFile
-            // later updates.
+            // later updates; with no row it is a new one, not the record of the document bound before.
             List<IIdentifiedBase> lists = ZBWJBLL.FindUploadFileZBWJ(ucGgbh.Text, ucBdbh.Text, ucBjbh.Text, "tbwj");
+            file = new DMNUploadFile();
             foreach (IIdentifiedBase list in lists) 
             {
                 file = list as DMNUploadFile;

@@ -188,7 +188,8 @@ namespace NORTAVEL.Forms.Controls
             List<IIdentifiedBase> zbwjUploadInfo = ZBWJBLL.FindUploadFileZBWJ(ucGgbh.Text, ucBdbh.Text, ucBjbh.Text, "tbwj");
             // Each matching upload record overwrites the previous one, so the last record returned
             // wins and becomes the file that SaveUploadFile updates. With no records, the file
-            // object from the constructor stays, with an empty Id.
+            // stays a new one with an empty Id, not the record of the document bound before.
+            file = new DMNUploadFile();
             foreach (IIdentifiedBase ii in zbwjUploadInfo)
             {
                 file = ii as DMNUploadFile;
