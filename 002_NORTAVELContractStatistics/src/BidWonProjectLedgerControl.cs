@@ -237,7 +237,7 @@ namespace NORTAVEL.ContractStatistics
                                 // yyyy-MM-dd with no time.
                                 if (col.DataType == System.Type.GetType("System.DateTime"))
                                 {
-                                    excelRef.Cells[rows, cols] = Convert.ToDateTime(row[col.ColumnName].ToString()).ToString("yyyy-MM-dd");
+                                    excelRef.Cells[rows, cols] = row.IsNull(col) ? "" : Convert.ToDateTime(row[col.ColumnName].ToString()).ToString("yyyy-MM-dd");
                                 }
                                 else if (col.DataType == System.Type.GetType("System.String"))
                                 {
@@ -265,6 +265,7 @@ namespace NORTAVEL.ContractStatistics
                     {
                         // Errors end the wait dialog here, and finally still shuts Excel down.
                         LZTools.Forms.FormWait.EndWait();
+                        UCGUIHelper.MessageToUserWarning("导出Excel失败：" + ex.Message);
                     }
                     finally
                     {
@@ -360,7 +361,7 @@ namespace NORTAVEL.ContractStatistics
                                 cols++;
                                 if (col.DataType == System.Type.GetType("System.DateTime"))
                                 {
-                                    excelRef.Cells[rows, cols] = Convert.ToDateTime(row[col.ColumnName].ToString()).ToString("yyyy-MM-dd");
+                                    excelRef.Cells[rows, cols] = row.IsNull(col) ? "" : Convert.ToDateTime(row[col.ColumnName].ToString()).ToString("yyyy-MM-dd");
                                     // xlVAlignCenter has the same value as horizontal centring, so
                                     // date and text cells are centred. Other types keep the
                                     // template alignment.
@@ -391,6 +392,7 @@ namespace NORTAVEL.ContractStatistics
                     catch (Exception ex)
                     {
                         LZTools.Forms.FormWait.EndWait();
+                        UCGUIHelper.MessageToUserWarning("导出Excel失败：" + ex.Message);
                     }
                     finally
                     {
