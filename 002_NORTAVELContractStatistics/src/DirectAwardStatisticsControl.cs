@@ -120,7 +120,7 @@ namespace NORTAVEL.ContractStatistics
                             cols++;
                             if (col.DataType == System.Type.GetType("System.DateTime"))
                             {
-                                excelRef.Cells[rows, cols] = Convert.ToDateTime(row[col.ColumnName].ToString()).ToString("yyyy-MM-dd");
+                                excelRef.Cells[rows, cols] = row.IsNull(col) ? "" : Convert.ToDateTime(row[col.ColumnName].ToString()).ToString("yyyy-MM-dd");
                             }
                             else if (col.DataType == System.Type.GetType("System.String"))
                             {
@@ -150,6 +150,7 @@ namespace NORTAVEL.ContractStatistics
                 catch (Exception ex)
                 {
                     LZTools.Forms.FormWait.EndWait();
+                    UCGUIHelper.MessageToUserWarning("导出Excel失败：" + ex.Message);
                 }
                 finally
                 {
