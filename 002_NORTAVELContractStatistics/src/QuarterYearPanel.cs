@@ -50,7 +50,7 @@ namespace NORTAVEL.ContractStatistics
             {
                 string sql = "";
 
-                dt = CommonSrv.ExecuteQuery(sql);
+                found = CommonSrv.ExecuteQuery(sql);
 
                 RaiseFoundChanged(found);
             }
