@@ -55,12 +55,12 @@ namespace NORTAVEL.ContractStatistics
 
                 List<FindEntity> fes = GetData();
 
-                // The picker text holds a date; the appended times set the bounds within the first
-                // and last day.
-                DateTime dtBegin = DateTime.Parse(ucBeginTime.Text + " 00:01");
-                DateTime dtEnd = DateTime.Parse(ucEndTime.Text + " 23:01");
+                // The picker text holds a date; the range runs from the start of the first day
+                // up to, but not including, the start of the day after the last day.
+                DateTime dtBegin = DateTime.Parse(ucBeginTime.Text + " 00:00");
+                DateTime dtEnd = DateTime.Parse(ucEndTime.Text + " 00:00").AddDays(1);
 
-                sql += string.Format(" and bmksrq between '{0}' and '{1}' ",
+                sql += string.Format(" and bmksrq >= '{0}' and bmksrq < '{1}' ",
                     dtBegin.ToString(), dtEnd.ToString());
 
                 if (ucFbfs.Text.Trim().Length > 0)
