@@ -30,13 +30,13 @@ namespace NORTAVEL.ContractStatistics
             DateTime sTime = DateTime.Now;
             DateTime eTime = DateTime.Now;
             List<JALNENIA.FindEntity> entityList = base.GetData();//从界面获得所有的条件
-            // The end bound is the chosen day at 23:01. For a picked end day D the condition is
-            // kbrq < "D 23:01", so openings later than 23:01 that day fall outside the range.
+            // The end bound is the start of the day after the chosen day. For a picked end day D
+            // the condition is kbrq < "D+1 00:00", so every opening on D is inside the range.
             if (ucEndTime.Text == "")
                 eTime = DateTime.Parse(eTime.ToString("yyyy-MM-dd ") + " 23:01"); //若未输入，统计至今
             else
                 eTime = DateTime.Parse(DateTime.Parse(ucEndTime.Text).ToString("yyyy-MM-dd") + " 23:01");
-            // The start bound is the chosen day at 00:01. Only the date part of either picker is
+            // The start bound is the start of the chosen day. Only the date part of either picker is
             // used; the time of day it holds is discarded.
             if (ucBeginTime.Text == "")
                 sTime = DateTime.Parse(sTime.ToString("yyyy-MM-dd ") + " 00:01");  //若未输入，统计当天
@@ -44,8 +44,8 @@ namespace NORTAVEL.ContractStatistics
                 sTime = DateTime.Parse(DateTime.Parse(ucBeginTime.Text).ToString("yyyy-MM-dd ") + " 00:01");
             // Both conditions are built from the date part only, so the times computed above are
             // written out again as fixed strings.
-            entityList.Add(new JALNENIA.FindEntity("kbrq", sTime.ToString("yyyy-MM-dd ") + " 00:01", JALNENIA.FindEntityAction.StartThan));
-            entityList.Add(new JALNENIA.FindEntity("kbrq", eTime.ToString("yyyy-MM-dd ") + " 23:01", JALNENIA.FindEntityAction.LessThan));//将其加入所有查询条件中
+            entityList.Add(new JALNENIA.FindEntity("kbrq", sTime.ToString("yyyy-MM-dd ") + " 00:00", JALNENIA.FindEntityAction.StartThan));
+            entityList.Add(new JALNENIA.FindEntity("kbrq", eTime.AddDays(1).ToString("yyyy-MM-dd ") + " 00:00", JALNENIA.FindEntityAction.LessThan));//将其加入所有查询条件中
             return entityList;
         }
 
@@ -120,7 +120,7 @@ namespace NORTAVEL.ContractStatistics
                             // is written through ToString().
                             if (dc.DataType == System.Type.GetType("System.DateTime"))
                             {
-                                appExcel.Cells[nRow, nCol] = Convert.ToDateTime(dr[dc.ColumnName].ToString())
+                                appExcel.Cells[nRow, nCol] = dr[dc.ColumnName] == DBNull.Value ? "" : Convert.ToDateTime(dr[dc.ColumnName].ToString())
                                     .ToString("yyyy-MM-dd");
                             }
                             else if (dc.DataType == System.Type.GetType("System.String"))
@@ -144,9 +144,10 @@ namespace NORTAVEL.ContractStatistics
                     LZTools.Forms.FormWait.EndWait();
                     NORTAVEL.Forms.UCGUIHelper.MessageToUser("导出Excel完成，如果无法打开Excel文件，请关闭软件后，再试。");//导出完成信息展示
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     LZTools.Forms.FormWait.EndWait();
+                    NORTAVEL.Forms.UCGUIHelper.MessageToUserWarning("导出Excel失败：" + ex.Message);
                 }
                 finally
                 {
