@@ -49,9 +49,9 @@ namespace NORTAVEL.ContractStatistics
             try
             {
                 // The upper bound is the day after the end date. An end date on the 20th gives the
-                // 21st, so all of the 20th is included, and BETWEEN also admits a kbrq of exactly
-                // 00:00 on the 21st.
-                string sql = string.Format("SELECT * FROM VIEW_FQ_QUOTATION WHERE kbrq BETWEEN '{0}' AND '{1}' ORDER BY jsdw, kbrq ASC",
+                // 21st, so all of the 20th is included, and the strict upper bound excludes a kbrq of
+                // exactly 00:00 on the 21st.
+                string sql = string.Format("SELECT * FROM VIEW_FQ_QUOTATION WHERE kbrq >= '{0}' AND kbrq < '{1}' ORDER BY jsdw, kbrq ASC",
                     this.m_startDT.ToString("yyyy-MM-dd"), this.m_endDT.AddDays(1).ToString("yyyy-MM-dd"));
 
                 found = SRV.CommonSrv.ExecuteQuery(sql);
