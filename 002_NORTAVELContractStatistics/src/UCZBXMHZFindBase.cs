@@ -157,10 +157,9 @@ namespace NORTAVEL.ContractStatistics
                     sql = sql + " AND cast(zbj as decimal) <= " + SqlNumber(endtextBox2.Text);
                 }
 
-                // The clause has no leading space, so it relies on the text before it ending in
-                // whitespace. The view query's last line ends with a newline, but the price
-                // clauses do not end with one.
-                sql += "ORDER BY 中标日期 DESC";
+                // The clause starts with a space, because neither the view query nor the price
+                // clauses end with whitespace.
+                sql += " ORDER BY 中标日期 DESC";
 
                 // 取值
                 found = SRV.CommonSrv.ExecuteQuery(sql);
@@ -265,10 +264,9 @@ namespace NORTAVEL.ContractStatistics
                             Col++;
                             if (dc.DataType == Type.GetType("System.DateTime"))
                             {
-                                // Dates are written as yyyy-MM-dd text. A DBNull here makes
-                                // Convert fail on the empty string, and the catch below then ends
-                                // the export without a message.
-                                xlApp.Cells[iRow, Col] = Convert.ToDateTime(dr[dc.ColumnName].ToString()).ToString("yyyy-MM-dd");
+                                // Dates are written as yyyy-MM-dd text; a DBNull is written as an
+                                // empty cell.
+                                xlApp.Cells[iRow, Col] = dr.IsNull(dc) ? "" : Convert.ToDateTime(dr[dc.ColumnName].ToString()).ToString("yyyy-MM-dd");
                             }
                             else if (dc.DataType == Type.GetType("System.String"))
                             {
@@ -297,10 +295,11 @@ namespace NORTAVEL.ContractStatistics
                     FormWait.EndWait();
                     UCGUIHelper.MessageToUser("导出Excel完成，如果无法打开Excel文件，请关闭软件后，再试。");
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     //消除进度条
                     FormWait.EndWait();
+                    UCGUIHelper.MessageToUserWarning("导出Excel失败：" + ex.Message);
                 }
                 finally
                 {
