@@ -276,7 +276,7 @@ namespace JALNENIA.DMN
         /// </summary>
         public override bool Equals(object obj)
         {
-            return true;
+            return ReferenceEquals(this, obj);
         }
 
         public override int GetHashCode()
