@@ -42,8 +42,8 @@ namespace JALNENIA.DMN
 		#region 属性
 		
 		/// <summary>
-		/// This private _id hides the inherited _id. Equals and GetHashCode below read this field,
-		/// not the one DMNBase assigns.
+		/// This private _id hides the inherited _id. Equals and GetHashCode below read the Id
+		/// property that DMNBase assigns, not this field.
 		/// </summary>
 		private string _id;
 		private string _xmmc;
@@ -310,20 +310,18 @@ namespace JALNENIA.DMN
 		#region override methods
         public override bool Equals(object obj)
         {
-            // Compares the _id declared in this class with castObj.Id. The two can differ if Id is
-            // backed by the base field.
+            // Compares this.Id with castObj.Id, both backed by the base field.
             if (this == obj) return true;
             if ((obj == null) || (obj.GetType() != this.GetType())) return false;
             ProjectViolationReport castObj = (ProjectViolationReport)obj;
             return (castObj != null) 
-				&& (this._id == castObj.Id);
+				&& (this.Id == castObj.Id);
         }
         public override int GetHashCode()
         {
-            // If _id is null, GetHashCode throws NullReferenceException, and a new report has no
-            // value set in its own _id.
+            // If Id is null, GetHashCode throws NullReferenceException.
             int hash = 57;
-            hash = 27 ^ hash ^ this._id.GetHashCode();
+            hash = 27 ^ hash ^ this.Id.GetHashCode();
             return hash;
         }
 		
@@ -331,7 +329,7 @@ namespace JALNENIA.DMN
         {
             if (other == this) return true;
 			return (other != null) 
-				&& (this._id == other.Id);
+				&& (this.Id == other.Id);
         }
 		#endregion
 	}
