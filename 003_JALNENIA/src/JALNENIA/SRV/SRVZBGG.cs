@@ -72,6 +72,7 @@ namespace JALNENIA.SRV
                         hql += string.Format(") {3} (d.{0} {1} :{0}_{2} ", filed.Name,
                             FindEntityTool.ToString(filed.Action), i++, FindEntityTool.ToString(filed.Relation));
                     }
+                    beforerelation = filed.Relation;
                 }
                  // This closes whichever group is still open, so the text is balanced even when
                  // the list is empty.
