@@ -448,7 +448,7 @@ namespace NORTAVEL.DMN
             if (filePath == "") return "_";
             Random rd = new Random();
             string time1 = System.DateTime.Now.ToString("yyyyMMddHHmmss") + rd.Next(10, 99).ToString();
-            string strKzm = filePath.Substring(filePath.LastIndexOf("."), 4);
+            string strKzm = Path.GetExtension(filePath);
             string newname = time1 + strKzm;
 
             if (IsLocalFile(filePath))
@@ -457,7 +457,7 @@ namespace NORTAVEL.DMN
                 {
                     return "文件未找到";
                 }
-                FileStream fs = new FileStream(filePath, FileMode.Open);
+                FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                 if (fs.Length >= 62914566)
                 {
@@ -512,7 +512,7 @@ namespace NORTAVEL.DMN
             if (filePath == "") return "_";
             Random rd = new Random();
             string time1 = System.DateTime.Now.ToString("yyyyMMddHHmmss") + rd.Next(10, 99).ToString();
-            string strKzm = filePath.Substring(filePath.LastIndexOf("."), 4);
+            string strKzm = Path.GetExtension(filePath);
             string newname = time1 + strKzm;
 
             if (filePath.IndexOf(@"\") != -1)
@@ -521,7 +521,7 @@ namespace NORTAVEL.DMN
                 {
                     return "";
                 }
-                FileStream fs = new FileStream(filePath, FileMode.Open);
+                FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                 if (fs.Length >= 62914566)
                 {
@@ -558,7 +558,7 @@ namespace NORTAVEL.DMN
                     {
                         log.Error(ex.Message);
                         fs.Close();
-                        return "" + ex.Message;
+                        return "";
                     }
                 }
             }
