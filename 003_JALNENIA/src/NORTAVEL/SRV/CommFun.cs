@@ -1200,7 +1200,7 @@ namespace NORTAVEL.SRV
         /// <returns></returns>
         public static bool CheckJlryLock(string qybh, string xmjlbh, string sfxxxm, string Ggbh)
         {
-            string strSql = string.Format("select dbo.f_Check_JlryLock('{0}','{1}','{2}','{3}')",EscapeSql(qybh),EscapeSql(xmjlbh),"0");
+            string strSql = string.Format("select dbo.f_Check_JlryLock('{0}','{1}','{2}','{3}')",EscapeSql(qybh),EscapeSql(xmjlbh),"0",EscapeSql(Ggbh));
             int result = CommonSrv.ExecuteScalarInt(strSql);
             if (result >= 3)
                 return false;
@@ -1228,10 +1228,10 @@ namespace NORTAVEL.SRV
         /// <returns></returns>
         public static string GetMonLastDay()
         {
-            // Adds one month, then subtracts today's day number: on the 15th of a month with 30
-            // days, the 15th of the next month minus 15 days gives the 30th. The time of day is
+            // Goes back to the 1st of this month, adds one month, then subtracts one day, which
+            // gives the last day of the current month. The time of day is
             // kept.
-            string strSql = "select   dateadd(d,-day(getdate()),dateadd(m,1,getdate()))";
+            string strSql = "select   dateadd(d,-1,dateadd(m,1,dateadd(d,-day(getdate())+1,getdate())))";
             return CommonSrv.ExecuteScalarStr(strSql);
         }
         #endregion
