@@ -81,6 +81,7 @@ namespace NORTAVEL.SRV
                         hql += string.Format("{3} d.{0} {1} :{0}_{2} ", entity.Name, FindEntityTool.ToString(entity.Action), index++,FindEntityTool.ToString(entity.Relation));
                     else
                         hql += string.Format(") {3} (d.{0} {1} :{0}_{2} ", entity.Name, FindEntityTool.ToString(entity.Action), index++, FindEntityTool.ToString(entity.Relation));
+                    lastRelation = entity.Relation;
                 }
                 hql += ") ";
                 if (sort != null && sort.Trim() != "")
@@ -140,6 +141,7 @@ namespace NORTAVEL.SRV
             {
                 Db.SessionFactory.EvictQueries("DMNTBBM_List");
                 DMNTBBM_List dm = Db.Session.Load(typeof(DMNTBBM_List),dto.Id) as DMNTBBM_List;
+                LZNHHelper.DTO2DMN(dto, dm);
                 Db.TransUpdate(dm);
             }
             catch (Exception ex)
