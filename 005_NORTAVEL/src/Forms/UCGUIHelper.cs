@@ -851,7 +851,17 @@ namespace NORTAVEL.Forms
                 UCGUIHelper.MessageToUserWarning ("文件未找到。");
                 return string.Empty;
             }
-            System.IO.FileStream fs = new System.IO.FileStream(filePath, FileMode.Open);
+            System.IO.FileStream fs;
+            try
+            {
+                fs = new System.IO.FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+            }
+            catch (Exception ex)
+            {
+                FormWait.EndWait();
+                UCGUIHelper.MessageToUserWarning(ex.Message.ToString());
+                return string.Empty;
+            }
             // Files larger than 500 KB, which is 512,000 bytes, are refused before they are read.
             if (fs.Length > 1024 * 500)//限制上传文件大小
             {
