@@ -671,7 +671,7 @@ public static void ShowNoBox(string Message)
                     {
                         //判断施工中勾选状态为是
                         //判断任务复核为否
-                        sql = "select id from tbbm_list where ggbh='" + EscapeSql(ggbh) + "' and bdbh='" + EscapeSql(bdbh) + "' and state_zgsc='1' and state_rwfs='0'";
+                        sql = "select id from tbbm_list where qybh='" + EscapeSql(qybh) + "' and ggbh='" + EscapeSql(ggbh) + "' and bdbh='" + EscapeSql(bdbh) + "' and state_zgsc='1' and state_rwfs='0'";
                         string result = CommonSrv.ExecuteScalarStr(sql);
                         if (!string.IsNullOrEmpty(result))
                         {
