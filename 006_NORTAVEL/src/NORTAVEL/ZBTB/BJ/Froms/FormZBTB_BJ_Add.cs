@@ -50,8 +50,15 @@ namespace NORTAVEL.ZBTB.BJ.Froms
                 {
                     JALNENIA.IDMNBase bj = ucEditBJ1.GetData();
                     if (NORTAVEL.DMN.BJBLL.AddBJ(bj))
+                    {
                         System.Windows.Forms.MessageBox.Show("保存成功！", "消息", System.Windows.Forms.MessageBoxButtons.OK);
-                    ucEditBJ1.Clear();
+                        ucEditBJ1.Clear();
+                    }
+                    else
+                    {
+                        isCorrect = false;
+                        System.Windows.Forms.MessageBox.Show("保存失败！", "错误！", System.Windows.Forms.MessageBoxButtons.OK);
+                    }
                 }
                 catch (Exception exm)
                 {
