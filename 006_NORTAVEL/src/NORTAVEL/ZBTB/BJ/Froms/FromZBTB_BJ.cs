@@ -62,33 +62,33 @@ namespace NORTAVEL.ZBTB.BJ.Froms
                 query += string.Format("bjbh like '{0}%'",
                     txtbjbh.Text.Replace("'", "''"));
             }
-            else if (txtgcdd.Text.Trim() != "")
+            if (txtgcdd.Text.Trim() != "")
             {
                 IsQueryNull();
                 query += string.Format("gcdd like '{0}%'",
                    txtgcdd.Text.Replace("'", "''"));
 
             }
-            else if (txtjsdw.Text.Trim() != "")
+            if (txtjsdw.Text.Trim() != "")
             {
                 IsQueryNull();
                 query += string.Format("sqlxdw like '{0}%' ",
                     txtjsdw.Text.Replace("'", "''"));
   
             }
-            else if (txtpzwh.Text.Trim() != "")
+            if (txtpzwh.Text.Trim() != "")
             {
                 IsQueryNull();
                 query += string.Format("pzwh like '{0}%' ",
                      txtpzwh.Text.Replace("'", "''"));
             }
-            else if (txtxmmc.Text.Trim() != "")
+            if (txtxmmc.Text.Trim() != "")
             {
                 IsQueryNull();
                 query += string.Format("xmmc like '{0}%' ",
                     txtxmmc.Text.Replace("'", "''"));
             }
-            else
+            if (query.Trim() == "")
                 query += "1=1";
         }
         /// <summary>
