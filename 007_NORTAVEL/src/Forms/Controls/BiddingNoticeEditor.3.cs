@@ -388,12 +388,12 @@ namespace NORTAVEL.Forms.Controls
         }
         /// <summary>
         /// Builds a lot code from the notice number and the zero-based position i. Positions below
-        /// 19 get "-0" before the number, e.g. i = 2 gives "-03"; from i = 19 on the number follows
-        /// "-" directly, so i = 19 gives "-20".
+        /// 9 get "-0" before the number, e.g. i = 2 gives "-03"; from i = 9 on the number follows
+        /// "-" directly, so i = 9 gives "-10".
         /// </summary>
         private string GetBDBM(int i)
         {
-            if (i + 1 < 20)
+            if (i + 1 < 10)
                 return ucggbh.Text + "-0" + (i + 1);
             else
                 return ucggbh.Text + "-" + (i + 1);
