@@ -1703,12 +1703,12 @@ namespace NORTAVEL.Forms.Controls
         }
 
         /// <summary>
-        /// Throws when nothing is selected, because SelectedValue is null; the checkbox is shown
-        /// only for method value "G" and hidden for every other value.
+        /// When nothing is selected the checkbox is hidden; it is shown only for method value "G"
+        /// and hidden for every other value.
         /// </summary>
         private void ucSjfbfs_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (ucSjfbfs.SelectedValue.ToString()=="G")
+            if (ucSjfbfs.SelectedValue != null && ucSjfbfs.SelectedValue.ToString()=="G")
                 ckIsWszb.Visible = true;
             else
                 ckIsWszb.Visible =false;
