@@ -104,7 +104,7 @@ namespace NORTAVEL.Forms.Controls
                 base.FK = Id;
             }
             // In FK mode o stays null, so this call always takes the view-query branch, keyed on
-            // base.PK rather than the FK just set.
+            // the FK just set.
             BindData(o);
         }
 
@@ -140,10 +140,10 @@ namespace NORTAVEL.Forms.Controls
             {
                 base.HasData = false;
                 // With no loaded entity, the panel is filled from the v_mggz_list view. Single
-                // quotes in the key are doubled so the literal stays closed, and a null PK becomes
+                // quotes in the key are doubled so the literal stays closed, and a null key becomes
                 // an empty-string match. If no row matches, a message is shown and every field is
                 // left as it was.
-                DataTable dt = NORTAVEL.SRV.CommonSrv.ExecuteQuery("select * from v_mggz_list where id ='" + (base.PK ?? string.Empty).Replace("'", "''") + "'");
+                DataTable dt = NORTAVEL.SRV.CommonSrv.ExecuteQuery("select * from v_mggz_list where id ='" + ((base.PKBindMode ? base.PK : base.FK) ?? string.Empty).Replace("'", "''") + "'");
                 if (dt.Rows.Count == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("v_mggz_list 查询出错！");
