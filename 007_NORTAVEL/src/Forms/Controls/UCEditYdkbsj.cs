@@ -1162,9 +1162,9 @@ namespace NORTAVEL.Forms.Controls
                 // With no record, PK still holds the incoming Id, which is passed as the notice
                 // number, with FK as the section. PK is cleared afterwards so GetData issues a new
                 // Id.
+                ucJzsj.Text = "15:00";
                 BindGGXX(PK, FK);
                 PK = "";
-                ucJzsj.Text = "15:00";
                 ucLastUpdateDateTime.Text = DateTime.Now.ToString();//新的招标文件没有更新时间、答疑时间和售价，GetData 要读它们
                 ucDysj.Text = SRV.CommFun.GetNotNUllTime(DateTime.MinValue).ToString();
                 ucZbwjSj.Text = "0";
