@@ -124,6 +124,7 @@ namespace NORTAVEL.Forms.Controls
         {
             lvBDList.Items.Clear();
             BDlist.Clear();
+            isUploadYswj.Clear();
             ListViewItem lv = null;
             if (bdlist.Rows.Count > 0)
             {
@@ -170,9 +171,8 @@ namespace NORTAVEL.Forms.Controls
                     BDlist.Add(bd);
 
                     // isUploadYswj is filled here in step with BDlist and the list view, so index
-                    // N in all three refers to the same section. This list is not cleared at the
-                    // top of this method, so a second call leaves the old flags in front of the
-                    // new ones.
+                    // N in all three refers to the same section. This list is cleared at the top
+                    // of this method together with the other two.
                     isUploadYswj.Add(false);
 
                 }
@@ -338,10 +338,9 @@ namespace NORTAVEL.Forms.Controls
         /// <returns></returns>
         private string GetBDBM(int i)
         {
-            // Numbers 1 to 19 get a "-0" pad, so section 3 of notice G becomes "G-03" and section
-            // 12 becomes "G-012"; from 20 on there is no pad, so section 20 becomes "G-20". The
-            // codes are therefore not of uniform width between 10 and 19.
-            if (i + 1 < 20)
+            // Numbers 1 to 9 get a "-0" pad, so section 3 of notice G becomes "G-03"; from 10 on
+            // there is no pad, so section 12 becomes "G-12".
+            if (i + 1 < 10)
                 return this.ucggbh.Text + "-0" + (i + 1);
             else
                 return this.ucggbh.Text + "-" + (i + 1);
