@@ -906,10 +906,11 @@ namespace NORTAVEL.Forms.Controls
         public override void AddInit()
         {
             // The attachment controls are reset along with the base, so stale uploads do not carry
-            // over to a new record. ucUEpbxz is not reset here.
+            // over to a new record.
             base.AddInit();
             //附件初始化
             this.ucupZBWJ.AddInit();
+            this.ucUEpbxz.AddInit();
             this.ucUpZgxj.AddInit();
 
         }
