@@ -26,6 +26,7 @@ namespace NORTAVEL.Forms
         public FormEditBidNoticeResponsible(string id)
         {
             InitializeComponent();
+            PK = id;
         }
 
         /// <summary>
