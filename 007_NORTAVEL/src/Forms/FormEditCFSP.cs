@@ -95,20 +95,20 @@ namespace NORTAVEL.Forms
 		{
 			// This call is required by the Windows Form Designer.
 			InitializeComponent();
-            // Registered as the form's edit control and wired for action changes only in this
-            // constructor.
+            // Registered as the form's edit control and wired for action changes.
             EditList.Add(ucEditCfsp1);
 			ucEditCfsp1.ActionChanged += new DataActionChangedHandler(FirstEdit_ActionChanged);
 		}
 
 		/// <summary>
-		/// This constructor neither adds the control to EditList nor subscribes to its events, so
-		/// FirstEdit depends on what the base class provides.
+		/// This constructor adds the control to EditList, subscribes to its events and sets its key.
 		/// </summary>
 		public FormEditCFSP(string id)
 		{
 			// This call is required by the Windows Form Designer.
 			InitializeComponent();
+            EditList.Add(ucEditCfsp1);
+            ucEditCfsp1.ActionChanged += new DataActionChangedHandler(FirstEdit_ActionChanged);
             FirstEdit.PK = id;
 		}
 
