@@ -57,6 +57,10 @@ namespace NORTAVEL.Forms
         public FormEditFBFA(string id)
         {
             InitializeComponent();
+            EditList.Add(ucEditFBFA1);
+            ucEditFBFA1.ActionChanged += new JALNENIA.DataActionChangedHandler(FirstEdit_ActionChanged);
+            ucEditBJ1.ActionChanged += new JALNENIA.DataActionChangedHandler(FirstEdit_ActionChanged);
+            EditList.Add(ucEditBJ1);
             FirstEdit.PK = id;
             base.ChangeToolbarStates(JALNENIA.LZDataAction.Browse);
         }
