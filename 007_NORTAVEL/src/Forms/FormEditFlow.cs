@@ -33,6 +33,8 @@ namespace NORTAVEL.Forms
         public FormEditFlow(string id)
         {
             this.InitializeComponent();
+            this.EditList.Add(ucEditFlow2);
+            ucEditFlow2.ActionChanged += new JALNENIA.DataActionChangedHandler(this.FirstEdit_ActionChanged);
             ((IUCEditBase)this.FirstEdit).PK = id;
             // The id constructor puts the toolbar in Browse state right away.
             this.ChangeToolbarStates(LZDataAction.Browse);
