@@ -32,6 +32,8 @@ namespace NORTAVEL.Forms
         public FormEditJZSFBYSWJ(string id)
         {
             this.InitializeComponent();
+            this.EditList.Add(ucEditJZSFBYSWJ1);
+            ucEditJZSFBYSWJ1.ActionChanged += new JALNENIA.DataActionChangedHandler(this.FirstEdit_ActionChanged);
             ((IUCEditBase)this.FirstEdit).PK = id;
         }
 
