@@ -398,6 +398,7 @@ namespace NORTAVEL.Forms
             tbbm.Operater = RightInfo.UserName;
             tbbm.Loginid = changshi;
             tbbm.Loginname = toucao;
+            tbbm.Id = ggbh + bdbh;
             string sql3 = string.Format("select id from tbbm where id='{0}'", SqlText(tbbm.Id));
             string id1 = NORTAVEL.SRV.CommonSrv.ExecuteScalarStr(sql3);
             if (string.IsNullOrEmpty(id1))
