@@ -22,7 +22,7 @@ namespace NORTAVEL.Forms
         }
         public FormEditYQZBFZR(string id )
         {
-            
+            PK = id;
             InitializeComponent();
         }
         
