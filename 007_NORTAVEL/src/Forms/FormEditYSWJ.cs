@@ -42,6 +42,7 @@ namespace NORTAVEL.Forms
 		{
 			components = null;
 			InitializeComponent();
+            this.EditList.Add(uCEditYSWJ1);
             this.uCEditYSWJ1.ActionChanged += new JALNENIA.DataActionChangedHandler(FirstEdit_ActionChanged);
 			this.FirstEdit.PK = id;
 		}
@@ -214,6 +215,7 @@ namespace NORTAVEL.Forms
 
                 if (returnResult.LastIndexOf("_") != -1)
                 {
+                    sNewFile = sFile;
                     return true;
                 }
                 else
