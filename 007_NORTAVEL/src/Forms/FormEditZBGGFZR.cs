@@ -20,6 +20,7 @@ namespace NORTAVEL.Forms
         public FormEditZBGGFZR(string id)
         {
             InitializeComponent();        
+            this.PK = id;
 
         }
         //编辑状态
