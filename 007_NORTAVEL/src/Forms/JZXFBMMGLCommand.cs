@@ -190,7 +190,7 @@ namespace NORTAVEL.Forms
 
     /// <summary>
     /// Works like the new command, but its owner is an edit form instead of a list. The parent key
-    /// comes from that form's PK, and it loads without the "Add" flag and without setting WorkMode.
+    /// comes from that form's PK.
     /// </summary>
     public class JZXFBMMGLNewCommandEdit : JZXFBMMGLNewCommand
     {
@@ -203,13 +203,14 @@ namespace NORTAVEL.Forms
             if ("" == msg)
             {
                 formEdit.Owner = this.Owner as Base.Forms.FormDoc;
+                JZXFBMMGLViewCommand.m_instance.WorkMode = JALNENIA.AppWorkMode.Add;
                 string id = NORTAVEL.SRV.CommonSrv.GetID();
                 formEdit.FK = query.PK;
                 formEdit.InitData();
                 formEdit.CurrentModule = RightInfo;
 
                 formEdit.ShowDoc();
-                formEdit.LoadDataPK(id);
+                formEdit.LoadDataPK(id, "Add");
                 formEdit.UpdateData();
             }
             else
