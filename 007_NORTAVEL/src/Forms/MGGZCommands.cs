@@ -246,7 +246,7 @@ namespace NORTAVEL.Forms
         public override void Run()
         {
             if (Data == null) return;
-            Data = (Data as FormAuditMGGZ).DoAuditCommand();
+            Data = (Data as FormAuditMGGZ).TemporarilySaveCommand();
         }
     }
     public class MGGZDoAuditRetakeCommand : LZCommand
