@@ -91,11 +91,16 @@ namespace NORTAVEL.ZBTB.Froms
             {
                 objTbbm_list = objLoad;
                 // Loads the company only if it is active and locked; with no row objQy may be null
-                // and the next line would then throw.
+                // and the company fields are then left blank.
                 DataTable objdtQy = NORTAVEL.SRV.CommonSrv.ExecuteQuery(string.Format("select * from bl_corp..QY_LIST where qybh='{0}' and state='1' and ISNULL(IsLock,'')<>'' AND IsLock<>0", SqlText(objLoad.Qybh)));
                 objQy = NORTAVEL.SRV.CommonSrv.DataTable2DMNObj(objdtQy, typeof(DMNQY_LIST)) as DMNQY_LIST;
-                ucQybh.Text = objQy.Qybh;
-                ucQymc.Text = objQy.Qymc;
+                if (objQy != null)
+                {
+                    ucQybh.Text = objQy.Qybh;
+                    ucQymc.Text = objQy.Qymc;
+                    BindQyzz(objQy.Qybh);
+                    ucQyzz.Text = objLoad.Qyzz;
+                }
                 DataTable dtNew = CommonSrv.ExecuteQuery(string.Format("select * from v_YQZBTbbmXmjl where xmjlbh='{0}'", SqlText(objLoad.Xmjlbh)));
                 // Lead details are taken only when exactly one view row matches; zero or several
                 // rows fall back to backslashes.
