@@ -238,7 +238,7 @@ namespace NORTAVEL.ContractStatistics
                             nCol++;
                             if (col.DataType == System.Type.GetType("System.DateTime"))
                             {
-                                excelApp.Cells[nBeginRow, nCol] = (Convert.ToDateTime(curRow[col.ColumnName].ToString())).ToString("yyyy-MM-dd");
+                                excelApp.Cells[nBeginRow, nCol] = curRow.IsNull(col) ? "" : (Convert.ToDateTime(curRow[col.ColumnName].ToString())).ToString("yyyy-MM-dd");
                                 objWS.get_Range(excelApp.Cells[nBeginRow, nCol], excelApp.Cells[nBeginRow, nCol]).HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                             }
                             else if (col.DataType == System.Type.GetType("System.String"))
@@ -260,9 +260,10 @@ namespace NORTAVEL.ContractStatistics
                     FormWait.EndWait();
                     UCGUIHelper.MessageToUser("导出Excel完成，如果无法打开Excel文件，请关闭软件后，再试。");
                 }
-                catch (System.Exception)
+                catch (System.Exception ex)
                 {
                     FormWait.EndWait();
+                    UCGUIHelper.MessageToUserWarning("导出Excel失败：" + ex.Message);
                 }
                 finally
                 {

@@ -292,7 +292,7 @@ namespace NORTAVEL.ContractStatistics
                             currentCol++;
                             if (dc.DataType == System.Type.GetType("System.DateTime"))
                             {
-                                excel.Cells[currentRow, currentCol] = Convert.ToDateTime(dr[dc.ColumnName].ToString()).ToString("yyyy-MM-dd");
+                                excel.Cells[currentRow, currentCol] = dr.IsNull(dc) ? "" : Convert.ToDateTime(dr[dc.ColumnName].ToString()).ToString("yyyy-MM-dd");
                                 _worksheet.get_Range(excel.Cells[currentRow, currentCol], excel.Cells[currentRow, currentCol]).HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                             }
                             else if (dc.DataType == System.Type.GetType("System.String"))
@@ -326,9 +326,10 @@ namespace NORTAVEL.ContractStatistics
                     FormWait.EndWait();
                     UCGUIHelper.MessageToUser("导出Excel完成，如果无法打开Excel文件，请关闭软件后，再试。");
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     FormWait.EndWait();
+                    UCGUIHelper.MessageToUserWarning("导出Excel失败：" + ex.Message);
                 }
             }
         }
