@@ -40,14 +40,13 @@ namespace NORTAVEL.ContractStatistics
         {
             this.FindName = "V_Kbsj_TjAll";  
             List<FindEntity> list = base.GetData();
-            // The times 00:01 and 23:01 are appended to the picker dates. With a single day picked
-            // for both, only opening times from 00:01 to 23:01 that day match, so minutes outside
-            // that window are left out.
-            DateTime beginDate = DateTime.Parse(this.ucBeginTime.Text+" 00:01");
-            DateTime endDate = DateTime.Parse(this.ucEndTime.Text+" 23:01");
+            // The range runs from the start of the first day up to, but not including, the start of
+            // the day after the last day.
+            DateTime beginDate = DateTime.Parse(this.ucBeginTime.Text+" 00:00");
+            DateTime endDate = DateTime.Parse(this.ucEndTime.Text+" 00:00").AddDays(1);
             // The bounds are passed as strings, so their format follows the current culture.
             list.Add(new FindEntity("kbrq", beginDate.ToString(), FindEntityAction.GreaterThanOrEqual));
-            list.Add(new FindEntity("kbrq", endDate.ToString(), FindEntityAction.LessThanOrEqual));
+            list.Add(new FindEntity("kbrq", endDate.ToString(), FindEntityAction.LessThan));
             if (this.ucGclb.Text.Trim().Length > 0)
             {
                 list.Add(new FindEntity("bdlb", this.ucGclb.Text));
