@@ -111,6 +111,7 @@ namespace JALNENIA.SRV
                     {
                         str += string.Format(") {3} (d.{0} {1} :{0}_{2} ", f.Name, FindEntityTool.ToString(f.Action), i++, FindEntityTool.ToString(f.Relation));
                     }
+                    findrl = f.Relation;
                 }
                 str += ") ";
 

@@ -93,6 +93,7 @@ namespace JALNENIA.SRV
                     {
                         cmdText += string.Format(") {3} (d.{0} {1} :{0}_{2} ", p.Name, FindEntityTool.ToString(p.Action), i++, FindEntityTool.ToString(p.Relation));
                     }
+                    oldRelation = p.Relation;
                 }
                 cmdText += ") ";
                 if (sort != null && sort.Trim() != "")

@@ -66,12 +66,11 @@ namespace SolvaLix.SRV
                 foreach (FindEntity entity in list)
                 {
 
-                    // Relation starts as None and is never reassigned, so entities with Relation
-                    // None are appended to the current group and all others open a new group.
                     if (relation == entity.Relation)
                         hql += string.Format("{3} d.{0} {1} :{0}_{2} ", entity.Name, FindEntityTool.ToString(entity.Action), i++, FindEntityTool.ToString(entity.Relation));
                     else
                         hql += string.Format(") {3} (d.{0} {1} :{0}_{2} ", entity.Name, FindEntityTool.ToString(entity.Action), i++, FindEntityTool.ToString(entity.Relation));
+                    relation = entity.Relation;
                 }
                 hql += ") ";
 
