@@ -33,12 +33,13 @@ namespace NORTAVEL.Forms
             EditList.Add(ucEditMGGZ1);
         }
         /// <summary>
-        /// Opens an existing record by key; unlike the parameterless constructor it neither sets
-        /// the title nor adds ucEditMGGZ1 to EditList.
+        /// Opens an existing record by key; unlike the parameterless constructor it does not set
+        /// the title.
         /// </summary>
         public FormEditMGGZ(string id)
         {
             InitializeComponent();
+            EditList.Add(ucEditMGGZ1);
             FirstEdit.PK = id;
         }
         private NORTAVEL.Forms.Controls.UCEditMGGZ ucEditMGGZ1;

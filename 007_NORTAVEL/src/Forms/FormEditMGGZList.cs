@@ -32,7 +32,7 @@ namespace NORTAVEL.Forms
         public FormEditMGGZList(string id)
         {
             InitializeComponent();
-      
+            EditList.Add(ucEditMGGZList1);
             this.FirstEdit.PK = id;
         }
 

@@ -32,13 +32,11 @@ namespace NORTAVEL.Forms
             uCEditYdkbsj1.ActionChanged += new DataActionChangedHandler(FirstEdit_ActionChanged);
 
         }
-        /// <summary>
-        /// This overload skips the EditList registration and ActionChanged hookup done by the
-        /// parameterless constructor.
-        /// </summary>
         public FormEditYdkbsj(string id)
         {
            InitializeComponent();
+           EditList.Add(uCEditYdkbsj1);
+           uCEditYdkbsj1.ActionChanged += new DataActionChangedHandler(FirstEdit_ActionChanged);
            this.FirstEdit.PK = id;
         }
 

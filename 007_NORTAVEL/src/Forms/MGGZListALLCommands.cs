@@ -257,13 +257,13 @@ namespace NORTAVEL.Forms
         {
             InitializeComponent();
             this.Text = "退还履约保证金";
-            // The edit control is registered with the base form's edit list. Only the
-            // parameterless constructor does this.
+            // The edit control is registered with the base form's edit list.
             EditList.Add(ucEditMGGZList21);
         }
         public FormEditMGGZList2(string id)
         {
             InitializeComponent();
+            EditList.Add(ucEditMGGZList21);
             FirstEdit.PK = id;
 
         }

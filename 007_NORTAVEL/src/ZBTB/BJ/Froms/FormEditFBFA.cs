@@ -18,21 +18,16 @@ namespace NORTAVEL.ZBTB.BJ.Froms
     /// </summary>
     public partial class FormEditFBFA : FormEditExBase
     {
-        /// <summary>
-        /// Only this constructor registers the control in EditList.
-        /// </summary>
         public FormEditFBFA()
         {
             InitializeComponent();
             this.EditList.Add(uCEditFBFA1);
         }
 
-        /// <summary>
-        /// This constructor does not add the control to EditList, unlike the parameterless one.
-        /// </summary>
         public FormEditFBFA(string id)
         {
             this.InitializeComponent();
+            this.EditList.Add(uCEditFBFA1);
             this.FirstEdit.PK = id;
         }
     }
