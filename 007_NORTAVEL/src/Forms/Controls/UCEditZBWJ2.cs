@@ -174,10 +174,10 @@ namespace NORTAVEL.Forms.Controls
                 // For a new entry, PK and FK still hold the ids set by BindData(string). They are
                 // passed to BindGGXX as the notice number and the section number, before PK is
                 // cleared.
+                ucJzsj.Text = "15:00";
                 BindGGXX(PK, FK);//绑定公告信息
 
                 PK = "";
-                ucJzsj.Text = "15:00";
                 ucLastUpdateDateTime.Text = DateTime.Now.ToString();//新的招标文件没有更新时间和答疑时间，GetData 要读它们
                 ucDysj.Text = SRV.CommFun.GetNotNUllTime(DateTime.MinValue).ToString();
                 HasData = false;
