@@ -446,9 +446,16 @@ namespace NORTAVEL.Tests
                 editor.Tbbm_list.Add(new JALNENIA.DMN.DMNTBBM_List { Id = CommonSrv.GetID(), Qybh = "QY001", Qymc = "被邀请企业", Xmjlxm = "\\" });
                 editor.Tbbm_list.Add(new JALNENIA.DMN.DMNTBBM_List { Id = CommonSrv.GetID(), Qybh = "QY002", Qymc = "被邀请企业二", Xmjlxm = "\\" });
                 Assert.True(edit.DoSaveCommand(), edit.Message);
-                // 修改 an invited company (UCEditYQZB.button2_Click): the dialog reloads it from the (locked) company register
+                // 修改 an invited company (UCEditYQZB.button2_Click): the dialog reloads it from the (locked) company register, with its 单位性质;
+                // a company that is not locked there opens with its company fields blank
+                editor.Tbbm_list[0].Qyzz = "专业承包土石方工程";
                 using (NORTAVEL.ZBTB.Froms.FormTbbm_List invited = new NORTAVEL.ZBTB.Froms.FormTbbm_List(editor.Tbbm_list[0]))
-                    Assert.Equal("宏达建设集团有限公司", invited.GetTbbmList().Qymc);
+                {
+                    JALNENIA.DMN.DMNTBBM_List reloaded = invited.GetTbbmList();
+                    Assert.Equal("宏达建设集团有限公司|专业承包土石方工程", reloaded.Qymc + "|" + reloaded.Qyzz);
+                }
+                using (NORTAVEL.ZBTB.Froms.FormTbbm_List unlocked = new NORTAVEL.ZBTB.Froms.FormTbbm_List(new JALNENIA.DMN.DMNTBBM_List { Qybh = "DL001" }))
+                    Assert.Equal("", unlocked.Controls.Find("ucQymc", true)[0].Text);
                 id = edit.PK;
                 Assert.Equal("邀请招标|" + messageId + "|", CommonSrv.ExecuteScalarStr("select childfbfs || '|' || messageid || '|' || dljgbbrbh from zbgg where id = '" + id + "'"));   // 没有选编标人：下拉框的空白项
                 Assert.Equal("被邀请企业|01,被邀请企业二|01", CommonSrv.ExecuteScalarStr("select string_agg(qymc || '|' || bdbh, ',' order by qybh) from tbbm_list where ggbh = '" + id + "'"));

@@ -56,6 +56,11 @@ namespace NORTAVEL.Tests
                 Assert.StartsWith("下载失败", download.strError);
                 Assert.False(File.Exists(download.StrFileName));
                 Assert.Equal("文件未找到", BaseBLL.UploadFile(@"\no\such\file.pdf", ""));
+
+                // the stored name keeps the whole extension
+                string docx = Path.Combine(root, "ztb-upload.docx");
+                File.WriteAllBytes(docx, bytes);
+                Assert.EndsWith(".docx", BaseBLL.UploadFile(docx.Replace('/', '\\'), ""));
             }
             finally
             {

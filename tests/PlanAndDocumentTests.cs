@@ -226,12 +226,13 @@ namespace NORTAVEL.Tests
 
             // 窗体的新增：所看公告的每个标段都有招标文件时只作说明，有没有的标段时为它新增
             Assert.Equal(1, UiFrameworkTests.AnswerDialogs(form.New));
-            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', 'BD-GK-8', 'bdbh', 'F08G'))).* from zbgg_bd d where id = 'BD-GK-2'; "
+            CommonSrv.ExecuteNonQuery("insert into zbgg_bd select (jsonb_populate_record(null::zbgg_bd, to_jsonb(d) || jsonb_build_object('id', 'BD-GK-8', 'bdbh', 'F08G', 'bzjjsrq', '2026-03-10 16:30'))).* from zbgg_bd d where id = 'BD-GK-2'; "
                 + "insert into fbfa_list select (jsonb_populate_record(null::fbfa_list, to_jsonb(l) || jsonb_build_object('id', 'FL-GK-8', 'bdbh', 'F08G'))).* from fbfa_list l where id = 'FL-GK-2'");
             try
             {
                 form.New();
                 Assert.Equal("GG-GK-2|F08G|09:00", form.Controls.Find("ucGgbh", true)[0].Text + "|" + form.Controls.Find("ucBdbh", true)[0].Text + "|" + form.Controls.Find("ucKbsj", true)[0].Text);
+                Assert.Equal(DateTime.Parse("16:30").ToShortTimeString(), form.Controls.Find("ucJzsj", true)[0].Text);   // the lot's stored deposit cut-off time
             }
             finally
             {

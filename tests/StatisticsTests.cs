@@ -183,6 +183,11 @@ namespace NORTAVEL.Tests
                 Assert.Equal("KB-TEST-01", values[Array.IndexOf(heads, "招标公告")]);
                 Assert.Equal("测试建设单位", values[Array.IndexOf(heads, "建设单位")]);
                 Assert.Equal("第一开标室", values[Array.IndexOf(heads, "开标地点")]);
+
+                // the bid documents store the opening date without its time (kbsj holds the time): one on the first day is in the range
+                Run("update zbwj set kbrq = '2001-05-01' where id = @key", key);
+                form.InitData();
+                Assert.Equal(1, ((DataGridView)form.Controls.Find("dgResult", true)[0]).Rows.Count);
             }
             finally
             {
@@ -284,6 +289,50 @@ namespace NORTAVEL.Tests
                 form.Close();
                 Run("delete from zbgg_bd where ggbh = @key", key);
                 Run("delete from zbgg where id = @key", key);
+            }
+        }
+
+        [Fact]
+        public void QuotationsAreTheBidsOpenedFromTheFirstToTheLastPickedDay()
+        {
+            Run("insert into zbgg (id, xmmc, sqlxdw) values (@key::text, '测试报价项目', '测试建设单位')", key);
+            Run("insert into tbbm_list (id, ggbh, bdbh, qymc, bj) values (@key::text, @key::text, '01', '测试投标单位', '100')", key);
+            Run("insert into zbwj (id, ggbh, bdbh, kbrq) values (@key::text, @key::text, '01', '2001-05-21')", key);
+            try
+            {
+                UCQuotationFindBase panel = new UCQuotationFindBase();
+                SetDates(panel, "2001-05-01", "2001-05-20");
+                panel.DoSearch();
+                Assert.Empty(panel.Found.Select("id = '" + key + "'"));
+                SetDates(panel, "2001-05-21", "2001-05-21");
+                panel.DoSearch();
+                Assert.Equal("测试投标单位", panel.Found.Select("id = '" + key + "'").Single()["qymc"]);
+            }
+            finally
+            {
+                Run("delete from zbwj where id = @key", key);
+                Run("delete from tbbm_list where id = @key", key);
+                Run("delete from zbgg where id = @key", key);
+            }
+        }
+
+        [Fact]
+        public void AnnouncementCountTakesInTheWholeFirstAndLastDay()
+        {
+            Run("insert into zbgg (id, state, fbfs, bmksrq) values (@key::text, '1', '公开招标', '2001-05-10 00:00'), (@key || '2', '1', '公开招标', '2001-05-10 23:30')", key);
+            GgCountForm form = new GgCountForm();
+            try
+            {
+                Workbench.Instance.Show();
+                form.ShowDoc();
+                SetDates(form.Controls.Find("ucFindGgCount1", true)[0], "2001-05-10", "2001-05-10");
+                form.InitData();
+                Assert.Equal("2", ((DataGridView)form.Controls.Find("dgResult", true)[0]).Rows[0].Cells["公告个数"].Value.ToString());
+            }
+            finally
+            {
+                form.Close();
+                Run("delete from zbgg where id like @key || '%'", key);
             }
         }
 
