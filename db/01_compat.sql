@@ -1,4 +1,4 @@
--- Schema dbo and the SQL Server compatibility layer (survey db.md §5.1).
+-- Schema dbo and the SQL Server compatibility layer.
 -- The database's search_path is "dbo, public" (set by create.sh), so dbo.X and X name the same object.
 -- The citext extension is created by create.sh as the postgres superuser before this file runs.
 

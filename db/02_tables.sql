@@ -1,4 +1,4 @@
--- Tables. Columns = what the code reads and writes (survey db.md §1.2) plus every property of the
+-- Tables. Columns = what the code reads and writes plus every property of the
 -- entity class that maps to the table (DMNXxx -> xxx, property name = column name, Id -> id).
 -- Strings are citext (case-insensitive = and LIKE, as the SQL Server collation was); all names unquoted.
 -- Entity DateTime / number properties that cannot be null default to DateTime.MinValue ('0001-01-01',

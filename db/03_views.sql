@@ -1,4 +1,4 @@
--- Views the code names (survey db.md §1.3). Child tables carry the announcement's id in their
+-- Views the code names. Child tables carry the announcement's id in their
 -- column ggbh (zbgg_bd.ggbh = zbgg.id, tbbm_list.ggbh = zbgg.id, ...); zbgg.ggbh is the announcement
 -- number (公告编号). List views follow the code's radio buttons:
 --   _all every row, _no not yet issued/uploaded (no record yet), _yes issued but not audited

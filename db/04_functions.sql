@@ -1,4 +1,4 @@
--- Scalar functions the code calls as "select dbo.f_x(...)" (survey db.md §1.4), and the workflow
+-- Scalar functions the code calls as "select dbo.f_x(...)", and the workflow
 -- steps the program's workflow forms need (wf_*). Each function names its caller above it.
 set search_path = dbo, public;
 

@@ -1,4 +1,4 @@
--- The stored procedures the code calls (survey db.md §1.5), as functions with the callers'
+-- The stored procedures the code calls, as functions with the callers'
 -- parameter order. The SQL translator turns "exec p 'a','b'" into "select * from p('a','b')" and
 -- ExecuteProcedure(name, pairs) into "select * from name(@p1, @p2, ...)".
 -- Procedures whose callers use ExecuteNonQuery return an integer: the number of rows changed
