@@ -453,6 +453,9 @@ namespace NORTAVEL.Tests
                 {
                     JALNENIA.DMN.DMNTBBM_List reloaded = invited.GetTbbmList();
                     Assert.Equal("宏达建设集团有限公司|专业承包土石方工程", reloaded.Qymc + "|" + reloaded.Qyzz);
+                    // 没有选项目负责人也能确定（存为占位符）
+                    Assert.Equal(0, UiFrameworkTests.AnswerDialogs(() => typeof(NORTAVEL.ZBTB.Froms.FormTbbm_List).GetMethod("btnOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(invited, new object[] { null, EventArgs.Empty })));
+                    Assert.Equal(DialogResult.OK, invited.DialogResult);
                 }
                 using (NORTAVEL.ZBTB.Froms.FormTbbm_List unlocked = new NORTAVEL.ZBTB.Froms.FormTbbm_List(new JALNENIA.DMN.DMNTBBM_List { Qybh = "DL001" }))
                     Assert.Equal("", unlocked.Controls.Find("ucQymc", true)[0].Text);

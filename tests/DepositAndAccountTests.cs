@@ -85,7 +85,20 @@ namespace NORTAVEL.Tests
         public void DepositAddedFromItsListTakesTheSelectedAwardAndStartsItsWorkflow()
         {
             FromFindMGGZ list = Open(new DepositList().Form, "id", "MG-GK");
+            // 只有查看权限（cs，临时授予）时添加不打开窗体
+            CommonSrv.ExecuteNonQuery("insert into LZ_RoleRight (roleid, modulecode, rightvalue) values ('R04', '招投标管理_民工工资', 1)");
+            Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "cs", UserName = "cs" };
             AddDeposit add = new AddDeposit { Owner = list };
+            try
+            {
+                add.Run();
+                Assert.Null(add.Form.DockPanel);
+            }
+            finally
+            {
+                Base.RightManager.RightInfo.Data = new LoginInfo { UserId = "admin", UserName = "admin" };
+                CommonSrv.ExecuteNonQuery("delete from LZ_RoleRight where roleid = 'R04' and modulecode = '招投标管理_民工工资'");
+            }
             add.Run();
             FormEditMGGZ form = add.Form;
             form.AutoShowMessage = false;

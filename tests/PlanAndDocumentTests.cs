@@ -295,9 +295,9 @@ namespace NORTAVEL.Tests
             form.Controls.Find("ucYswjSj", true)[0].Text = "";
             Assert.False(form.Save());
             Assert.Contains("不能为空", form.Message);
-            form.Controls.Find("ucYswjSj", true)[0].Text = "12.5";   // 面板（由反射调用）的异常以其本身的说明显示
-            Assert.False(form.DoSaveCommand());
-            Assert.Equal(Assert.Throws<FormatException>(() => int.Parse("12.5")).Message, form.Message);
+            form.Controls.Find("ucYswjSj", true)[0].Text = "12.5";   // 售价存为整数
+            Assert.False(form.Save());
+            Assert.Contains("预审文件售价输入无效", form.Message);
             form.Close();
             Assert.Equal("1", CommonSrv.ExecuteScalarStr("select count(*) from zbwj where id = 'ZW-GK'"));
         }

@@ -224,6 +224,28 @@ namespace NORTAVEL.Tests
                 plan.Save();
                 Assert.Equal("新地点", CommonSrv.ExecuteScalarStr("select gcdd from bj where bjbh = '" + bjbh + "'"));
                 Assert.Equal(LZDataAction.View, plan.Registration.Action);
+                // 删去已保存的标段：不保存时标段和它的附件都还在，保存时一起删去
+                string lot = "select count(*) from uploadfile where bdbh = '01' and bjbh = '" + bjbh + "' union all select count(*) from fbfa_list where bjbh = '" + bjbh + "'";
+                CommonSrv.ExecuteNonQuery("insert into uploadfile (id, bjbh, bdbh, wjmc) values ('" + CommonSrv.GetID() + "', '" + bjbh + "', '01', '标段附件')");
+                Workbench.Instance.Show();
+                Action<PlanForm> deleteLot = lots =>
+                {
+                    lots.ShowDoc();
+                    Item<TabControl>(lots, "tabControl1").SelectedIndex = 1;
+                    lots.FK = bjbh;
+                    lots.LoadDataPK(plan.PK, "view");
+                    lots.Edit();
+                    Item<ListView>(lots.Lots, "livBD").Items[0].Selected = true;
+                    Assert.Equal(1, UiFrameworkTests.AnswerDialogs(() => typeof(UCEditFBFA).GetMethod("btnDelete_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lots.Lots, new object[] { null, EventArgs.Empty })));
+                };
+                PlanForm unsaved = new PlanForm { AutoShowMessage = false, CurrentModule = plan.CurrentModule };
+                unsaved.InitData();
+                deleteLot(unsaved);
+                unsaved.Close();
+                Assert.Equal("1,1", string.Join(",", CommonSrv.ExecuteQuery(lot).Rows.Cast<DataRow>().Select(r => r[0])));
+                deleteLot(plan);
+                plan.Save();
+                Assert.Equal("0,0", string.Join(",", CommonSrv.ExecuteQuery(lot).Rows.Cast<DataRow>().Select(r => r[0])));
                 // 窗体的新增（所看方案的报建为 FK，与 查看发包方案 相同）：新的方案和报建
                 plan.FK = bjbh;
                 plan.LoadDataPK(plan.PK, "view");

@@ -153,6 +153,10 @@ namespace NORTAVEL.Tests
                 panel.DoSearch();
                 UiFrameworkTests.AnswerDialogs(() => panel.DoExportExcel(panel.Found), file);
                 Assert.StartsWith(DateTime.Now.Year + " 年建设工程招投标情况逐月对比表", Rows(file)[0]);
+                // 一年里没有中标项目时，上次查询的结果不再给出
+                typeof(BiddingStatisticsControl).GetField("m_Now", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(panel, new DateTime(2001, 6, 1));
+                panel.DoSearch();
+                Assert.Empty(panel.Found.Rows.Cast<DataRow>());
             }
             finally
             {

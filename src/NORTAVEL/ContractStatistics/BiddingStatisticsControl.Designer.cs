@@ -170,6 +170,8 @@ namespace NORTAVEL.ContractStatistics
                         found.Rows.Add(dr);
                     }
                 } 
+                else
+                    this.setFoundColumns();
                 RaiseFoundChanged(found);
             }
             finally

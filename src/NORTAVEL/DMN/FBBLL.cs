@@ -231,11 +231,16 @@ namespace NORTAVEL.DMN
                             NHSession.Update(Item);
                         }
                     }
+                    List<JALNENIA.DMN.DMNFBFA_List> deleted = new List<JALNENIA.DMN.DMNFBFA_List>();
                     for (int i = 0; i < delbd.Count; i++)
                     {
-                        NHSession.Delete(NHSession.Load(typeof(JALNENIA.DMN.DMNFBFA_List),delbd[i]));
+                        deleted.Add((JALNENIA.DMN.DMNFBFA_List)NHSession.Load(typeof(JALNENIA.DMN.DMNFBFA_List), delbd[i]));
+                        NHSession.Delete(deleted[i]);
                     }       
                     Transaction.Commit();
+                    //删去的标段的附件随方案的保存删去
+                    foreach (JALNENIA.DMN.DMNFBFA_List Item in deleted)
+                        DeleteUploadFile(Item.Bjbh, Item.Bdbh);
                     return true;
                 }
                 catch (Exception ex)

@@ -53,9 +53,16 @@ namespace NORTAVEL.DMN
             for (int i = 0; i < processes.Length; i++)
             {
                 Process p = processes[i];
-                if (p.MainModule.FileName.Equals(path))
+                try
                 {
-                    p.Kill();
+                    if (p.MainModule.FileName.Equals(path))
+                    {
+                        p.Kill();
+                    }
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // 无权读取的（系统或其他用户的）进程不是要找的程序
                 }
  
             }

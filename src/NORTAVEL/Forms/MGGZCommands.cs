@@ -105,7 +105,7 @@ namespace NORTAVEL.Forms
         }
 
         private static FormEditMGGZ m_instance = null;
-        private static RightInfo rightInfo = new BaseRightInfo("招投标管理_民工工资", "权限管理_角色管理", "查看", "查看");
+        private static RightInfo rightInfo = new BaseRightInfo("招投标管理_民工工资", "添加民工工资", "2", "添加");
     }
 
     public class MGGZDelCommand : BaseFormRightListDelCommand

@@ -97,7 +97,7 @@ namespace NORTAVEL.Forms
         }
 
         private static FormEditMGGZList2 m_instance = null;
-        private static RightInfo rightInfo = new BaseRightInfo("招投标管理_民工工资", "权限管理_角色管理", "查看", "查看");
+        private static RightInfo rightInfo = new BaseRightInfo("招投标管理_民工工资", "退还履约保证金", "2", "添加");
     }
 
     public class MGGZListDelCommand2 : BaseFormRightListDelCommand

@@ -55,7 +55,7 @@ namespace NORTAVEL.Forms
         #region IDoCommand Members
 
         private static FormEditMGGZList m_instance = null;
-        private static Base.RightInfo rightInfo = new BaseRightInfo("招投标管理_民工工资", "权限管理_角色管理", "查看", "查看");
+        private static Base.RightInfo rightInfo = new BaseRightInfo("招投标管理_民工工资", "退还民工工资保证金", "2", "添加");
         protected override Base.RightInfo RightInfo
         {
             get

@@ -650,10 +650,11 @@ namespace NORTAVEL.Forms.Controls
                     }
                     isDelete = true;
                     bd.RemoveAt(index);
-                    // The section's attachments are deleted right away, without waiting for the
-                    // plan to be saved. After this line bd and the list view no longer agree until
-                    // BindDeltelBD redraws the list from bd.
-                    FBBLL.DeleteUploadFile(bdfa.Bjbh, bdfa.Bdbh);
+                    // An unsaved section's attachments are deleted right away; a saved one keeps
+                    // them until the plan is saved (FBBLL.SaveFBFA). After this line bd and the
+                    // list view no longer agree until BindDeltelBD redraws the list from bd.
+                    if (bdfa.Fbbh == "" || bdfa.Fbbh == null)
+                        FBBLL.DeleteUploadFile(bdfa.Bjbh, bdfa.Bdbh);
                     return true;
                 }
                 else

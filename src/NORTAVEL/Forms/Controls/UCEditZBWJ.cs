@@ -117,9 +117,9 @@ namespace NORTAVEL.Forms.Controls
                 // With no entity, PK and FK are passed as notice number and section number. This
                 // must run before PK is cleared just below, or the lookup would receive an empty
                 // notice number.
+                ucJzsj.Text = "15:00";
                 BindGGXX(PK, FK);
                 this.PK = "";
-                ucJzsj.Text = "15:00";
                 this.HasData = false;
             }
             // Looks up uploaded files of type "tbwj" by notice, section and filing number. When

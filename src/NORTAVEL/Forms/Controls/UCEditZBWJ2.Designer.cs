@@ -498,7 +498,7 @@ namespace NORTAVEL.Forms.Controls
             this.ucYswjSj.Need = true;
             this.ucYswjSj.ReadOnly = false;
             this.ucYswjSj.RegexMessage = "预审文件售价输入无效，请重新输入！\r\n长度在50内！";
-            this.ucYswjSj.RegexText = "^[1-9]?\\d*\\.?\\d+$";
+            this.ucYswjSj.RegexText = "^\\d+$";
             this.ucYswjSj.Size = new System.Drawing.Size(257, 21);
             this.ucYswjSj.TabIndex = 85;
             this.ucYswjSj.Value = "";

@@ -300,8 +300,7 @@ namespace NORTAVEL.Forms.Controls
             zbwj.LastUpdateDateTime = DateTime.Parse(this.ucLastUpdateDateTime.Text);
             zbwj.LastUpdateUser = this.ucLastUpdateUser.Text;
             zbwj.State = this.State;
-            // Throws unless the sale price is an integer. The field's regex accepts decimals such
-            // as "1.5", and int.Parse rejects those.
+            // The field's regex lets only whole numbers through, as the stored price is an integer.
             zbwj.YswjSj = int.Parse(this.ucYswjSj.Text.Trim());
 
             //审核意见

@@ -151,7 +151,7 @@ namespace NORTAVEL.Forms.Controls
         #region 查询条件
         /// <summary>
         /// Adds company number and name conditions only when they are not blank. The selected radio
-        /// button picks the view name, and the last checked button wins.
+        /// button picks the view that is searched, and the last checked button wins.
         /// </summary>
         protected override List<FindEntity> GetData()
         {
@@ -161,11 +161,11 @@ namespace NORTAVEL.Forms.Controls
             if (ucQymc.Text.Trim() != "")
                 list.Add(new FindEntity("Qymc", ucQymc.Text));
             if (rdoAll.Checked)
-                view = "v_tbbm_list_all";
+                FindName = "v_tbbm_list_all";
             if (rdoNo.Checked)
-                view = "v_qy_list_no";
+                FindName = "v_qy_list_no";
             if (rdoyas.Checked)
-                view = "v_tbbm_list_ok";
+                FindName = "v_tbbm_list_ok";
             return list;
         }
 

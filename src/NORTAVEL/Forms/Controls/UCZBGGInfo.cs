@@ -266,7 +266,7 @@ namespace NORTAVEL.Forms.Controls
             this.ucZbje.Need = false;
             this.ucZbje.ReadOnly = false;
             this.ucZbje.RegexMessage = "招标金额输入无效，必须为数字,请重新输入！";
-            this.ucZbje.RegexText = "^[+|-]?\\\\d*\\\\.?\\\\d*$";
+            this.ucZbje.RegexText = "^[+|-]?\\d*\\.?\\d*$";
             this.ucZbje.Size = new System.Drawing.Size(238, 21);
             this.ucZbje.TabIndex = 13;
             this.ucZbje.Value = "";
@@ -451,8 +451,8 @@ namespace NORTAVEL.Forms.Controls
             {
                 return;
             }
-            this.NoticeCode.Text = zbggBdDmn.Ggbh;
-            this.SectionCode.Text = zbggBdDmn.Bdbh;
+            this.NoticeCode.Text = zbggBdDmn.Ggbm;
+            this.SectionCode.Text = zbggBdDmn.Bdbm;
             this.ucFbnr.Text = zbggBdDmn.Fbnr;
             this.ucJzmj.Text = zbggBdDmn.Jzmj;
             this.ucPzwh.Text = zbggBdDmn.Pzwh;

@@ -122,7 +122,7 @@ namespace NORTAVEL.ZBTB.Froms
             this.ucXmjlbh.Need = false;
             this.ucXmjlbh.ReadOnly = false;
             this.ucXmjlbh.RegexMessage = "项目负责人编号输入无效，请重新输入！\r\n长度在50内！";
-            this.ucXmjlbh.RegexText = @"^[\s\S]{1,50}$";
+            this.ucXmjlbh.RegexText = @"^[\s\S]{0,50}$";
             this.ucXmjlbh.Size = new System.Drawing.Size(156, 21);
             this.ucXmjlbh.TabIndex = 11;
             this.ucXmjlbh.Value = "";

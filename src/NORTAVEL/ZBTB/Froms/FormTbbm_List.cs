@@ -329,8 +329,8 @@ namespace NORTAVEL.ZBTB.Froms
             {
                 strErr = ucQybh.RegexMessage;
             }
-            // ucXmjlbh also needs one to fifty characters, so OK is refused when no lead number
-            // has been set, even though the name may be blank.
+            // ucXmjlbh takes up to fifty characters; with no lead picked it stays blank and the
+            // placeholders above are saved.
             if (!CommFun.CheckUcBox(ucXmjlbh.RegexText, ucXmjlbh.Text))
             {
                 strErr = ucXmjlbh.RegexMessage;
