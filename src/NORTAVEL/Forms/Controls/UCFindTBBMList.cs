@@ -17,7 +17,6 @@ namespace NORTAVEL.Forms.Controls
         private System.Windows.Forms.RadioButton rdoyas;
         private System.Windows.Forms.RadioButton rdoNo;
         private System.ComponentModel.IContainer components = null;
-        private string view = string.Empty;
 
         #region 构造函数
         public UCFindTBBMList()
